@@ -1,0 +1,26 @@
+namespace Lanlero.Base.Logger
+{
+	public class LogFile : LogBase
+	{
+		public LogFile()
+		{
+			LogDetail = LogDetail.FullDetail;
+			LogLevel = LogLevel.Information;
+			LogType = LogType.File;
+			SendLog = false;
+			FileName = "logfile.log";
+			RespectLogApp = true;
+		}
+
+		public LogFile(LogDetail logDetail, LogLevel logLevel, LogType logType, bool sendLog, string fileName, bool respectLogApp, int? maxFileSize = null)
+		{
+			LogDetail = logDetail;
+			LogLevel = logLevel;
+			LogType = logType;
+			SendLog = sendLog;
+			FileName = fileName;
+			RespectLogApp = respectLogApp;
+			MaxFileSize = maxFileSize;
+		}
+	}
+}

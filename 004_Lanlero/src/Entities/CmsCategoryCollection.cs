@@ -1,0 +1,15 @@
+using System;
+
+namespace Lanlero.Entities
+{	
+	/// <summary>
+	/// List of content category records.
+	/// </summary>
+	[Serializable]
+	public class CmsCategoryCollection: EntityCollection<CmsCategory>
+	{
+		public CmsCategoryCollection()
+		{
+		}
+	}
+}

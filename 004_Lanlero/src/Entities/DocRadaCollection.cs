@@ -1,0 +1,17 @@
+using System;
+using Lanlero.Entities.BaseLib;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Typed collection of DocRada records. It adds nothing to the base collection.
+	/// </summary>
+	[Serializable]
+	public class DocRadaCollection : EntityCollection<DocRada>
+	{
+		public DocRadaCollection() : base()
+		{
+			
+		}
+	}
+}

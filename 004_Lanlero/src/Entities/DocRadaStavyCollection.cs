@@ -1,0 +1,17 @@
+using System;
+using Lanlero.Entities.BaseLib;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Typed collection of DocRadaStavy records. It adds nothing to the base collection.
+	/// </summary>
+	[Serializable]
+	public class DocRadaStavyCollection : EntityCollection<DocRadaStavy>
+	{
+		public DocRadaStavyCollection() : base()
+		{
+			
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+using HQ.Data.SqlClient;
+using HQ.Util.General;
+using HQ.Util.General.ChangeLog;
+
+namespace Lanlero.Entities
+{
+    [Serializable]
+    public class ObchFakturyPolozkyCollection : EntityCollection<ObchFakturyPolozky>
+    {
+        /// <summary>
+        /// Empty constructor; the list behaviour comes from EntityCollection of ObchFakturyPolozky.
+        /// </summary>
+        public ObchFakturyPolozkyCollection() : base()
+        {
+        }
+    }
+}

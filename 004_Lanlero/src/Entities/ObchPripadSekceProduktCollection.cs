@@ -1,0 +1,16 @@
+namespace Lanlero.Entities {
+	using System;
+	using System.Web;
+	using Lanlero.Tools;
+
+	/// <summary>
+	/// Typed list of ObchPripadSekceProdukt records; all list behaviour comes from
+	/// EntityCollection.
+	/// </summary>
+	[Serializable()]
+	public class ObchPripadSekceProduktCollection : EntityCollection<ObchPripadSekceProdukt> {
+		public ObchPripadSekceProduktCollection() {
+		}
+
+	}
+}

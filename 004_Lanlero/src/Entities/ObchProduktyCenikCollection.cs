@@ -1,0 +1,14 @@
+namespace Lanlero.Entities {
+	using System;
+	using System.Web;
+	using Lanlero.Tools;
+
+	/// <summary>
+	/// Typed list of ObchProduktyCenik records.
+	/// </summary>
+	[Serializable()]
+	public class ObchProduktyCenikCollection : EntityCollection<ObchProduktyCenik> {
+		public ObchProduktyCenikCollection() {
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Lanlero.Entities {
+	using System;
+	using System.Web;
+	using Lanlero.Tools;
+
+	/// <summary>
+	/// Typed list of ObchProduktyCeny records.
+	/// </summary>
+	[Serializable()]
+	public class ObchProduktyCenyCollection : EntityCollection<ObchProduktyCeny> {
+		public ObchProduktyCenyCollection() {
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Data.Common;
+using Lanlero.Database.Entity;
+
+namespace Lanlero.Entities
+{
+    /// <summary>
+    /// Represents a collection of ObchProduktyParametrySablona objects.
+    /// </summary>
+    [Serializable]
+    public partial class ObchProduktyParametrySablonaCollection : EntityCollection<ObchProduktyParametrySablona>
+    {
+        /// <summary>
+        /// Holds template records; adds nothing to the base collection.
+        /// </summary>
+        public ObchProduktyParametrySablonaCollection()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Data.Common;
+using Lanlero.Database.Entity;
+
+namespace Lanlero.Entities
+{
+    /// <summary>
+    /// Represents a collection of ObchProduktyParametrySkupina objects.
+    /// </summary>
+    [Serializable]
+    public partial class ObchProduktyParametrySkupinaCollection : EntityCollection<ObchProduktyParametrySkupina>
+    {
+        /// <summary>
+        /// Holds parameter group records; adds nothing to the base collection.
+        /// </summary>
+        public ObchProduktyParametrySkupinaCollection()
+        {
+        }
+    }
+}

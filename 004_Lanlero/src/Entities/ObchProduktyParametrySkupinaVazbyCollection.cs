@@ -1,0 +1,20 @@
+using System;
+using System.Data.Common;
+using Lanlero.Database.Entity;
+
+namespace Lanlero.Entities
+{
+    /// <summary>
+    /// Represents a collection of ObchProduktyParametrySkupinaVazby objects.
+    /// </summary>
+    [Serializable]
+    public partial class ObchProduktyParametrySkupinaVazbyCollection : EntityCollection<ObchProduktyParametrySkupinaVazby>
+    {
+        /// <summary>
+        /// Holds product-to-group link records; adds nothing to the base collection.
+        /// </summary>
+        public ObchProduktyParametrySkupinaVazbyCollection()
+        {
+        }
+    }
+}

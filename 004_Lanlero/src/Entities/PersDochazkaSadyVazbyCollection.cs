@@ -1,0 +1,19 @@
+using System;
+using Lanlero.ORM;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Represents a collection of PersDochazkaSadyVazby objects.
+	/// </summary>
+	[Serializable]
+	public class PersDochazkaSadyVazbyCollection : EntityCollection<PersDochazkaSadyVazby>
+	{
+		/// <summary>
+		/// Initializes a new instance of the collection.
+		/// </summary>
+		public PersDochazkaSadyVazbyCollection() : base()
+		{
+		}
+	} // PersDochazkaSadyVazbyCollection
+} // Lanlero.Entities

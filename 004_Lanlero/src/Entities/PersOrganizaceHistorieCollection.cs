@@ -1,0 +1,18 @@
+using System;
+using Lanlero.Services;
+using Lanlero.Personalistika;
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Typed collection of PersOrganizaceHistorie records; adds no members beyond the generic base
+	/// collection.
+	/// </summary>
+	[Serializable()]
+	public class PersOrganizaceHistorieCollection:EntityCollection<PersOrganizaceHistorie>
+	{
+
+		public PersOrganizaceHistorieCollection() : base()
+		{
+		}
+	}
+}

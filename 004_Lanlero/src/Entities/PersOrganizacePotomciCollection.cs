@@ -1,0 +1,18 @@
+using System;
+using Lanlero.Services;
+using Lanlero.Personalistika;
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Typed collection of PersOrganizacePotomci records; adds no members beyond the generic base
+	/// collection.
+	/// </summary>
+	[Serializable()]
+	public class PersOrganizacePotomciCollection:EntityCollection<PersOrganizacePotomci>
+	{
+
+		public PersOrganizacePotomciCollection() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using Lanlero.Services;
+using Lanlero.Personalistika;
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Typed collection of Person records; adds no members beyond the generic base collection.
+	/// </summary>
+	[Serializable()]
+	public class PersonCollection:EntityCollection<Person>
+	{
+
+		public PersonCollection() : base()
+		{
+		}
+	}
+}

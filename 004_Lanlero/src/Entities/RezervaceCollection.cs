@@ -1,0 +1,17 @@
+using System;
+using Lanlero.Entities;
+using Lanlero.Entities.Data;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Holds a list of Rezervace records and adds nothing to EntityCollection.
+	/// </summary>
+	[Serializable]
+	public class RezervaceCollection : EntityCollection<Rezervace>
+	{
+		public RezervaceCollection()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Lanlero.Entities;
+using Lanlero.Entities.Data;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Holds a list of RezervacePeriodicke records and adds nothing to EntityCollection.
+	/// </summary>
+	[Serializable]
+	public class RezervacePeriodickeCollection : EntityCollection<RezervacePeriodicke>
+	{
+		public RezervacePeriodickeCollection()
+		{
+		}
+
+	}
+}

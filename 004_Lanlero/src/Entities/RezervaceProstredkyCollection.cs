@@ -1,0 +1,18 @@
+using System;
+using Lanlero.Entities;
+using Lanlero.Entities.Data;
+
+namespace Lanlero.Entities
+{
+	/// <summary>
+	/// Holds a list of RezervaceProstredky records and adds nothing to EntityCollection.
+	/// </summary>
+	[Serializable]
+	public class RezervaceProstredkyCollection : EntityCollection<RezervaceProstredky>
+	{
+		public RezervaceProstredkyCollection()
+		{
+		}
+
+	}
+}

@@ -1,0 +1,7 @@
+namespace Lanlero.Entities
+{
+    /// <summary>
+    /// Typed list of workflow state definitions.
+    /// </summary>
+    public class WfStatesCollection : EntityCollection<WfStates> { }
+}

@@ -1,0 +1,16 @@
+using Lanlero.Base.ActionToken;
+using System.Threading.Tasks;
+
+namespace Lanlero
+{
+    /// <summary>
+    /// Represents action service
+    /// </summary>
+    public interface ITokenActionService
+    {
+        /// <summary>
+        /// Executes actions handled by token UUID
+        /// </summary>
+        Task<TokenActionResultModel> DoActionAsync(string token);
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lanlero
+{
+    /// <summary>
+    /// Handler for events that carry an ObjectMessageEventArgs.
+    /// </summary>
+    public delegate void ObjectMessageEventHandler(object sender, ObjectMessageEventArgs e);
+}

@@ -1,0 +1,11 @@
+using Lanlero.Entities;
+
+namespace Lanlero.Domain
+{
+    /// <summary>
+    /// Price tariff exposed as a domain model with no added members.
+    /// </summary>
+    public class PriceTariffModel : Lanlero.Entities.PriceTariff 
+    {
+    }
+}

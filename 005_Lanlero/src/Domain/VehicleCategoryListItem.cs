@@ -1,0 +1,9 @@
+using Lanlero.Entities;
+
+namespace Lanlero.Domain
+{
+    public class VehicleCategoryListItem : Lanlero.Entities.VehicleCategory
+    {
+        public string EntityPrice { get; set; }
+    }
+}

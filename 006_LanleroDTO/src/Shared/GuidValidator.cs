@@ -1,0 +1,6 @@
+namespace Lanlero.DTO.Shared
+{
+    class GuidValidator
+    {
+    }
+}
