@@ -1,0 +1,3 @@
+using Xunit;
+namespace Lanlero.Tests;
+public class SmokeTests { [Fact] public void Runs() => Assert.True(typeof(Lanlero.Reporting.ReportData) != null); }
