@@ -14,7 +14,7 @@ namespace Lanlero
     /// Maps DataRows onto TTarget by lower-cased column name, unless ForMember overrides the name
     /// or gives a nested mapping. Column lookup is case-insensitive because keys are lower-cased.
     /// </summary>
-    public class ColumnMapping<TTarget> : IColumnMapping
+    public class ColumnMapping<TTarget> : Data.IColumnMapping
     {
         private ColumnMapDefinitionCollection<TTarget> Mappings = new ColumnMapDefinitionCollection<TTarget>();
 
@@ -75,7 +75,7 @@ namespace Lanlero
             return item;
         }
 
-        object IColumnMapping.ProcessData(Dictionary<string, object> source) => ProcessData(source);
+        object Data.IColumnMapping.ProcessData(Dictionary<string, object> source) => ProcessData(source);
         /// <summary>
         /// The instance is created only when the first non-null value is found. A row whose mapped
         /// columns are all NULL therefore gives null, also for nested mappings.

@@ -19,11 +19,11 @@ namespace Lanlero
         }
 
         /// <summary>
-        /// providerName is ignored; the result is always an MsSqlFactory.
+        /// providerName is ignored; the result is App.MockDb when set, else an MsSqlFactory.
         /// </summary>
         public static IDbFactory GetFactory(ProviderName providerName, string connectionString)
         {
-	        return new MsSqlFactory(connectionString);
+	        return App.MockDb ?? new MsSqlFactory(connectionString);
         }
 
         public static IDbFactory GetFactory(string databaseConnection, string overrideDbName = null)

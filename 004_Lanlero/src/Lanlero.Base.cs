@@ -1,29 +1,6 @@
-using CsQuery.Implementation;
-using DevExpress.Data.Filtering;
 using HtmlAgilityPack;
-using Lanlero.Base.ExceptionModels;
-using Lanlero.Base.Export;
-using Lanlero.Base.Handler;
 using Lanlero.Base.Logger;
-using Lanlero.BDS;
 using Lanlero.Entities;
-using Lanlero.Entities.BusinessLightModel;
-using Lanlero.Entities.CompositionModel;
-using Lanlero.Entities.Connector;
-using Lanlero.Entities.Kafka.Messages;
-using Lanlero.Entities.RadSchedulerEvent;
-using Lanlero.Entities.Security;
-using Lanlero.Entities.Shop;
-using Lanlero.Entities.Track;
-using Lanlero.Entities.ViewModel.RadSchedulerViewModels;
-using Lanlero.Entities.Web;
-using Lanlero.Enums;
-using Lanlero.Model;
-using Lanlero.Security;
-using Lanlero.Web.Entities;
-using Rebex;
-using Rebex.IO;
-using Rebex.Mail;
 using SmartFormat;
 using SmartFormat.Core.Settings;
 using System;
@@ -45,9 +22,6 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Web.Http;
 using System.Web.Security;
-using static Lanlero.Base.Export.HtmlHelper;
-using static Lanlero.Base.Export.XhtmlHelper;
-using static Lanlero.Security.Crypto;
 using Attribute = System.Attribute;
 using Exception = System.Exception;
 using File = System.IO.File;
@@ -318,15 +292,15 @@ namespace Lanlero
     {
         public static void Write2Log(string text, string function = "", string fileName = "logfile.log",
             LogDetail logDetail = LogDetail.FullDetail, bool respectLogApp = true,
-            LogType logType = LogType.File, LogLevel logLevel = LogLevel.Custom, Exception exception = null, int? maxFileSize = null)
+            LogType logType = LogType.File, LogLevel logLevel = LogLevel.Custom, Exception exception = null, int? maxFileSize = null, bool useTimestamp = false)
         {
             var logFile = new Base.Logger.LogFile(logDetail: logDetail,
                 logLevel: logLevel,
                 logType: logType,
-                logToApp: false,
+                sendLog: false,
                 fileName: fileName,
                 respectLogApp: respectLogApp,
-                maxSize: maxFileSize);
+                maxFileSize: maxFileSize, useTimestamp: useTimestamp);
             logFile.Write2Log(text);
         }
 
@@ -342,7 +316,7 @@ namespace Lanlero
             var logFile = new Base.Logger.LogFile(logDetail: logDetail,
                 logLevel: logLevel,
                 logType: logType,
-                logToApp: false,
+                sendLog: false,
                 fileName: fileName,
                 respectLogApp: respectLogApp);
             await logFile.Write2LogAsync(text);

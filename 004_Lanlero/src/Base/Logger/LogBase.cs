@@ -55,6 +55,11 @@ namespace Lanlero.Base.Logger
     protected int? MaxFileSize { get; set; }
 
     /// <summary>
+    /// UseTimestamp - starts each file entry with the time, whatever the LogDetail
+    /// </summary>
+    protected bool UseTimestamp { get; set; }
+
+    /// <summary>
     /// Stays null until Initialize runs; every telemetry call uses ?. so logging before that is
     /// silently dropped.
     /// </summary>
@@ -452,7 +457,7 @@ namespace Lanlero.Base.Logger
       StringBuilder b = new StringBuilder();
       // The timestamp line appears only for BasicDetail and OnlyTime, so FullDetail entries carry
       // no time.
-      if (this.LogDetail == Lanlero.Base.Logger.LogDetail.BasicDetail || this.LogDetail == Lanlero.Base.Logger.LogDetail.OnlyTime)
+      if (this.UseTimestamp || this.LogDetail == Lanlero.Base.Logger.LogDetail.BasicDetail || this.LogDetail == Lanlero.Base.Logger.LogDetail.OnlyTime)
         b.AppendLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond.ToString("0000") + " ");
 
       if (TenantManager.IsMultitenant)

@@ -12,7 +12,7 @@ namespace Lanlero.Base.Logger
 			RespectLogApp = true;
 		}
 
-		public LogFile(LogDetail logDetail, LogLevel logLevel, LogType logType, bool sendLog, string fileName, bool respectLogApp, int? maxFileSize = null)
+		public LogFile(LogDetail logDetail, LogLevel logLevel, LogType logType, bool sendLog, string fileName, bool respectLogApp, int? maxFileSize = null, bool useTimestamp = false)
 		{
 			LogDetail = logDetail;
 			LogLevel = logLevel;
@@ -21,6 +21,7 @@ namespace Lanlero.Base.Logger
 			FileName = fileName;
 			RespectLogApp = respectLogApp;
 			MaxFileSize = maxFileSize;
+			UseTimestamp = useTimestamp;
 		}
 	}
 }

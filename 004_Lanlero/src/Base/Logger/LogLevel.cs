@@ -9,7 +9,8 @@ namespace Lanlero.Base.Logger
         Warning = 1,
         Information = 2,
         Custom = 3,
-        Debug = 4
+        Debug = 4,
+        Warn = Warning
 
     }
 
@@ -20,7 +21,12 @@ namespace Lanlero.Base.Logger
     {
         FullDetail = 0,
         OnlyTime = 1,
-        WithoutDetail = 2
+        WithoutDetail = 2,
+        /// <summary>Time line, message and a blank line.</summary>
+        BasicDetail = 3,
+        Full = FullDetail,
+        extended = FullDetail,
+        Simple = BasicDetail
     }
 
     /// <summary>
@@ -36,11 +42,13 @@ namespace Lanlero.Base.Logger
     }
 
     /// <summary>
-    /// Log target. The values start at 1.
+    /// Log target. The values start at 1; Both writes to the file and the database.
     /// </summary>
+    [System.Flags]
     public enum LogType
     {
         Sql = 1,
-        File = 2
+        File = 2,
+        Both = Sql | File
     }
 }
