@@ -64,7 +64,7 @@ namespace Lanlero
 
 		public static Internal.Portal.PortalLinkFactory PortalLinks => Internal.Portal.PortalLinkFactory.Instance;
 
-		public static IDynamicSettingsProvider Settings => DirectAppSettings.Instance;
+		public static IDynamicSettingsProvider Settings => AppSettings.Instance;
 
 		public static IBlobStorage BlobStorage => FSBlobStorage.Instance;
 

@@ -287,7 +287,7 @@ namespace Lanlero
         public T GetValue<T>(ISettingsKey key, T defaultValue = default(T))
             => GetString(key.Name).ConvertTo(defaultValue);
 
-        public void SetValue<T>(SettingsKeyAgenda key, int agendaId, object value)
+        public void SetValue<T>(ISettingsKeyAgenda key, int agendaId, object value)
             => SetValue<T>((ISettingsKey)key, (int?)agendaId, value);
 
         public void SetValue<T>(ISettingsKey key, object value)

@@ -28,16 +28,16 @@ namespace Lanlero
         public string Name { get; set; }
 
         /// <summary>
-        /// Vyžádá data z AppSettings nebo DirectAppSettings
+        /// Vyžádá data z AppSettings
         /// </summary>
         public T GetValue(int? agendaId, T defaultValue = default(T))
             => AppSettings.Instance.GetValue<T>(this, agendaId, defaultValue);
 
         /// <summary>
-        /// Nastaví data v DirectAppSettings
+        /// Nastaví data v AppSettings
         /// </summary>
         public void SetValue(int agendaId, T value) 
-            => DirectAppSettings.Instance.SetValue<T>(this, agendaId, value);
+            => AppSettings.Instance.SetValue<T>(this, agendaId, value);
 
         /// <summary>
         /// The type parameter fixes the value type for GetValue and SetValue, so callers cannot
@@ -61,20 +61,19 @@ namespace Lanlero
         public string Name { get; set; }
 
         /// <summary>
-        /// Vyžádá data z AppSettings nebo DirectAppSettings
+        /// Vyžádá data z AppSettings
         /// </summary>
         public T GetValue(T defaultValue = default(T))
             => AppSettings.Instance.GetValue<T>(this, defaultValue);
 
         /// <summary>
-        /// Nastaví data v DirectAppSettings
+        /// Nastaví data v AppSettings
         /// </summary>
         public void SetValue(T value)
-            => DirectAppSettings.Instance.SetValue<T>(this, value);
+            => AppSettings.Instance.SetValue<T>(this, value);
 
         /// <summary>
-        /// Key for settings that are not tied to an agenda. Reads go through AppSettings and writes
-        /// through DirectAppSettings.
+        /// Key for settings that are not tied to an agenda. Reads and writes go through AppSettings.
         /// </summary>
         public SettingsKey(string keyName)
         {

@@ -1,7 +1,6 @@
 using AutoMapper;
 using Lanlero.Core.Translating;
 using Lanlero.Entities;
-using Lanlero.Helpers;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

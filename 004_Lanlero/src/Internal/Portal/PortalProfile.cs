@@ -54,7 +54,7 @@ namespace Lanlero.Internal.Portal
             {
                 // Falls back to the profile's default link when the dashboard gives no URL; stays
                 // null when neither exists.
-                url = LinkIdDeskDefault.IfNotNullToRef(linkId => PortalLinkCollection.GetLink(linkId)).IfNotNull(pl => pl.GetUrl());
+                url = LinkIdDeskDefault.IfNotNullToRef(linkId => PortalLinkFactory.Instance.GetLink(linkId)).IfNotNull(pl => pl.GetUrl());
             }
             return url;
         }
