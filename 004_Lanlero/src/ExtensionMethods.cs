@@ -29,17 +29,6 @@ namespace Lanlero
         public static string FormatWith(this string format, params object[] args) => string.Format(format, args);
 
         /// <summary>
-        /// Translates the text into the current language through the Translator.
-        /// </summary>
-        public static TranslatedString Translate(this string text) => new TranslatedString(Translator.Get(text));
-
-        /// <summary>
-        /// Translates the text into the given language through the Translator.
-        /// </summary>
-        public static TranslatedString Translate(this string text, Lang lang)
-            => new TranslatedString(new Translator().Get(text, lang.ToString()), lang.ToString());
-
-        /// <summary>
         /// Splits and drops empty entries; a null string gives an empty array.
         /// </summary>
         public static string[] SplitWithRemove(this string value, params char[] separator)
