@@ -71,7 +71,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrId - is PrimaryKey = true, is Identity = true, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("UhrId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int UhrId 
 		{
 			get 
@@ -102,7 +102,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrNazev - max length = 50, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrNazev", Length = 50, IsRequired = true)]
+		[Lanlero.Entities.DbField("UhrNazev", Length = 50, IsRequired = true)]
 		public string UhrNazev 
 		{
 			get 
@@ -128,7 +128,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrAktivni - 
 		/// </summary>
-		[Lanlero.DbField("UhrAktivni")]
+		[Lanlero.Entities.DbField("UhrAktivni")]
 		public bool UhrAktivni 
 		{
 			get 
@@ -154,7 +154,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrKod - max length = 12, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrKod", Length = 12, IsRequired = true)]
+		[Lanlero.Entities.DbField("UhrKod", Length = 12, IsRequired = true)]
 		public string UhrKod 
 		{
 			get 
@@ -178,7 +178,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrKodExt - max length = 30, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("UhrKodExt", IsNullable = true, Length = 30)]
+		[Lanlero.Entities.DbField("UhrKodExt", IsNullable = true, Length = 30)]
 		public string UhrKodExt 
 		{
 			get 
@@ -214,7 +214,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrKodExt2 - max length = 30, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("UhrKodExt2", IsNullable = true, Length = 30)]
+		[Lanlero.Entities.DbField("UhrKodExt2", IsNullable = true, Length = 30)]
 		public string UhrKodExt2 
 		{
 			get 
@@ -245,7 +245,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ProdId - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ProdId", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("ProdId", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> ProdId 
 		{
 			get 
@@ -281,7 +281,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ExtId - max length = 50, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ExtId", IsNullable = true, Length = 50)]
+		[Lanlero.Entities.DbField("ExtId", IsNullable = true, Length = 50)]
 		public string ExtId 
 		{
 			get 

@@ -76,7 +76,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartId - is PrimaryKey = true, is Identity = true, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrPartId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("UhrPartId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int UhrPartId 
 		{
 			get 
@@ -102,7 +102,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrId - is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrId", IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("UhrId", IsRequired = true, IsConstraint = true)]
 		public int UhrId 
 		{
 			get 
@@ -126,7 +126,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// PartId - is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("PartId", IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("PartId", IsRequired = true, IsConstraint = true)]
 		public int PartId 
 		{
 			get 
@@ -150,7 +150,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartCena - is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("UhrPartCena", IsRequired = true)]
+		[Lanlero.Entities.DbField("UhrPartCena", IsRequired = true)]
 		public decimal UhrPartCena 
 		{
 			get 
@@ -176,7 +176,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartCenaOd - 
 		/// </summary>
-		[Lanlero.DbField("UhrPartCenaOd")]
+		[Lanlero.Entities.DbField("UhrPartCenaOd")]
 		public decimal UhrPartCenaOd 
 		{
 			get 
@@ -203,7 +203,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartCenaDo - 
 		/// </summary>
-		[Lanlero.DbField("UhrPartCenaDo")]
+		[Lanlero.Entities.DbField("UhrPartCenaDo")]
 		public decimal UhrPartCenaDo 
 		{
 			get 
@@ -227,7 +227,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartVahaOd - 
 		/// </summary>
-		[Lanlero.DbField("UhrPartVahaOd")]
+		[Lanlero.Entities.DbField("UhrPartVahaOd")]
 		public decimal UhrPartVahaOd 
 		{
 			get 
@@ -251,7 +251,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartVahaDo - 
 		/// </summary>
-		[Lanlero.DbField("UhrPartVahaDo")]
+		[Lanlero.Entities.DbField("UhrPartVahaDo")]
 		public decimal UhrPartVahaDo 
 		{
 			get 
@@ -275,7 +275,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// UhrPartPopis - max length = 100, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("UhrPartPopis", IsNullable = true, Length = 100)]
+		[Lanlero.Entities.DbField("UhrPartPopis", IsNullable = true, Length = 100)]
 		public string UhrPartPopis 
 		{
 			get 

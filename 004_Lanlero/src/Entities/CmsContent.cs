@@ -114,7 +114,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContId - is PrimaryKey = true, is Identity = true, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("ContId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("ContId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int ContId 
 		{
 			get 
@@ -140,7 +140,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContUrl - max length = 200, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContUrl", IsNullable = true, Length = 200)]
+		[Lanlero.Entities.DbField("ContUrl", IsNullable = true, Length = 200)]
 		public string ContUrl 
 		{
 			get 
@@ -171,7 +171,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContTitle - max length = 1000, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContTitle", IsNullable = true, Length = 1000)]
+		[Lanlero.Entities.DbField("ContTitle", IsNullable = true, Length = 1000)]
 		public string ContTitle 
 		{
 			get 
@@ -202,7 +202,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContContent - max length = -1, is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContContent", IsNullable = true, Length = -1)]
+		[Lanlero.Entities.DbField("ContContent", IsNullable = true, Length = -1)]
 		public string ContContent 
 		{
 			get 
@@ -237,7 +237,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// IsDeleted - 
 		/// </summary>
-		[Lanlero.DbField("IsDeleted")]
+		[Lanlero.Entities.DbField("IsDeleted")]
 		public bool IsDeleted 
 		{
 			get 
@@ -263,7 +263,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// RecId - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("RecId", IsNullable = true)]
+		[Lanlero.Entities.DbField("RecId", IsNullable = true)]
 		public Guid RecId 
 		{
 			get 
@@ -298,7 +298,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContImportant - 
 		/// </summary>
-		[Lanlero.DbField("ContImportant")]
+		[Lanlero.Entities.DbField("ContImportant")]
 		public bool ContImportant 
 		{
 			get 
@@ -322,7 +322,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// CmsCatId - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("CmsCatId", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("CmsCatId", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> CmsCatId 
 		{
 			get 
@@ -354,7 +354,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContMainImageFileId - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContMainImageFileId", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("ContMainImageFileId", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> ContMainImageFileId 
 		{
 			get 
@@ -386,7 +386,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContPublishedFrom - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContPublishedFrom", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContPublishedFrom", IsNullable = true)]
 		public Nullable<DateTime> ContPublishedFrom 
 		{
 			get 
@@ -422,7 +422,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContPublishedTo - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContPublishedTo", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContPublishedTo", IsNullable = true)]
 		public Nullable<DateTime> ContPublishedTo 
 		{
 			get 
@@ -454,7 +454,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContImportantFrom - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContImportantFrom", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContImportantFrom", IsNullable = true)]
 		public Nullable<DateTime> ContImportantFrom 
 		{
 			get 
@@ -488,7 +488,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContImportantTo - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContImportantTo", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContImportantTo", IsNullable = true)]
 		public Nullable<DateTime> ContImportantTo 
 		{
 			get 
@@ -520,7 +520,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContPublished - 
 		/// </summary>
-		[Lanlero.DbField("ContPublished")]
+		[Lanlero.Entities.DbField("ContPublished")]
 		public bool ContPublished 
 		{
 			get 
@@ -544,7 +544,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContPublishedNow - is Nullable = false, Computed
 		/// </summary>
-		[Lanlero.DbField("ContPublishedNow", IsRequired = true, IsComputed = true)]
+		[Lanlero.Entities.DbField("ContPublishedNow", IsRequired = true, IsComputed = true)]
 		public bool ContPublishedNow 
 		{
 			get 
@@ -568,7 +568,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContImportantNow - is Nullable = false, Computed
 		/// </summary>
-		[Lanlero.DbField("ContImportantNow", IsRequired = true, IsComputed = true)]
+		[Lanlero.Entities.DbField("ContImportantNow", IsRequired = true, IsComputed = true)]
 		public bool ContImportantNow 
 		{
 			get 
@@ -592,7 +592,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContMustRead - 
 		/// </summary>
-		[Lanlero.DbField("ContMustRead")]
+		[Lanlero.Entities.DbField("ContMustRead")]
 		public bool ContMustRead 
 		{
 			get 
@@ -616,7 +616,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContMustReadTo - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContMustReadTo", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContMustReadTo", IsNullable = true)]
 		public Nullable<DateTime> ContMustReadTo 
 		{
 			get 
@@ -650,7 +650,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// ContMustReadDays - is Nullable = true
 		/// </summary>
-		[Lanlero.DbField("ContMustReadDays", IsNullable = true)]
+		[Lanlero.Entities.DbField("ContMustReadDays", IsNullable = true)]
 		public Nullable<int> ContMustReadDays 
 		{
 			get 

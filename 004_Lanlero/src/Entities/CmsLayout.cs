@@ -43,7 +43,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// LayId - is PrimaryKey = true, is Identity = true, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("LayId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("LayId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int LayId 
 		{
 			get 
@@ -68,7 +68,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// LayName - max length = 100, is Nullable = false
 		/// </summary>
-		[Lanlero.DbField("LayName", Length = 100, IsRequired = true)]
+		[Lanlero.Entities.DbField("LayName", Length = 100, IsRequired = true)]
 		public string LayName 
 		{
 			get 

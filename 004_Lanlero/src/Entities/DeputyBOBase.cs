@@ -7,7 +7,7 @@ namespace Lanlero.Entities
 /// Null flags so only changed columns are saved.
 /// </summary>
 [Serializable]
-public class Deputy : Lanlero.BusinessLayer.EntityItem
+public class Deputy : Lanlero.Entities.EntityItem
 {
 	private Int32 _usrId;
 	private Int32 _usrIdDeputy;
@@ -66,7 +66,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	}
 	#region Properties
 
-	[Lanlero.DbField("DepId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+	[Lanlero.Entities.DbField("DepId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 	public Int32 DepId
 	{
 		get 
@@ -95,7 +95,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isDepIdChanged = false;
 	}
-	[Lanlero.DbField("UsrId", IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("UsrId", IsRequired = true, IsConstraint = true)]
 	public Int32 UsrId
 	{
 		get 
@@ -118,7 +118,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isUsrIdChanged = false;
 	}
-	[Lanlero.DbField("UsrIdDeputy", IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("UsrIdDeputy", IsRequired = true, IsConstraint = true)]
 	public Int32 UsrIdDeputy
 	{
 		get 
@@ -141,7 +141,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isUsrIdDeputyChanged = false;
 	}
-	[Lanlero.DbField("DepFrom", IsRequired = true)]
+	[Lanlero.Entities.DbField("DepFrom", IsRequired = true)]
 	public DateTime DepFrom
 	{
 		get 
@@ -164,7 +164,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isDepFromChanged = false;
 	}
-	[Lanlero.DbField("DepTo", IsNullable = true)]
+	[Lanlero.Entities.DbField("DepTo", IsNullable = true)]
 	public DateTime? DepTo
 	{
 		get 
@@ -205,7 +205,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isDepToChanged = false;
 	}
-	[Lanlero.DbField("ModuleId", IsNullable = true, Length = 50, IsConstraint = true)]
+	[Lanlero.Entities.DbField("ModuleId", IsNullable = true, Length = 50, IsConstraint = true)]
 	public String ModuleId
 	{
 		get 
@@ -245,7 +245,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Has no IsRequired or IsNullable flag, unlike InsertedBy.
 	/// </summary>
-	[Lanlero.DbField("Inserted")]
+	[Lanlero.Entities.DbField("Inserted")]
 	public DateTime Inserted
 	{
 		get 
@@ -268,7 +268,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isInsertedChanged = false;
 	}
-	[Lanlero.DbField("InsertedBy", IsRequired = true)]
+	[Lanlero.Entities.DbField("InsertedBy", IsRequired = true)]
 	public Int32 InsertedBy
 	{
 		get 
@@ -291,7 +291,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isInsertedByChanged = false;
 	}
-	[Lanlero.DbField("Deleted", IsNullable = true)]
+	[Lanlero.Entities.DbField("Deleted", IsNullable = true)]
 	public DateTime? Deleted
 	{
 		get 
@@ -326,7 +326,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isDeletedChanged = false;
 	}
-	[Lanlero.DbField("DeletedBy", IsNullable = true)]
+	[Lanlero.Entities.DbField("DeletedBy", IsNullable = true)]
 	public Int32? DeletedBy
 	{
 		get 
@@ -365,7 +365,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 	/// Declared nullable in storage, but a Guid cannot hold null. Nullness lives only in the flag,
 	/// so check IsRecIdNull rather than comparing with Guid.Empty.
 	/// </summary>
-	[Lanlero.DbField("RecId", IsNullable = true)]
+	[Lanlero.Entities.DbField("RecId", IsNullable = true)]
 	public Guid RecId
 	{
 		get 
@@ -406,7 +406,7 @@ public class Deputy : Lanlero.BusinessLayer.EntityItem
 /// Typed collection of Deputy records. All behaviour comes from the base collection.
 /// </summary>
 [Serializable]
-public class DeputyCollection : Lanlero.BusinessLayer.EntityCollection<Deputy>
+public class DeputyCollection : Lanlero.Entities.EntityCollection<Deputy>
 {
 	#region Constructors
 	public DeputyCollection() : base()

@@ -7,7 +7,7 @@ namespace Lanlero.Entities
 /// Set, Changed and Null tracking as the other records.
 /// </summary>
 [Serializable]
-public class Escalation : Lanlero.BusinessLayer.EntityItem
+public class Escalation : Lanlero.Entities.EntityItem
 {
 	private String _escName;
 	private String _escDesc;
@@ -94,7 +94,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	}
 	#region Properties
 
-	[Lanlero.DbField("EscId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+	[Lanlero.Entities.DbField("EscId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 	public Int32 EscId
 	{
 		get 
@@ -119,7 +119,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscIdChanged = false;
 	}
-	[Lanlero.DbField("EscName", Length = 500, IsRequired = true)]
+	[Lanlero.Entities.DbField("EscName", Length = 500, IsRequired = true)]
 	public String EscName
 	{
 		get 
@@ -145,7 +145,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// A length of -1 is passed to the storage layer as the column size for this field.
 	/// </summary>
-	[Lanlero.DbField("EscDesc", IsNullable = true, Length = -1)]
+	[Lanlero.Entities.DbField("EscDesc", IsNullable = true, Length = -1)]
 	public String EscDesc
 	{
 		get 
@@ -180,7 +180,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscDescChanged = false;
 	}
-	[Lanlero.DbField("ModuleId", Length = 50, IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("ModuleId", Length = 50, IsRequired = true, IsConstraint = true)]
 	public String ModuleId
 	{
 		get 
@@ -203,7 +203,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isModuleIdChanged = false;
 	}
-	[Lanlero.DbField("AgendaId", IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("AgendaId", IsRequired = true, IsConstraint = true)]
 	public Int32 AgendaId
 	{
 		get 
@@ -226,7 +226,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isAgendaIdChanged = false;
 	}
-	[Lanlero.DbField("UkonTypId", IsNullable = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("UkonTypId", IsNullable = true, IsConstraint = true)]
 	public Int32? UkonTypId
 	{
 		// Returns null both when never set and after SetUkonTypIdNull. IsUkonTypIdNull tells
@@ -265,7 +265,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isUkonTypIdChanged = false;
 	}
-	[Lanlero.DbField("StateId", IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("StateId", IsRequired = true, IsConstraint = true)]
 	public Int32 StateId
 	{
 		get 
@@ -288,7 +288,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isStateIdChanged = false;
 	}
-	[Lanlero.DbField("StateIdNew", IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("StateIdNew", IsRequired = true, IsConstraint = true)]
 	public Int32 StateIdNew
 	{
 		get 
@@ -315,7 +315,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// Hour, minute and second are separate integer columns with no range check here. Values are
 	/// stored exactly as assigned.
 	/// </summary>
-	[Lanlero.DbField("EscHour")]
+	[Lanlero.Entities.DbField("EscHour")]
 	public Int32 EscHour
 	{
 		get 
@@ -338,7 +338,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscHourChanged = false;
 	}
-	[Lanlero.DbField("EscMinute")]
+	[Lanlero.Entities.DbField("EscMinute")]
 	public Int32 EscMinute
 	{
 		get 
@@ -361,7 +361,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscMinuteChanged = false;
 	}
-	[Lanlero.DbField("EscSecond")]
+	[Lanlero.Entities.DbField("EscSecond")]
 	public Int32 EscSecond
 	{
 		get 
@@ -387,7 +387,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Limited to 10 characters by the field length.
 	/// </summary>
-	[Lanlero.DbField("EscDays", IsNullable = true, Length = 10)]
+	[Lanlero.Entities.DbField("EscDays", IsNullable = true, Length = 10)]
 	public String EscDays
 	{
 		get 
@@ -426,7 +426,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// A Guid has no null value. The stored null exists only in the flag, so the getter returns
 	/// whatever Guid was last held.
 	/// </summary>
-	[Lanlero.DbField("RecId", IsNullable = true)]
+	[Lanlero.Entities.DbField("RecId", IsNullable = true)]
 	public Guid RecId
 	{
 		get 
@@ -469,7 +469,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// A Boolean starts false. Until assigned, IsActive reads false, yet the field is neither set
 	/// nor changed, so it is not saved.
 	/// </summary>
-	[Lanlero.DbField("IsActive")]
+	[Lanlero.Entities.DbField("IsActive")]
 	public Boolean IsActive
 	{
 		get 
@@ -495,7 +495,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Limited to 300 characters by the field length.
 	/// </summary>
-	[Lanlero.DbField("StavIdListIgnore", IsNullable = true, Length = 300)]
+	[Lanlero.Entities.DbField("StavIdListIgnore", IsNullable = true, Length = 300)]
 	public String StavIdListIgnore
 	{
 		get 
@@ -533,7 +533,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Nullable here, whereas UsrId on Deputy is a required Int32.
 	/// </summary>
-	[Lanlero.DbField("UsrId", IsNullable = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("UsrId", IsNullable = true, IsConstraint = true)]
 	public Int32? UsrId
 	{
 		get 
@@ -571,7 +571,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Defaults to false, like IsActive, and is saved only once assigned.
 	/// </summary>
-	[Lanlero.DbField("EscNoStateDesc")]
+	[Lanlero.Entities.DbField("EscNoStateDesc")]
 	public Boolean EscNoStateDesc
 	{
 		get 
@@ -594,7 +594,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscNoStateDescChanged = false;
 	}
-	[Lanlero.DbField("ObjId", IsNullable = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("ObjId", IsNullable = true, IsConstraint = true)]
 	public Int32? ObjId
 	{
 		get 
@@ -629,7 +629,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isObjIdChanged = false;
 	}
-	[Lanlero.DbField("TechId", IsNullable = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("TechId", IsNullable = true, IsConstraint = true)]
 	public Int32? TechId
 	{
 		get 
@@ -670,7 +670,7 @@ public class Escalation : Lanlero.BusinessLayer.EntityItem
 /// Typed collection of Escalation records. No extra behaviour.
 /// </summary>
 [Serializable]
-public class EscalationCollection : Lanlero.BusinessLayer.EntityCollection<Escalation>
+public class EscalationCollection : Lanlero.Entities.EntityCollection<Escalation>
 {
 	#region Constructors
 	public EscalationCollection() : base()

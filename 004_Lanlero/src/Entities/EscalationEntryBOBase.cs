@@ -7,7 +7,7 @@ namespace Lanlero.Entities
 /// appears at most once.
 /// </summary>
 [Serializable]
-public class EscalationEntry : Lanlero.BusinessLayer.EntityItem
+public class EscalationEntry : Lanlero.Entities.EntityItem
 {
 	private DateTime? _escEntryInitDate;
 	
@@ -34,7 +34,7 @@ public class EscalationEntry : Lanlero.BusinessLayer.EntityItem
 	/// Part of a composite key and not an identity, so the value must be set before the record is
 	/// saved.
 	/// </summary>
-	[Lanlero.DbField("EscId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("EscId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
 	public Int32 EscId
 	{
 		get 
@@ -57,7 +57,7 @@ public class EscalationEntry : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isEscIdChanged = false;
 	}
-	[Lanlero.DbField("DokStavId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
+	[Lanlero.Entities.DbField("DokStavId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
 	public Int32 DokStavId
 	{
 		get 
@@ -80,7 +80,7 @@ public class EscalationEntry : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isDokStavIdChanged = false;
 	}
-	[Lanlero.DbField("EscEntryInitDate", IsNullable = true)]
+	[Lanlero.Entities.DbField("EscEntryInitDate", IsNullable = true)]
 	public DateTime? EscEntryInitDate
 	{
 		get 
@@ -122,7 +122,7 @@ public class EscalationEntry : Lanlero.BusinessLayer.EntityItem
 	#endregion Properties
 }
 [Serializable]
-public class EscalationEntryCollection : Lanlero.BusinessLayer.EntityCollection<EscalationEntry>
+public class EscalationEntryCollection : Lanlero.Entities.EntityCollection<EscalationEntry>
 {
 	#region Constructors
 	public EscalationEntryCollection() : base()

@@ -250,7 +250,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Primary key value for the file.
 		/// </summary>
-		[Lanlero.DbField("FileId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("FileId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int FileId
 		{
 			get { return _fileId; }
@@ -288,7 +288,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileTypeId", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("FileTypeId", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> FileTypeId
 		{
 			get { return _fileTypeId; }
@@ -346,7 +346,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// The hash value of the file
 		/// </summary>
-		[Lanlero.DbField("FileHash", Length = 40, IsRequired = true)]
+		[Lanlero.Entities.DbField("FileHash", Length = 40, IsRequired = true)]
 		public string FileHash
 		{
 			get { return _fileHash; }
@@ -379,7 +379,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Required with no null setter, so a name must be assigned before the row is inserted.
 		/// </summary>
-		[Lanlero.DbField("FileName", Length = 200, IsRequired = true)]
+		[Lanlero.Entities.DbField("FileName", Length = 200, IsRequired = true)]
 		public string FileName
 		{
 			get { return _fileName; }
@@ -407,7 +407,7 @@ namespace Lanlero.Entities
 
 		#region FileSize
 
-		[Lanlero.DbField("FileSize", IsRequired = true)]
+		[Lanlero.Entities.DbField("FileSize", IsRequired = true)]
 		public long FileSize
 		{
 			get { return _fileSize; }
@@ -439,7 +439,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileDesc", IsNullable = true, Length = -1)]
+		[Lanlero.Entities.DbField("FileDesc", IsNullable = true, Length = -1)]
 		public string FileDesc
 		{
 			get { return _fileDesc; }
@@ -490,7 +490,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileIsDeleted", IsRequired = true, IsComputed = true)]
+		[Lanlero.Entities.DbField("FileIsDeleted", IsRequired = true, IsComputed = true)]
 		public int FileIsDeleted
 		{
 			get { return _fileIsDeleted; }
@@ -521,7 +521,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileIsLocked", IsRequired = true, IsComputed = true)]
+		[Lanlero.Entities.DbField("FileIsLocked", IsRequired = true, IsComputed = true)]
 		public int FileIsLocked
 		{
 			get { return _fileIsLocked; }
@@ -552,7 +552,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Time the file was locked.
 		/// </summary>
-		[Lanlero.DbField("Locked", IsNullable = true)]
+		[Lanlero.Entities.DbField("Locked", IsNullable = true)]
 		public Nullable<System.DateTime> Locked
 		{
 			get { return _locked; }
@@ -604,7 +604,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// If the file is locked, this will be the date/time that the file is locked until.
 		/// </summary>
-		[Lanlero.DbField("LockedUntil", IsNullable = true)]
+		[Lanlero.Entities.DbField("LockedUntil", IsNullable = true)]
 		public Nullable<System.DateTime> LockedUntil
 		{
 			get { return _lockedUntil; }
@@ -654,7 +654,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("LockedBy", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("LockedBy", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> LockedBy
 		{
 			get { return _lockedBy; }
@@ -704,7 +704,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Record creation date
 		/// </summary>
-		[Lanlero.DbField("Inserted")]
+		[Lanlero.Entities.DbField("Inserted")]
 		public System.DateTime Inserted
 		{
 			get { return _inserted; }
@@ -737,7 +737,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// The user that created this record.
 		/// </summary>
-		[Lanlero.DbField("InsertedBy", IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("InsertedBy", IsRequired = true, IsConstraint = true)]
 		public int InsertedBy
 		{
 			get { return _insertedBy; }
@@ -768,7 +768,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Date of last update
 		/// </summary>
-		[Lanlero.DbField("Updated", IsNullable = true)]
+		[Lanlero.Entities.DbField("Updated", IsNullable = true)]
 		public Nullable<System.DateTime> Updated
 		{
 			get { return _updated; }
@@ -818,7 +818,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// User who last updated the record.
 		/// </summary>
-		[Lanlero.DbField("UpdatedBy", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("UpdatedBy", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> UpdatedBy
 		{
 			get { return _updatedBy; }
@@ -869,7 +869,7 @@ namespace Lanlero.Entities
 		/// Deleted date, if any.  Evidence of the record still existing in the database
 		/// is used to make a record function as though it is deleted.
 		/// </summary>
-		[Lanlero.DbField("Deleted", IsNullable = true)]
+		[Lanlero.Entities.DbField("Deleted", IsNullable = true)]
 		public Nullable<System.DateTime> Deleted
 		{
 			get { return _deleted; }
@@ -919,7 +919,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// User who deleted the record.
 		/// </summary>
-		[Lanlero.DbField("DeletedBy", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("DeletedBy", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> DeletedBy
 		{
 			get { return _deletedBy; }
@@ -969,7 +969,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileMimeType", IsNullable = true, Length = 100)]
+		[Lanlero.Entities.DbField("FileMimeType", IsNullable = true, Length = 100)]
 		public string FileMimeType
 		{
 			get { return _fileMimeType; }
@@ -1018,7 +1018,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("RecId", IsNullable = true)]
+		[Lanlero.Entities.DbField("RecId", IsNullable = true)]
 		public Guid RecId
 		{
 			get { return _recId; }
@@ -1067,7 +1067,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileFulltextContent", IsNullable = true, Length = -1)]
+		[Lanlero.Entities.DbField("FileFulltextContent", IsNullable = true, Length = -1)]
 		public string FileFulltextContent
 		{
 			get { return _fileFulltextContent; }
@@ -1116,7 +1116,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// The stored image of the document in binary format.
 		/// </summary>
-		[Lanlero.DbField("FileData", IsNullable = true)]
+		[Lanlero.Entities.DbField("FileData", IsNullable = true)]
 		public byte[] FileData
 		{
 			get { return _fileData; }
@@ -1170,7 +1170,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("Created")]
+		[Lanlero.Entities.DbField("Created")]
 		public System.DateTime Created
 		{
 			get { return _created; }
@@ -1202,7 +1202,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Indicator that the file is corrupt or empty
 		/// </summary>
-		[Lanlero.DbField("FileInvalid")]
+		[Lanlero.Entities.DbField("FileInvalid")]
 		public bool FileInvalid
 		{
 			// A non-nullable bool, so never setting it reads as false.
@@ -1234,7 +1234,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Like FileInvalid, this reads false until it is set.
 		/// </summary>
-		[Lanlero.DbField("IsSynced")]
+		[Lanlero.Entities.DbField("IsSynced")]
 		public bool IsSynced
 		{
 			get { return _isSynced; }
@@ -1265,7 +1265,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("IsInternal")]
+		[Lanlero.Entities.DbField("IsInternal")]
 		public bool IsInternal
 		{
 			get { return _isInternal; }

@@ -37,7 +37,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("FileId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
 		public int FileId
 		{
 			get { return _fileId; }
@@ -70,7 +70,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("RecId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("RecId", IsPrimaryKey = true, IsRequired = true, IsConstraint = true)]
 		public Guid RecId
 		{
 			get { return _recId; }

@@ -101,7 +101,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Primary key value for the file revision.
 		/// </summary>
-		[Lanlero.DbField("FileRevId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+		[Lanlero.Entities.DbField("FileRevId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 		public int FileRevId
 		{
 			get { return _fileRevId; }
@@ -133,7 +133,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileId", IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("FileId", IsRequired = true, IsConstraint = true)]
 		public int FileId
 		{
 			get { return _fileId; }
@@ -164,7 +164,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileTypeId", IsNullable = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("FileTypeId", IsNullable = true, IsConstraint = true)]
 		public Nullable<int> FileTypeId
 		{
 			get { return _fileTypeId; }
@@ -217,7 +217,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// The hash value of the file
 		/// </summary>
-		[Lanlero.DbField("FileHash", IsNullable = true, Length = 40)]
+		[Lanlero.Entities.DbField("FileHash", IsNullable = true, Length = 40)]
 		public string FileHash
 		{
 			get { return _fileHash; }
@@ -267,7 +267,7 @@ namespace Lanlero.Entities
 		/// Required as on File, so every revision carries a name even when the hash and size are
 		/// empty.
 		/// </summary>
-		[Lanlero.DbField("FileName", Length = 200, IsRequired = true)]
+		[Lanlero.Entities.DbField("FileName", Length = 200, IsRequired = true)]
 		public string FileName
 		{
 			get { return _fileName; }
@@ -298,7 +298,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileSize", IsNullable = true)]
+		[Lanlero.Entities.DbField("FileSize", IsNullable = true)]
 		public Nullable<long> FileSize
 		{
 			get { return _fileSize; }
@@ -351,7 +351,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileDesc", IsNullable = true, Length = -1)]
+		[Lanlero.Entities.DbField("FileDesc", IsNullable = true, Length = -1)]
 		public string FileDesc
 		{
 			get { return _fileDesc; }
@@ -400,7 +400,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// Record creation date
 		/// </summary>
-		[Lanlero.DbField("Inserted")]
+		[Lanlero.Entities.DbField("Inserted")]
 		public System.DateTime Inserted
 		{
 			get { return _inserted; }
@@ -432,7 +432,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// The user that created this record.
 		/// </summary>
-		[Lanlero.DbField("InsertedBy", IsRequired = true, IsConstraint = true)]
+		[Lanlero.Entities.DbField("InsertedBy", IsRequired = true, IsConstraint = true)]
 		public int InsertedBy
 		{
 			get { return _insertedBy; }
@@ -463,7 +463,7 @@ namespace Lanlero.Entities
 		/// <summary>
 		/// No database schema description available.
 		/// </summary>
-		[Lanlero.DbField("FileMimeType", IsNullable = true, Length = 100)]
+		[Lanlero.Entities.DbField("FileMimeType", IsNullable = true, Length = 100)]
 		public string FileMimeType
 		{
 			get { return _fileMimeType; }

@@ -6,7 +6,7 @@ namespace Lanlero.Entities
 /// Category used for grouping records. It uses the same change tracking as the other records.
 /// </summary>
 [Serializable]
-public class GroupCategory : Lanlero.BusinessLayer.EntityItem
+public class GroupCategory : Lanlero.Entities.EntityItem
 {
 	private String _groupType;
 	private String _groupCatCode;
@@ -41,7 +41,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	}
 	#region Properties
 
-	[Lanlero.DbField("GroupCatId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+	[Lanlero.Entities.DbField("GroupCatId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
 	public Int32 GroupCatId
 	{
 		get 
@@ -67,7 +67,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// A single-character code, required by the field definition.
 	/// </summary>
-	[Lanlero.DbField("GroupType", Length = 1, IsRequired = true)]
+	[Lanlero.Entities.DbField("GroupType", Length = 1, IsRequired = true)]
 	public String GroupType
 	{
 		get 
@@ -91,7 +91,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isGroupTypeChanged = false;
 	}
-	[Lanlero.DbField("GroupCatCode", IsNullable = true, Length = 20)]
+	[Lanlero.Entities.DbField("GroupCatCode", IsNullable = true, Length = 20)]
 	public String GroupCatCode
 	{
 		get 
@@ -126,7 +126,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	{
 		this._isGroupCatCodeChanged = false;
 	}
-	[Lanlero.DbField("GroupCatName", IsNullable = true, Length = 200)]
+	[Lanlero.Entities.DbField("GroupCatName", IsNullable = true, Length = 200)]
 	public String GroupCatName
 	{
 		get 
@@ -165,7 +165,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	/// Has no IsNullable flag, so there is no SetPositionNull. A fresh record reads 0 but is not
 	/// saved until assigned.
 	/// </summary>
-	[Lanlero.DbField("Position")]
+	[Lanlero.Entities.DbField("Position")]
 	public Int32 Position
 	{
 		get 
@@ -191,7 +191,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 	/// <summary>
 	/// Guid fields cannot be null. Use IsRecIdNull and SetRecIdNull to express a stored null.
 	/// </summary>
-	[Lanlero.DbField("RecId", IsNullable = true)]
+	[Lanlero.Entities.DbField("RecId", IsNullable = true)]
 	public Guid RecId
 	{
 		get 
@@ -232,7 +232,7 @@ public class GroupCategory : Lanlero.BusinessLayer.EntityItem
 /// Typed collection of GroupCategory records. No extra behaviour.
 /// </summary>
 [Serializable]
-public class GroupCategoryCollection : Lanlero.BusinessLayer.EntityCollection<GroupCategory>
+public class GroupCategoryCollection : Lanlero.Entities.EntityCollection<GroupCategory>
 {
 	#region Constructors
 	public GroupCategoryCollection() : base()

@@ -30,7 +30,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int PostaId
         {
             get { return _postaId; }
@@ -71,7 +71,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// User, ktery zaznamenal prijem dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("UsrIdZapsal", IsRequired = true)]
+        [Lanlero.Entities.DbField("UsrIdZapsal", IsRequired = true)]
         public int UsrIdZapsal
         {
             get { return _usrIdZapsal; }
@@ -109,7 +109,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// User, ktery zaznamenal pprevzeti dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("UsrIdPrevzal", IsNullable = true)]
+        [Lanlero.Entities.DbField("UsrIdPrevzal", IsNullable = true)]
         public System.Nullable<int> UsrIdPrevzal
         {
             get { return _usrIdPrevzal; }
@@ -165,7 +165,7 @@ namespace Lanlero.Entities
         /// </summary>
         private System.Nullable<int> _pracIdDoruceno;
         private bool _isPracIdDorucenoNull = true;
-        [Lanlero.DataAccess.DbField("PracIdDoruceno", IsNullable = true)]
+        [Lanlero.Entities.DbField("PracIdDoruceno", IsNullable = true)]
         public System.Nullable<int> PracIdDoruceno
         {
             get { return _pracIdDoruceno; }
@@ -220,7 +220,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Jmeno osoby, pro kterou je dokument adresovan
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaDorucenoKomu", IsNullable = true, Length = 100)]
+        [Lanlero.Entities.DbField("PostaDorucenoKomu", IsNullable = true, Length = 100)]
         public String PostaDorucenoKomu
         {
             get { return _postaDorucenoKomu; }
@@ -276,7 +276,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Rada podatelny v ramci ktere je doklad prijat/expedovan
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaId", IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaId", IsRequired = true)]
         public int RadaId
         {
             get { return _radaId; }
@@ -313,7 +313,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Interni cislo dokladu udavane v ramci rady podatelny
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaCislo", Length = 20, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaCislo", Length = 20, IsRequired = true)]
         public String PostaCislo
         {
             get { return _postaCislo; }
@@ -348,7 +348,7 @@ namespace Lanlero.Entities
         /// </summary>
         private int _objId;
         private bool _isObjIdNull = true;
-        [Lanlero.DataAccess.DbField("ObjId", IsRequired = true)]
+        [Lanlero.Entities.DbField("ObjId", IsRequired = true)]
         public int ObjId
         {
             get { return _objId; }
@@ -380,7 +380,7 @@ namespace Lanlero.Entities
         /// </summary>
         private int _strId;
         private bool _isStrIdNull = true;
-        [Lanlero.DataAccess.DbField("StrId", IsRequired = true)]
+        [Lanlero.Entities.DbField("StrId", IsRequired = true)]
         public int StrId
         {
             get { return _strId; }
@@ -416,7 +416,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Kod odesilatele/prijemce dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("KodPartnera", IsNullable = true, Length = 14)]
+        [Lanlero.Entities.DbField("KodPartnera", IsNullable = true, Length = 14)]
         public String KodPartnera
         {
             get { return _kodPartnera; }
@@ -471,7 +471,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Jmeno odesilatele/prijemce z dokladu (napr. z obalky)
         /// </summary>
-        [Lanlero.DataAccess.DbField("NazevPartnera", IsNullable = true, Length = 100)]
+        [Lanlero.Entities.DbField("NazevPartnera", IsNullable = true, Length = 100)]
         public String NazevPartnera
         {
             get { return _nazevPartnera; }
@@ -523,7 +523,7 @@ namespace Lanlero.Entities
         /// </summary>
         private DateTime _postaDatum;
         private bool _isPostaDatumNull = true;
-        [Lanlero.DataAccess.DbField("PostaDatum", IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaDatum", IsRequired = true)]
         public DateTime PostaDatum
         {
             get { return _postaDatum; }
@@ -560,7 +560,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Predmet/nazev dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaVec", IsNullable = true, Length = 250)]
+        [Lanlero.Entities.DbField("PostaVec", IsNullable = true, Length = 250)]
         public String PostaVec
         {
             get { return _postaVec; }
@@ -615,7 +615,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Doplnkovy text k fakse/e-mailu/prilozenemu dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaPopis", IsNullable = true, Length = 2000)]
+        [Lanlero.Entities.DbField("PostaPopis", IsNullable = true, Length = 2000)]
         public String PostaPopis
         {
             get { return _postaPopis; }
@@ -670,7 +670,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Cesta k prilozene souboru, typicky sken dokladu z uskladneni
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaSoubor", IsNullable = true, Length = 50)]
+        [Lanlero.Entities.DbField("PostaSoubor", IsNullable = true, Length = 50)]
         public String PostaSoubor
         {
             get { return _postaSoubor; }
@@ -722,7 +722,7 @@ namespace Lanlero.Entities
         /// </summary>
         private System.Nullable<int> _postaStav;
         private bool _isPostaStavNull = true;
-        [Lanlero.DataAccess.DbField("PostaStav", IsNullable = true)]
+        [Lanlero.Entities.DbField("PostaStav", IsNullable = true)]
         public System.Nullable<int> PostaStav
         {
             get { return _postaStav; }
@@ -773,7 +773,7 @@ namespace Lanlero.Entities
         /// </summary>
         private System.Nullable<int> _postaTypId;
         private bool _isPostaTypIdNull = true;
-        [Lanlero.DataAccess.DbField("PostaTypId", IsNullable = true)]
+        [Lanlero.Entities.DbField("PostaTypId", IsNullable = true)]
         public System.Nullable<int> PostaTypId
         {
             get { return _postaTypId; }

@@ -32,7 +32,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaPoznId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaPoznId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int PostaPoznId
         {
             get { return _postaPoznId; }
@@ -73,7 +73,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Constraint to PostaDoklady
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaId", IsRequired = true, IsConstraint = true)]
+        [Lanlero.Entities.DbField("PostaId", IsRequired = true, IsConstraint = true)]
         public int PostaId
         {
             get { return _postaId; }
@@ -111,7 +111,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Required text of up to 2000 characters.
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaPoznText", Length = 2000, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaPoznText", Length = 2000, IsRequired = true)]
         public String PostaPoznText
         {
             get { return _postaPoznText; }
@@ -150,7 +150,7 @@ namespace Lanlero.Entities
         /// Not nullable in code and not marked as required. The default DateTime.MinValue is sent
         /// if the field is flagged as changed without ever being assigned.
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaPoznDatum")]
+        [Lanlero.Entities.DbField("PostaPoznDatum")]
         public DateTime PostaPoznDatum
         {
             get { return _postaPoznDatum; }
@@ -183,7 +183,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Constraint to Users
         /// </summary>
-        [Lanlero.DataAccess.DbField("UsrId", IsRequired = true, IsConstraint = true)]
+        [Lanlero.Entities.DbField("UsrId", IsRequired = true, IsConstraint = true)]
         public int UsrId
         {
             get { return _usrId; }

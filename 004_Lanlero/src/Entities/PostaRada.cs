@@ -28,7 +28,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int RadaId
         {
             get { return _radaId; }
@@ -57,7 +57,7 @@ namespace Lanlero.Entities
         #region RadaNazev
         private string _radaNazev;
         private bool _isRadaNazevNull = true;
-        [Lanlero.DataAccess.DbField("RadaNazev", Length = 50, IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaNazev", Length = 50, IsRequired = true)]
         public String RadaNazev
         {
             get { return _radaNazev; }
@@ -93,7 +93,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Vstupni cislo a parametry pro generovani cisla dokladu v potrebnych zalezitostech
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaMaska", Length = 20, IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaMaska", Length = 20, IsRequired = true)]
         public String RadaMaska
         {
             get { return _radaMaska; }
@@ -129,7 +129,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Posledni pouzite poradove cislo
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaCislo", IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaCislo", IsRequired = true)]
         public int RadaCislo
         {
             get { return _radaCislo; }
@@ -167,7 +167,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Vnitrni pouzity rada typ
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaTypId", IsRequired = true, IsConstraint = true)]
+        [Lanlero.Entities.DbField("RadaTypId", IsRequired = true, IsConstraint = true)]
         public int RadaTypId
         {
             get { return _radaTypId; }
@@ -203,7 +203,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Rada je aktivni, lze ji nastavit jako vychozi
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaAktivni", IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaAktivni", IsRequired = true)]
         public bool RadaAktivni
         {
             get { return _radaAktivni; }
@@ -239,7 +239,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Adresar k uskladneni souboru danych typu rady
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaDir", IsNullable = true, Length = 50)]
+        [Lanlero.Entities.DbField("RadaDir", IsNullable = true, Length = 50)]
         public String RadaDir
         {
             get { return _radaDir; }

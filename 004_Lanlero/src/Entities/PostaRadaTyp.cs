@@ -29,7 +29,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaTypId", IsPrimaryKey = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaTypId", IsPrimaryKey = true, IsRequired = true)]
         public int RadaTypId
         {
             get { return _radaTypId; }
@@ -63,7 +63,7 @@ namespace Lanlero.Entities
         /// Required name of at most 100 characters. Assigning null to a fresh record records no
         /// change.
         /// </summary>
-        [Lanlero.DataAccess.DbField("RadaTypNazev", Length = 100, IsRequired = true)]
+        [Lanlero.Entities.DbField("RadaTypNazev", Length = 100, IsRequired = true)]
         public String RadaTypNazev
         {
             get { return _radaTypNazev; }

@@ -29,7 +29,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaTypId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaTypId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int PostaTypId
         {
             get { return _postaTypId; }
@@ -64,7 +64,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Nazev typu dokladu
         /// </summary>
-        [Lanlero.DataAccess.DbField("PostaTypNazev", Length = 50, IsRequired = true)]
+        [Lanlero.Entities.DbField("PostaTypNazev", Length = 50, IsRequired = true)]
         public String PostaTypNazev
         {
             get { return _postaTypNazev; }

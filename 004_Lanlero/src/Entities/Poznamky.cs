@@ -31,7 +31,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Primary key
         /// </summary>
-        [Lanlero.DataAccess.DbField("PoznId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
+        [Lanlero.Entities.DbField("PoznId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int PoznId
         {
             get { return _poznId; }
@@ -69,7 +69,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Obecny ID zaznamu do ktereho je pridana poznamka - pouziti v kombinaci s polem PoznTypId
         /// </summary>
-        [Lanlero.DataAccess.DbField("PoznHlavId", IsRequired = true, IsConstraint = true)]
+        [Lanlero.Entities.DbField("PoznHlavId", IsRequired = true, IsConstraint = true)]
         public int PoznHlavId
         {
             // Read this together with PoznTypId: the pair identifies which record the note belongs
@@ -109,7 +109,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Hlavni typ objektu k ID z PoznHlavId - schvalovaci log, rozpracovane objednavky, rozpracovane faktury, doklady, konfigratory, poptavky, konkurzy
         /// </summary>
-        [Lanlero.DataAccess.DbField("PoznTypId", Length = 10, IsRequired = true, IsConstraint = true)]
+        [Lanlero.Entities.DbField("PoznTypId", Length = 10, IsRequired = true, IsConstraint = true)]
         public String PoznTypId
         {
             get { return _poznTypId; }
@@ -145,7 +145,7 @@ namespace Lanlero.Entities
         /// null flag, so use SetObjIdNull to keep it empty.
         /// </summary>
         private bool _isObjIdSet = false;
-        [Lanlero.DataAccess.DbField("ObjId", IsNullable = true)]
+        [Lanlero.Entities.DbField("ObjId", IsNullable = true)]
         public System.Nullable<int> ObjId
         {
             get { return _objId; }
@@ -200,7 +200,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// The partner code column holds at most 12 characters. Use SetPartKodNull to clear it.
         /// </summary>
-        [Lanlero.DataAccess.DbField("PartKod", IsNullable = true, Length = 12)]
+        [Lanlero.Entities.DbField("PartKod", IsNullable = true, Length = 12)]
         public String PartKod
         {
             get { return _partKod; }
@@ -250,7 +250,7 @@ namespace Lanlero.Entities
         private bool _isPracUvIdNull = true;
         private bool _isPracUvIdChanged = false;
         private bool _isPracUvIdSet = false;
-        [Lanlero.DataAccess.DbField("PracUvId", IsNullable = true)]
+        [Lanlero.Entities.DbField("PracUvId", IsNullable = true)]
         public System.Nullable<int> PracUvId
         {
             get { return _pracUvId; }
@@ -303,7 +303,7 @@ namespace Lanlero.Entities
         /// <summary>
         /// Required note text of up to 2000 characters.
         /// </summary>
-        [Lanlero.DataAccess.DbField("PoznText", Length = 2000, IsRequired = true)]
+        [Lanlero.Entities.DbField("PoznText", Length = 2000, IsRequired = true)]
         public String PoznText
         {
             get { return _poznText; }
@@ -339,7 +339,7 @@ namespace Lanlero.Entities
         private bool _isPoznDatumNull = true;
         private bool _isPoznDatumChanged = false;
         private bool _isPoznDatumSet = false;
-        [Lanlero.DataAccess.DbField("PoznDatum", IsNullable = true)]
+        [Lanlero.Entities.DbField("PoznDatum", IsNullable = true)]
         public System.Nullable<DateTime> PoznDatum
         {
             get { return _poznDatum; }

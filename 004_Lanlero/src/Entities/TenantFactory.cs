@@ -203,7 +203,7 @@ namespace Lanlero.Entities
 	/// Maps request host names to PortalSite objects through a process-wide cache shared by all
 	/// factory instances.
 	/// </summary>
-	public class PortalSiteFactory : Base.BusinessObjectBase
+	public class PortalSiteFactory : BusinessObjectBase
 	{
 		public PortalSiteFactory()
 		{
