@@ -1,4 +1,3 @@
-using Lanlero.Component.Attributes;
 using System;
 
 namespace Lanlero.Entities

@@ -1,5 +1,4 @@
 using System;
-using Lanlero.Dac;
 using System.Data.Common;
 
 namespace Lanlero.Entities

@@ -1,7 +1,4 @@
 using System;
-using Lanlero_Base.Data;
-using Lanlero_Base.Reflection;
-using Lanlero_Base.Utils;
 
 namespace Lanlero.Entities
 {

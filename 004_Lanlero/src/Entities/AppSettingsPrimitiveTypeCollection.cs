@@ -1,5 +1,4 @@
 using System;
-using Lanlero_Base.Data;
 
 namespace Lanlero.Entities
 {

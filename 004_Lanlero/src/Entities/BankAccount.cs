@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Lanlero.Foundation;
-using Lanlero.Library;
 using System.Runtime.Serialization.Json;
 using System.Web.UI;
 namespace Lanlero.Entities

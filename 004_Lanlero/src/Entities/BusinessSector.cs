@@ -1,6 +1,5 @@
 using System;
 using Lanlero;
-using Lanlero.Attributes;
 
 namespace Lanlero.Entities
 {

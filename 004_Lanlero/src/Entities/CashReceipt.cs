@@ -1,8 +1,6 @@
 namespace Lanlero.Entities
 {
   using System;
-  using Lanlero.BusinessProcessor;
-  using Lanlero.CustomCode;
 
   /// <summary>
   /// Every column below follows one pattern: a backing field plus Null, Changed and Set flags.

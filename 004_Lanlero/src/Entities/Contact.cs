@@ -1,6 +1,4 @@
 using System;
-using Lanlero.BLL;
-using Lanlero.BLL.Query;
 
 namespace Lanlero.Entities
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanlero.BLL;
-using Lanlero.BLL.Query;
 
 namespace Lanlero.Entities
 {

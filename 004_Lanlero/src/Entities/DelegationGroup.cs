@@ -1,7 +1,6 @@
 namespace Lanlero.Entities
 {
     using System;
-    using Lanlero.Db;
     using Lanlero.Interfaces;
 
     [Serializable]

@@ -2,9 +2,7 @@ using System;
 using System.Dynamic;
 using System.Data.SqlClient;
 
-using Lanlero.BusinessLogic;
 using Lanlero.Entities;
-using Lanlero.Resources;
 
 namespace Lanlero.Entities
 {

@@ -1,5 +1,4 @@
 using System;
-using Lanlero.Entities.BaseLib;
 
 namespace Lanlero.Entities
 {

@@ -3,9 +3,6 @@ using System.Web;
 using System.Web.Caching;
 using System.Data.SqlClient;
 using Lanlero.Entities;
-using Lanlero.Entities.Query;
-using Lanlero.Common.Query;
-using Lanlero.DAL.DataAccess;
 
 namespace Lanlero.Entities
 {

@@ -1,6 +1,5 @@
 namespace Lanlero.Entities {
     using System;
-    using Lanlero.Lib.Database;
 
 
     /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Lanlero.Sys;
-using Lanlero.Sys.Extend;
 using System.Web.UI.WebControls;
-using Google.Apis.Translate.v2.Data;
 
 
 namespace Lanlero.Entities

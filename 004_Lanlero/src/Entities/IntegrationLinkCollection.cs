@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Lanlero.Core.Database;
 
 namespace Lanlero.Entities
 {

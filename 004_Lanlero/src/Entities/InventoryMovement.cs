@@ -3,8 +3,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using Lanlero.Utilities.Data;
-using Lanlero.Utilities.DbField;
 #endregion
 
 

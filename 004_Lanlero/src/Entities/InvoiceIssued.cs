@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Lanlero.Libraries;
 
 
 namespace Lanlero.Entities

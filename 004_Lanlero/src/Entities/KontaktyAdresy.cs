@@ -1,13 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanlero.Base.Common;
-using Lanlero.Base.Data;
-using Lanlero.Base.Interfaces;
-using Lanlero.Base.Log;
-using Lanlero.Base.Outlook;
-using Lanlero.Base.Tools;
-using Lanlero.Base.WebTool;
-using Lanlero.Base.XML;
 using HtmlAgilityPack;
 
 namespace Lanlero.Entities

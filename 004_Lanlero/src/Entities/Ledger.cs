@@ -1,7 +1,5 @@
 using System;
 using Lanlero.Data;
-using Lanlero.Data.Constraints;
-using Lanlero.Data.Expressions;
 namespace Lanlero.Entities
 {
 	/// <remarks>

@@ -1,4 +1,3 @@
-using Lanlero.Repository.Attributes;
 using System;
 
 namespace Lanlero.Entities

@@ -1,8 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using Lanlero.Entities.Grouping;
-using Lanlero.Common;
-using Lanlero.Repository;
 
 
 namespace Lanlero.Entities

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using HQ.Data.SqlClient;
-using HQ.Util.General;
-using HQ.Util.General.ChangeLog;
 
 namespace Lanlero.Entities
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Http;
-using Lanlero.Global;
-using Lanlero.BL;
-using Lanlero.Common;
 using Lanlero.Entities;
 
 namespace Lanlero.Entities

@@ -1,5 +1,4 @@
 using Lanlero.Data;
-using Lanlero.Web.Core;
 
 namespace Lanlero.Entities
 {

@@ -1,7 +1,6 @@
 namespace Lanlero.Entities {
 	using System;
 	using System.Web;
-	using Lanlero.Tools;
 
 	/// <summary>
 	/// Section type record mapped to ObchPripadSekceTyp. Each column keeps three flags: Set

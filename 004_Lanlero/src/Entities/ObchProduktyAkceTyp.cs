@@ -1,7 +1,6 @@
 namespace Lanlero.Entities {
 	using System;
 	using System.Web;
-	using Lanlero.Tools;
 
 	/// <summary>
 	/// Campaign type record keyed by a string code of up to 20 characters, so it has no -1 default

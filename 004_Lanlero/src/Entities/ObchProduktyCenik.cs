@@ -1,7 +1,6 @@
 namespace Lanlero.Entities {
 	using System;
 	using System.Web;
-	using Lanlero.Tools;
 
 	/// <summary>
 	/// Price-list entry. Most references are nullable ints, and each has IsXxxNull, SetXxxNull and

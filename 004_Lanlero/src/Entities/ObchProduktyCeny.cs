@@ -1,7 +1,6 @@
 namespace Lanlero.Entities {
 	using System;
 	using System.Web;
-	using Lanlero.Tools;
 
 	/// <summary>
 	/// Partner-specific price for one product. Partner, product and price are all required, and

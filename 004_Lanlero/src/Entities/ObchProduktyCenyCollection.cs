@@ -1,7 +1,6 @@
 namespace Lanlero.Entities {
 	using System;
 	using System.Web;
-	using Lanlero.Tools;
 
 	/// <summary>
 	/// Typed list of ObchProduktyCeny records.

@@ -1,6 +1,5 @@
 using System;
 using Lanlero.Core;
-using Lanlero.Common;
 
 namespace Lanlero.Entities
 {

@@ -1,9 +1,6 @@
-using Lanlero.Entities.Attributes;
-using Lanlero.Database.Entity;
 using System;
 using System.Dynamic;
 using Newtonsoft.Json;
-using static Lanlero.Common.Extensions.ExpandoObjectExtension;
 
 namespace Lanlero.Entities
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using Lanlero.Database.Entity;
 
 namespace Lanlero.Entities
 {

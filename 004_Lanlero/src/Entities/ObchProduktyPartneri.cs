@@ -1,13 +1,6 @@
-using Lanlero.Entities.Attributes;
-using Lanlero.Database.Entity;
 using System;
 using System.Dynamic;
 using Newtonsoft.Json;
-using Lanlero.Entities.Custom;
-using static Lanlero.Common.Extensions.ExpandoObjectExtension;
-using Lanlero.Common.Extensions;
-using Lanlero.Controllers.Controls.Framework;
-using Lanlero.Controllers.Request;
 
 namespace Lanlero.Entities
 {

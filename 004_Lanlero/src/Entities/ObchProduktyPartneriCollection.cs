@@ -1,4 +1,3 @@
-using Lanlero.Database.Entity;
 using System;
 using System.Data.Common;
 

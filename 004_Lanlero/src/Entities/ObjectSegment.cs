@@ -1,5 +1,4 @@
 using System;
-using Lanlero.Utility;
 using System.Xml.Serialization;
 using Lanlero.Data;
 

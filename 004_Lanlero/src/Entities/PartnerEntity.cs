@@ -1,14 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Lanlero.Base.Api.Smartisc.Model;
-using Lanlero.Base.BaseClasses.Extensions;
-using Lanlero.Base.Infrastructure.Helpers;
-using Lanlero.Base.ProcessManager;
-using Lanlero.Base.Smartisc.Constants;
-using Lanlero.Entities.Entities.NotificationEntities;
-using Lanlero.Entities.Entities.Wfms;
 using Lanlero.Entities;
-using Lanlero.Base.Attributes;
 
 namespace Lanlero.Entities
 {

@@ -1,5 +1,4 @@
 using System;
-using Lanlero.SqlAccess;
 
 namespace Lanlero.Entities
 {

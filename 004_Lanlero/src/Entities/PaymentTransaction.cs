@@ -1,7 +1,6 @@
 using System;
 
 using Lanlero.Base;
-using Lanlero.Exceptions;
 
 
 namespace Lanlero.Entities

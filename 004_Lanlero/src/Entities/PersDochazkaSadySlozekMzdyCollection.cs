@@ -1,5 +1,4 @@
 using System;
-using Lanlero.ORM;
 
 namespace Lanlero.Entities
 {

@@ -2,8 +2,6 @@
 
 using System;
 using System.Xml.Serialization;
-using Lanlero.Framework.Database;
-using Lanlero.Entities.Interfaces;
 
 namespace Lanlero.Entities
 {

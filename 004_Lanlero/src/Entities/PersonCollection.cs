@@ -1,6 +1,5 @@
 using System;
 using Lanlero.Services;
-using Lanlero.Personalistika;
 namespace Lanlero.Entities
 {
 	/// <summary>

@@ -1,9 +1,6 @@
 using System;
-using Lanlero.Utils;
-using Lanlero.Print;
 using Lanlero.Reporting;
 using Lanlero.Entities;
-using Lanlero.Import;
 
 
 namespace Lanlero.Entities 

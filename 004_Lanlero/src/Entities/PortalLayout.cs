@@ -2,8 +2,6 @@ using System;
 
 using Lanlero;
 using Lanlero.Entities;
-using Lanlero.Entities.Constraint;
-using Lanlero.Entities.Validation;
 
 namespace Lanlero.Entities
 {

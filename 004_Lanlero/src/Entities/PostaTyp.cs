@@ -1,6 +1,4 @@
 using System;
-using DAS.DataAccess;
-using DAS.DataAccess.Entities;
 
 namespace Lanlero.Entities
 {

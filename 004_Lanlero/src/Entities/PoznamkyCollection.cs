@@ -1,5 +1,4 @@
 using System;
-using DAS.DataAccess.Entities;
 
 namespace Lanlero.Entities
 {

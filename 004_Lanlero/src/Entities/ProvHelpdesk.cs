@@ -1,4 +1,3 @@
-using Lanlero.Enums;
 using System;
 
 namespace Lanlero.Entities

@@ -1,5 +1,4 @@
 using System;
-using Lanlero.DataAccess;
 
 #pragma warning disable 1591
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Lanlero.Entities;
-using Lanlero.DB;
 
 namespace Lanlero.Entities
 {

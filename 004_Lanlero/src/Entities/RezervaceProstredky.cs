@@ -1,6 +1,5 @@
 using System;
 using Lanlero.Entities;
-using Lanlero.Entities.Data;
 
 namespace Lanlero.Entities
 {

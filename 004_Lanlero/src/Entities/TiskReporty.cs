@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Lanlero.Base;
-using Lanlero.Managers;
 using System.Xml.Schema;
 
 

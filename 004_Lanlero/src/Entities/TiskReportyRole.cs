@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Lanlero.Base;
-using Lanlero.Managers;
 using System.Xml.Schema;
 
 

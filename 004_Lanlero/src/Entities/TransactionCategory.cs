@@ -1,6 +1,5 @@
 using System;
 using Lanlero.Base;
-using Lanlero.Base.Data;
 
 namespace Lanlero.Entities
 {

@@ -1,7 +1,5 @@
 using System;
 using Lanlero.Base;
-using Lanlero.Base.Business;
-using Lanlero.Base.Data;
 using Lanlero.Entities;
 
 namespace Lanlero.Entities

@@ -1,9 +1,5 @@
 using System;
 
-using Lanlero.Utils;
-using Lanlero.Common.Engine;
-using Lanlero.Common.Utils.Convert;
-using Lanlero.Data.SQL;
 
 namespace Lanlero.Entities
 {

@@ -1,7 +1,6 @@
 using System;
 using Lanlero;
 using Lanlero.Base;
-using Lanlero.Managers;
 using Lanlero.Entities;
 
 namespace Lanlero.Entities

@@ -1,5 +1,4 @@
 using System;
-using Lanlero.Common;
 
 namespace Lanlero.Entities {
     /// <summary>

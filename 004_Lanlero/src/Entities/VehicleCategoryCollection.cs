@@ -1,10 +1,6 @@
 using System;
 
-using Lanlero.Utils;
 using Lanlero.Base;
-using Lanlero.Common.Engine;
-using Lanlero.Common.Utils.Convert;
-using Lanlero.Data.SQL;
 
 namespace Lanlero.Entities
 {
