@@ -1,4 +1,3 @@
-using Lanlero.Common;
 using System;
 
 namespace Lanlero

@@ -1,6 +1,5 @@
 using System.Web.ModelBinding;
 using Lanlero.Entities;
-using Lanlero.Enums;
 
 namespace Lanlero
 {
@@ -29,7 +28,7 @@ namespace Lanlero
 
             // The result is cached even when null, so a missing list is not queried again until
             // the cache is reset.
-            appList = Repo.SqlSingle<AppList>(sql, new Base.DbParameter("@ListCode", listCode));
+            appList = Repo.SqlSingle<AppList>(sql, new DbParameter("@ListCode", listCode));
             Cache.AddOrUpdate(listCode, appList);
 
             return appList;
@@ -51,7 +50,7 @@ namespace Lanlero
 			sql.AppendLine("ORDER BY CASE WHEN ListCode=ListTableName THEN 0 ELSE 1 END,");
 			sql.AppendLine("CASE WHEN al.ListPageDetail IS NOT NULL THEN 0 ELSE 1 END");            // pokud je stejny nazev ListTableName, bystlo si ListCode=ListTableName, pak se uprednostni ten, co ma nastaveny PortalFileName (pres new design)
 
-			appList = Repo.SqlSingle<AppList>(sql, new Base.DbParameter("@ListTableName", tableName));
+			appList = Repo.SqlSingle<AppList>(sql, new DbParameter("@ListTableName", tableName));
             Cache.AddOrUpdate(tableName, appList);
 
 		    return appList;

@@ -26,7 +26,7 @@ namespace Lanlero
                 tmpDir += subDirName;
             }
 
-            var nFileName = Prilohy.SaveFile(string.Format("{0}\\{1}", tmpDir, fileName), fileContent, true, false);
+            var nFileName = FileUtilities.SaveFile(string.Format("{0}\\{1}", tmpDir, fileName), fileContent, true, false);
             var fileInfo = new FileInfo(string.Format("{0}\\{1}", tmpDir, nFileName));
 
             return fileInfo;

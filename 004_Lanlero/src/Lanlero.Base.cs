@@ -255,7 +255,7 @@ namespace Lanlero
         [Obsolete]
         public static string SaveFile(string fileName, byte[] fileContent)
         {
-            return Prilohy.SaveFile(fileName, fileContent);
+            return FileUtilities.SaveFile(fileName, fileContent);
         }
 
         private static string GetUniqueFileName(string filePath)

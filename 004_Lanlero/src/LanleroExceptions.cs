@@ -16,14 +16,14 @@ namespace Lanlero
 		/// <summary>
 		/// Ambiguous matches log at Custom level rather than Error.
 		/// </summary>
-		public Logger.LogLevel GetLogLevel() => Logger.LogLevel.Custom;
+		public Base.Logger.LogLevel GetLogLevel() => Base.Logger.LogLevel.Custom;
 	}
 
 	public class ReferenceException : AppException, ILogLevelException
 	{
 		public ReferenceException(string message) : base(message) { }
 
-		public Logger.LogLevel GetLogLevel() => Logger.LogLevel.Error;
+		public Base.Logger.LogLevel GetLogLevel() => Base.Logger.LogLevel.Error;
 	}
 
 	public class WorkflowActivityException : AppException, ILogLevelException
@@ -39,7 +39,7 @@ namespace Lanlero
 		/// inner exception.
 		/// </summary>
 		public WorkflowActivityException(RetVal retval) : base(retval.Message, retval.Exception) { }
-		public Logger.LogLevel GetLogLevel() => Logger.LogLevel.Warning;
+		public Base.Logger.LogLevel GetLogLevel() => Base.Logger.LogLevel.Warning;
 	}
 
 	public class WorkflowException : AppException

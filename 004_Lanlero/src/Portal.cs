@@ -1,7 +1,4 @@
 using Lanlero.Base.Models;
-using Lanlero.Caching;
-using Lanlero.Database;
-using Lanlero.Database.DataClasses;
 using Lanlero.Entities;
 using System;
 using System.Collections.Generic;
@@ -658,7 +655,7 @@ namespace Lanlero
             sql.Append(") ds WHERE 1=1 ");
 
             if (par.ColFilters != null && par.ColFilters.Count > 0)
-                sql.AppendLine(par.ColFilters.GetSqlExpression(parameters));
+                sql.AppendLine(par.ColFilters.GetSqlExpression(parameters, ""));
          
             if (par.IsPaging)
             {

@@ -53,7 +53,7 @@ namespace Lanlero.Web.WebServices
         [WebMethod]
         public string SaveFile(string fileName, byte[] fileContent)
         {
-            return Prilohy.SaveFile(fileName, fileContent);
+            return FileUtilities.SaveFile(fileName, fileContent);
         }
 
         [WebMethod]

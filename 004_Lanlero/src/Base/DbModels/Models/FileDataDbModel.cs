@@ -172,7 +172,7 @@ namespace Lanlero.Base.DbModels.Models
             if (recId.HasValue())
             {
                 Record r = new Record();
-                r.LoadByRecId(recId);
+                r.LoadByRecId(new Guid(recId));
                 // Links only when the record exists, i.e. the loaded RecId equals the requested
                 // one.
                 if (r.RecId == new Guid(recId))
