@@ -169,13 +169,13 @@ namespace Lanlero.Workflow
 
         #endregion UserAttributesTextBox
 
-        [ConditionOption(displayName: "Částka", userControlType: UIControlEnum.MyTextBox, isDecimal:true)]
+        [ConditionOption(displayName: "Částka", userControlType: UIControlEnum.MyTextBox, isValueOnly:true)]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
         public decimal? Price => Entity?.SmlCenaCelkem;
 
         private decimal? _priceConverted = null;
 
-        [ConditionOption(displayName: "Částka v měně entity", userControlType: UIControlEnum.MyTextBox, isDecimal: true)]
+        [ConditionOption(displayName: "Částka v měně entity", userControlType: UIControlEnum.MyTextBox, isValueOnly: true)]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
         public decimal? PriceConverted => _priceConverted ?? (_priceConverted = GetPriceConverted(Entity?.SmlCenaCelkem));
 

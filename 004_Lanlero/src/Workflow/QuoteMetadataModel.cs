@@ -40,25 +40,25 @@ namespace Lanlero.Workflow
         public int? EntityId => Entity?.EntId;
 
         [
-            ConditionOption("Číslo", true, uiTypeType: UIControlEnum.MyTextBox)
+            ConditionOption("Číslo", true, userControlType: UIControlEnum.MyTextBox)
             , Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)
         ]
         public string Number => Entity?.QuoteNumber;
 
         [
-            ConditionOption("Číslo poptávky", true, uiTypeType: UIControlEnum.MyTextBox)
+            ConditionOption("Číslo poptávky", true, userControlType: UIControlEnum.MyTextBox)
             , Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)
         ]
         public string RefNumber => Entity?.QuoteRefNum;
 
         [
-            ConditionOption("Popis", true, uiTypeType: UIControlEnum.MyTextBox)
+            ConditionOption("Popis", true, userControlType: UIControlEnum.MyTextBox)
             , Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)
         ]
         public string Desc => Entity?.QuoteDesc;
 
         [
-            ConditionOption("Název", true, uiTypeType: UIControlEnum.MyTextBox)
+            ConditionOption("Název", true, userControlType: UIControlEnum.MyTextBox)
             , Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)
         ]
         public string Name => Entity?.QuoteName;
@@ -218,7 +218,7 @@ namespace Lanlero.Workflow
         /// Hrubá marže v procentech
         /// -> hruba marze v procentech znasobena stem
         /// </summary>
-        [ConditionOption("Rozpočet - Marže Brutto", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Marže Brutto", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? MarginBrutto => Entity?.QuoteMarginBrutto;
@@ -227,17 +227,17 @@ namespace Lanlero.Workflow
         /// Čistá marže v procentech
         /// -> cista marze znásobená stem
         /// </summary>
-        [ConditionOption("Rozpočet - Marže Netto", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Marže Netto", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? MarginNetto => Entity?.QuoteMarginNetto;
 
-        [ConditionOption("Rozpočet - Externí náklady", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Externí náklady", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? ExternalCosts => Entity?.QuoteExternalCosts;
 
-        [ConditionOption("Rozpočet - Externí náklady v měně entity", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Externí náklady v měně entity", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? ExternalCostsConverted {
@@ -249,12 +249,12 @@ namespace Lanlero.Workflow
         }
         private decimal? _externalCostsConverted;
 
-        [ConditionOption("Rozpočet - Interní náklady", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Interní náklady", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? InternalCosts => Entity?.QuoteInternalCosts;
 
-        [ConditionOption("Rozpočet - Interní náklady v měně entity", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Interní náklady v měně entity", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? InternalCostsConverted {
@@ -264,12 +264,12 @@ namespace Lanlero.Workflow
         }
         private decimal? _internalCostsConverted;
 
-        [ConditionOption("Rozpočet - Prodej", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Prodej", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? Sale => Entity?.QuoteSubtotal;
 
-        [ConditionOption("Rozpočet - Prodej v měně entity", true, uiTypeType: UIControlEnum.MyTextBox, isDynamic: true)
+        [ConditionOption("Rozpočet - Prodej v měně entity", true, userControlType: UIControlEnum.MyTextBox, isValueOnly: true)
             , Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)
         ]
         public decimal? SaleConverted {

@@ -35,12 +35,12 @@ namespace Lanlero.Workflow
         [ConditionOption("Středisko")]
         public CenterMetadataModel Center => _center ?? (_center = new CenterMetadataModel(Entity?.CenterId));
 
-        [ConditionOption("Objekt", true, UIControlEnum.MyWindowLoader, app: "Object", value_laoder: "object_selector.aspx?ModuleId=Helpdesk")]
+        [ConditionOption("Objekt", true, UIControlEnum.MyWindowLoader, target: "Object", source: "object_selector.aspx?ModuleId=Helpdesk")]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
         [PropertyMeaningType(PropertyMeaningTypeEnum.ObjectId)]
         public int? ObjId => Entity?.ObjId;
 
-        [ConditionOption("Druh technologie", true, UIControlEnum.MyWindowLoader, app: "ProvTechnologie", value_laoder: "prov_technologie_strom.aspx?Mode=Select&Uroven=Technologie")]
+        [ConditionOption("Druh technologie", true, UIControlEnum.MyWindowLoader, target: "ProvTechnologie", source: "prov_technologie_strom.aspx?Mode=Select&Uroven=Technologie")]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
         [PropertyMeaningType(PropertyMeaningTypeEnum.TechnologyId)]
         public int? TechId => Entity?.TechId;
@@ -50,7 +50,7 @@ namespace Lanlero.Workflow
         [PropertyMeaningType(PropertyMeaningTypeEnum.PartIdCustomer)]
         public int? PartIdCustomer => Entity?.PartIdCustomer;
 
-        [ConditionOption("Zadavatel", true, UIControlEnum.MyWindowLoader, app: "Person", value_laoder: "person_list.aspx?type=i")]
+        [ConditionOption("Zadavatel", true, UIControlEnum.MyWindowLoader, target: "Person", source: "person_list.aspx?type=i")]
         [PropertyMeaningType(PropertyMeaningTypeEnum.AuthorityPerId)]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
         public int? AuthorityId
@@ -64,7 +64,7 @@ namespace Lanlero.Workflow
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)]
         public string Number => Entity?.HdCislo;
 
-        [ConditionOption("Hodnoty uživatelských atributů", true, group_name: true)]
+        [ConditionOption("Hodnoty uživatelských atributů", true, isArray: true)]
         [PropertyMeaningType(PropertyMeaningTypeEnum.UserAttributeValueIds)]
         [Operators(true, Operator.IsEmpty, Operator.Any, Operator.In, Operator.NotIn)]
         public IEnumerable<int> AttributeValues { get { return _attributeValues ?? (_attributeValues = GetParVybIdList("HdId", Entity?.HdId)); } }

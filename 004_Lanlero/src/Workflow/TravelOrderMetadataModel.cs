@@ -20,7 +20,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Číslo",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox
+            userControlType: UIControlEnum.MyTextBox
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)]
         public string Number => Entity?.TravelOrderNumber;
@@ -29,8 +29,8 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Agenda",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyObject,
-            entityName: "Agenda",
+            userControlType: UIControlEnum.MyObject,
+            reference: "Agenda",
             filter: "Active And TravelOrder"
         )]
         [PropertyMeaningType(PropertyMeaningTypeEnum.AgendaId)] 
@@ -41,8 +41,8 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Entita",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyObject,
-            entityName: "Partner",
+            userControlType: UIControlEnum.MyObject,
+            reference: "Partner",
             filter: "Active AND Internal"
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
@@ -53,8 +53,8 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Zakázka",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyObject,
-            entityName: "Project",
+            userControlType: UIControlEnum.MyObject,
+            reference: "Project",
             filter: "Active"
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
@@ -76,8 +76,8 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Středisko",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyObject,
-            entityName: "Center",
+            userControlType: UIControlEnum.MyObject,
+            reference: "Center",
             filter: "Active"
         )]
         [PropertyMeaningType(PropertyMeaningTypeEnum.CenterId)]
@@ -99,15 +99,15 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Zaměstnanec",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyWindowLoader,
-            entityName: null,
+            userControlType: UIControlEnum.MyWindowLoader,
+            reference: null,
             filter: null,
             isArray: false,
             0,
-            isUserAttribute: false,
+            indexGenerator: false,
             UIControlEnum.NotSet,
-            userAttributeMetaTypeName: null,
-            userAttributeTypes: null,
+            reference2: null,
+            filter2: null,
             "Person",
             "person_list.aspx?type=i"
         )]
@@ -130,7 +130,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Zaměstnanec (hodnota PerId)",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.Equal, Operator.NotEqual)]
@@ -140,7 +140,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Předpokládané výdaje",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
@@ -150,7 +150,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Předpokládané výdaje v měně entity",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
@@ -166,7 +166,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Požadovaná záloha",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
@@ -176,7 +176,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Požadovaná záloha v měně entity",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
@@ -191,7 +191,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Skutečné výdaje",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
+            userControlType: UIControlEnum.MyTextBox,
             isValueOnly: true
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual)]
@@ -201,8 +201,8 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Skutečné výdaje - měna",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyObject,
-            entityName: "Currency",
+            userControlType: UIControlEnum.MyObject,
+            reference: "Currency",
             filter: "Active"
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Any, Operator.In, Operator.NotIn)]
@@ -217,7 +217,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Poznámka k cestě",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox
+            userControlType: UIControlEnum.MyTextBox
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)]
         public string Desc => Entity?.TravelNote;
@@ -226,7 +226,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Poznámka k záloze",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox
+            userControlType: UIControlEnum.MyTextBox
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)]
         public string DepositNote => Entity?.TravelDepositNote;
@@ -235,7 +235,7 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Poznámka k průběhu cesty",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox
+            userControlType: UIControlEnum.MyTextBox
         )]
         [Operators(true, Operator.IsNull, Operator.Equal, Operator.Regex, Operator.WildCard)]
         public string TravelCostNote => Entity?.TravelOrderCostsNote;
@@ -259,15 +259,15 @@ namespace Lanlero.Workflow
         [ConditionOption(
             displayName: "Uživatelský atribut typu 'TextBox'",
             canControlRuleSetSubject: true,
-            uiControl: UIControlEnum.MyTextBox,
-            entityName: null,
+            userControlType: UIControlEnum.MyTextBox,
+            reference: null,
             filter: null,
             isArray: false,
             0,
-            isUserAttribute: true,
+            indexGenerator: true,
             UIControlEnum.MyObject,
-            userAttributeMetaTypeName: "ParametryPolozky",
-            userAttributeTypes: "Active And TravelOrder And TextBox"
+            reference2: "ParametryPolozky",
+            filter2: "Active And TravelOrder And TextBox"
         )]
         [Operators(true, Operator.LessThan, Operator.LessThanEqual, Operator.GreaterThan, Operator.GreaterThanEqual, Operator.WildCard, Operator.Regex, Operator.IsEmpty)]
         public Dictionary<int, string> UserAttributesTextBox
