@@ -252,6 +252,16 @@ namespace Lanlero
         /// <summary>
         /// Camspaign email templaty a marketing modul
         /// </summary>
-        Campaign = 51
+        Campaign = 51,
+
+        /// <summary>
+        /// Obchodní správa objektů (filtr objektů ObjObchSprava)
+        /// </summary>
+        ObchSprava = 52,
+
+        /// <summary>
+        /// Správa nemovitostí (filtr objektů ObjProperty)
+        /// </summary>
+        Property = 53
     }
 }

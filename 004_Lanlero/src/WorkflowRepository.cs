@@ -157,7 +157,7 @@ namespace Lanlero
 
             // An explicit module from the caller wins; the record's module is used only when none
             // was set.
-            if (wfParams.ModuleId == AppModuleId.Unknown && item != null && item.ModuleId != AppModuleId.Unknown)
+            if (wfParams.ModuleId == AppModuleId.NotSet && item != null && item.ModuleId != AppModuleId.NotSet)
                 wfParams.ModuleId = item.ModuleId;
 
             // Rules come back most specific first, so FirstOrDefault takes the rule matching the

@@ -1,6 +1,7 @@
 using Lanlero.Entities;
 using Lanlero.Core;
 using System.Collections.Generic;
+using static Lanlero.Workflow.IWorkflowManager;
 using System.Dynamic;
 using System.Linq;
 

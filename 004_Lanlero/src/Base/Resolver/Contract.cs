@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanlero.Base.Model;
 
 namespace Lanlero.Base.Resolver
 {
@@ -132,7 +131,7 @@ namespace Lanlero.Base.Resolver
         /// Custom attributes are read under the Contracts module; the Order view reads the
         /// PurchaseOrder module, so the module id decides which attribute set appears.
         /// </summary>
-        public Dictionary<string, string> Attributes => _attributes ?? (_attributes = GetAttributesDictionary(Enums.AppModuleId.Contracts));
+        public Dictionary<string, string> Attributes => _attributes ?? (_attributes = GetAttributesDictionary(AppModuleId.Contracts));
 
         /// <summary>
         /// Loads a contract by id. A null id or an id with no record leaves every field at its

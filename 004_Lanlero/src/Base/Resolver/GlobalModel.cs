@@ -1,5 +1,3 @@
-using Lanlero.Base.Globalization;
-using Lanlero.Base.Model;
 
 namespace Lanlero.Base.Resolver
 {

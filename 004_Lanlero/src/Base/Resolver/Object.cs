@@ -1,4 +1,3 @@
-using Lanlero.Base.Model;
 using System;
 
 namespace Lanlero.Base.Resolver

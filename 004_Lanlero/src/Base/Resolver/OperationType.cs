@@ -1,4 +1,3 @@
-using Lanlero.Base.Model;
 
 namespace Lanlero.Base.Resolver
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lanlero.Base.Model;
 
 namespace Lanlero.Base.Resolver
 {
@@ -72,7 +71,7 @@ namespace Lanlero.Base.Resolver
         private Dictionary<string, State> _workflow;
 
         private Dictionary<string, string> _attributes { get; set; }
-        public Dictionary<string, string> Attributes => _attributes ?? (_attributes = GetAttributesDictionary(Enums.AppModuleId.PurchaseOrder));
+        public Dictionary<string, string> Attributes => _attributes ?? (_attributes = GetAttributesDictionary(AppModuleId.PurchaseOrder));
         
         /// <summary>
         /// Loads a purchase order by id; a null or unmatched id leaves all ids null or zero and

@@ -1,5 +1,4 @@
 using Lanlero.Base;
-using Lanlero.Base.DB;
 using Lanlero.Entities;
 using System;
 using System.Linq;

@@ -1,8 +1,4 @@
-using Base.Factory;
-using Lanlero.Base.Model;
 using Lanlero.Entities;
-using Lanlero.Entities.Repository;
-using Lanlero.Enums;
 
 namespace Lanlero.Base.Resolver
 {

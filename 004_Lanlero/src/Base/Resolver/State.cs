@@ -1,7 +1,5 @@
 using Lanlero.Base;
-using Lanlero.Base.DB;
 using Lanlero.Entities;
-using Lanlero.Registry;
 using System;
 using System.Linq;
 

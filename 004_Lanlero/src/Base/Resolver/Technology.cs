@@ -1,6 +1,4 @@
-using Lanlero.Base.DB;
 using Lanlero.Entities;
-using Lanlero.Registry;
 
 namespace Lanlero.Base.Resolver
 {

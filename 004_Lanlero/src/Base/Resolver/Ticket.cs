@@ -2,7 +2,6 @@ using Lanlero.Base;
 using Lanlero.Entities;
 using System;
 using System.Collections.Generic;
-using Lanlero.Base.DB;
 
 namespace Lanlero.Base.Resolver
 {
