@@ -1,4 +1,3 @@
-using Lanlero.Repository.WorkflowManagement;
 using System;
 using System.Collections.Generic;
 using System.Linq;

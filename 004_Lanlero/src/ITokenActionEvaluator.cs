@@ -1,4 +1,3 @@
-using Lanlero.Base.ActionToken;
 
 namespace Lanlero
 {

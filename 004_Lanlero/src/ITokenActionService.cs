@@ -1,4 +1,3 @@
-using Lanlero.Base.ActionToken;
 using System.Threading.Tasks;
 
 namespace Lanlero

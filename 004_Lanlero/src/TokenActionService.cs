@@ -1,5 +1,4 @@
 using Lanlero.Base;
-using Lanlero.Repository.TokenActions;
 using Newtonsoft.Json;
 using System;
 using System.Threading.Tasks;
