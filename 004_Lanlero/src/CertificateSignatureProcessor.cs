@@ -147,7 +147,8 @@ var certificate_settings = {JsonConvert.SerializeObject(settings, jsonSettings)}
                     string alias = null;
                     // Pkcs12Store fails on a wrong password or a damaged file, and the catch below
                     // turns both into one message.
-                    var pk12 = new Org.BouncyCastle.Pkcs.Pkcs12Store(ms, password.ToCharArray());
+                    var pk12 = new Org.BouncyCastle.Pkcs.Pkcs12StoreBuilder().Build();
+                    pk12.Load(ms, password.ToCharArray());
 
                     // Picks the first alias that holds a private key; if none does, alias ends as
                     // the last alias seen and GetKey fails, reported as a bad password.

@@ -1,5 +1,4 @@
 using CsQuery.Implementation;
-using DevExpress.Data.Filtering;
 using HtmlAgilityPack;
 using Lanlero.Base.ExceptionModels;
 using Lanlero.Base.Export;
@@ -22,7 +21,6 @@ using Lanlero.Model;
 using Lanlero.Security;
 using Lanlero.Web.Entities;
 using Rebex;
-using Rebex.IO;
 using Rebex.Mail;
 using SmartFormat;
 using SmartFormat.Core.Settings;

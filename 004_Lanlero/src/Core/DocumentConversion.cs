@@ -1,5 +1,4 @@
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using System.IO;
 
 namespace Lanlero.Core

@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using System.Drawing;
 using System.Reflection;
-using DevExpress.XtraPrinting;
 using System.IO;
 using Lanlero.Reporting;
 using DevExpress.Spreadsheet;

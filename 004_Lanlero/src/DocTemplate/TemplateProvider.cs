@@ -2,7 +2,6 @@ using DevExpress.XtraReports.UI;
 using Lanlero.Entities;
 using Lanlero.Interfaces;
 using System;
-using DevExpress.XtraPrinting;
 
 namespace Lanlero.DocTemplate
 {

@@ -3,7 +3,6 @@ using Lanlero.Exceptions;
 
 using Rebex.Mail;
 using Rebex.Net;
-using Rebex.Net.Exceptions;
 
 using System;
 using System.Collections.Generic;

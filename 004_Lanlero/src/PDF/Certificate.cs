@@ -47,7 +47,8 @@ namespace Lanlero.PDF
                 string alias = null;
                 //Creates the Pkcs store object and passes the current stream object
                 //and password
-                Pkcs12Store pk12 = new Pkcs12Store(stream, password.ToCharArray());
+                Pkcs12Store pk12 = new Pkcs12StoreBuilder().Build();
+                pk12.Load(stream, password.ToCharArray());
 
                 //Gets the alias name of the key entry
                 foreach (string al in pk12.Aliases)

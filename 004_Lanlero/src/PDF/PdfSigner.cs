@@ -303,7 +303,7 @@ namespace Lanlero.PDF
                     int signatureCount = items.Count();
 
                     appearance.SetVisibleSignature(rect, pageNumber, sigPrefix + (signatureCount + 1));
-                    appearance.SignatureRenderingMode = PdfSignatureAppearance.RenderingMode.DESCRIPTION;
+                    appearance.Render = PdfSignatureAppearance.SignatureRender.Description;
 
                     if (signatureTextList.Where(r => !r.IsNullOrEmpty()).Count() > 0)
                     {
@@ -311,7 +311,7 @@ namespace Lanlero.PDF
                         // becomes its own paragraph.
                         PdfTemplate layer1 = appearance.GetLayer(2);
                         ColumnText ct1 = new ColumnText(layer1);
-                        ct1.SetSimpleColumn(layer1.BoundingBox);
+                        ct1.SetSimpleColumn(layer1.BoundingBox.Left, layer1.BoundingBox.Bottom, layer1.BoundingBox.Right, layer1.BoundingBox.Top);
 
                         foreach (string r in signatureTextList)
                         {
@@ -400,7 +400,7 @@ namespace Lanlero.PDF
                     }
 
                     appearance.SetVisibleSignature(rect, pageNumber, sigPrefix + (signatureCount + 1));
-                    appearance.SignatureRenderingMode = PdfSignatureAppearance.RenderingMode.DESCRIPTION;
+                    appearance.Render = PdfSignatureAppearance.SignatureRender.Description;
 
                     if (!bgHex.IsNullOrEmpty())
                     {
@@ -412,7 +412,7 @@ namespace Lanlero.PDF
 
                         // Fills the whole background layer. An invalid hex string is not caught
                         // here.
-                        layer0.SetColorFill(this.BaseColorFromString(bgHex, BaseColor.WHITE));
+                        layer0.SetColorFill(this.BaseColorFromString(bgHex, BaseColor.White));
                         layer0.Rectangle(x3, y3, w3, h3);
                         layer0.Fill();
                     }
@@ -421,7 +421,7 @@ namespace Lanlero.PDF
                     {
                         PdfTemplate layer1 = appearance.GetLayer(2);
                         ColumnText ct1 = new ColumnText(layer1);
-                        ct1.SetSimpleColumn(layer1.BoundingBox);
+                        ct1.SetSimpleColumn(layer1.BoundingBox.Left, layer1.BoundingBox.Bottom, layer1.BoundingBox.Right, layer1.BoundingBox.Top);
 
                         foreach (string r in signatureTextList)
                         {
@@ -510,13 +510,13 @@ namespace Lanlero.PDF
                     }
 
                     appearance.SetVisibleSignature(rect, pageNumber, sigPrefix + (signatureCount + 1));
-                    appearance.SignatureRenderingMode = PdfSignatureAppearance.RenderingMode.DESCRIPTION;
+                    appearance.Render = PdfSignatureAppearance.SignatureRender.Description;
 
                     if (signatureTextList.Where(r => !r.IsNullOrEmpty()).Count() > 0)
                     {
                         PdfTemplate layer1 = appearance.GetLayer(2);
                         ColumnText ct1 = new ColumnText(layer1);
-                        ct1.SetSimpleColumn(layer1.BoundingBox);
+                        ct1.SetSimpleColumn(layer1.BoundingBox.Left, layer1.BoundingBox.Bottom, layer1.BoundingBox.Right, layer1.BoundingBox.Top);
 
                         foreach (string r in signatureTextList)
                         {
@@ -531,7 +531,7 @@ namespace Lanlero.PDF
                 // podepsani
                 var signatureData = _signatureProcessor.GetSignatureData();
                 // Signs with a detached CMS signature. Zero is passed as the estimated size.
-                MakeSignature.SignDetached(appearance, signatureData.ExternalSignature, signatureData.Chain, null, null, null, 0, CryptoStandard.CMS);
+                MakeSignature.SignDetached(appearance, signatureData.ExternalSignature, signatureData.Chain, null, null, null, 0, CryptoStandard.Cms);
 
                 // The buffer is read after SignDetached, which has already finished writing the
                 // signed document into fout.
@@ -583,7 +583,7 @@ namespace Lanlero.PDF
                 // signature. The new box is placed 10 points below it.
                 var positions = st.AcroFields.GetFieldPositions(fields.FirstOrDefault().Key);
                 var fp = positions.FirstOrDefault();
-                var rectanglePosition = fp.position;
+                var rectanglePosition = new Rectangle(positions[1], positions[2], positions[3], positions[4]);
                 var bottomPosition = rectanglePosition.Bottom;
 
                 float tempBottom = bottomPosition - 10 - height;
@@ -678,7 +678,7 @@ namespace Lanlero.PDF
             text = WebUtility.HtmlDecode(text);
             text = text.RemoveHtmlTags(String.Empty);
 
-            Paragraph preface = new Paragraph(text, new Font(_baseFont, _fontSize, fontInputStyle, this.BaseColorFromString(color, BaseColor.BLACK)));
+            Paragraph preface = new Paragraph(text, new Font(_baseFont, _fontSize, fontInputStyle, this.BaseColorFromString(color, BaseColor.Black)));
             if (isEmpty)
                 preface.SetLeading(_fontSize * _emptyLeading, 0);
 

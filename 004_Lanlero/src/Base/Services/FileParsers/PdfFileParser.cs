@@ -96,12 +96,11 @@ namespace Lanlero.Base.Services.FileParsers
             Log.Info("Path: " +  absoluteImageRootPath);
             Log.Info("Html: " + html);
             MemoryStream msOutput = new MemoryStream();
-            using (Document document = new Document(PageSize.LETTER, 30, 30, 30, 30))
+            using (Document document = new Document(PageSize.Letter, 30, 30, 30, 30))
             {
                 TextReader reader = new StringReader(html);   
                 PdfWriter writer = PdfWriter.GetInstance(document, msOutput);
                 
-                writer.InitialLeading = 12.5f;
                 
                 document.Open();
                 HtmlPipelineContext htmlContext = new HtmlPipelineContext(null);
