@@ -252,6 +252,21 @@ namespace Lanlero
         /// <summary>
         /// Camspaign email templaty a marketing modul
         /// </summary>
-        Campaign = 51
+        Campaign = 51,
+
+        /// <summary>
+        /// Elektronické zpracování nákupních dokladů (DocuX import)
+        /// </summary>
+        eProcurement = 52,
+
+        /// <summary>
+        /// Správa nemovitostí (příznak objektu ObjProperty)
+        /// </summary>
+        Property = 53,
+
+        /// <summary>
+        /// Obchodní správa (příznak objektu ObjObchSprava)
+        /// </summary>
+        ObchSprava = 54
     }
 }

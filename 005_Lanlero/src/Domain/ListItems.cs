@@ -140,7 +140,7 @@ namespace Lanlero.Domain
         public int TargetPracId { get; set; }
         public int TargetPerId { get; set; }
         public int TargetUsrId { get; set; }
-        public AppModuleId ModuleId { get; set; } = AppModuleId.None;
+        public AppModuleId ModuleId { get; set; } = AppModuleId.NotSet;
         public ListPermissionQueryType PermissionQueryType { get; set; }
         public bool EnableAvailabilityCheck { get; set; }
         public bool EvaluationEnabled { get; set; }

@@ -10,6 +10,12 @@ namespace Lanlero.Domain
         /// </summary>
         PO = 0,
         FP = 1,
-        FN = 2
+        FN = 2,
+        /// <summary>
+        /// Kind of partner sent over the partner API: a client (the default) or a municipality,
+        /// which needs no registration number.
+        /// </summary>
+        CLIENT = 3,
+        Municipality = 4
     }
 }

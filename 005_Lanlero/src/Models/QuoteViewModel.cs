@@ -74,7 +74,7 @@ namespace Lanlero.Models
             // Items are queried only for a quote that has a RecId. Each item is passed through the
             // optional currency converter.
             if (Quote.RecId != System.Guid.Empty)
-                itemAllList = itemService.GetItems(Quote.RecId, AppModuleId.AG_Quote)
+                itemAllList = itemService.GetItems(Quote.RecId, AppModuleId.Quotation)
                     .Select(x => x.ConvertCurrencies(currencyConverter))
                     .ToList();
 

@@ -28,7 +28,7 @@ namespace Lanlero.DTO.Validators
 
             var thisValueAsString = (value as string);
 
-            var thisType = context.InstanceToValidate as V1.PartnerRequestDTO;
+            var thisType = context.InstanceToValidate as PartnerRequestDTO;
 
             var thisKey = thisType.CountryId?.ToString().ToUpper();
 

@@ -30,7 +30,7 @@ namespace Lanlero.DTO.Validators
 
             // The instance being validated is read as PartnerRequestDTO, so this validator only
             // works on that type.
-            var thisType = context.InstanceToValidate as V1.PartnerRequestDTO;
+            var thisType = context.InstanceToValidate as PartnerRequestDTO;
 
             // The country key is upper-cased before lookup, so "cz" and "CZ" find the same
             // country.
