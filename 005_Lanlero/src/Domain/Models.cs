@@ -470,15 +470,6 @@ namespace Lanlero.Domain
         public string ExtName { get; set; }
     }
 
-    public class AgendaMappingModel
-    {
-        public int AgendaId { get; set; }
-        public int? InvTypeId { get; set; }
-        public int? VatGroupId { get; set; }
-        public string ExtCode { get; set; }
-        public bool? DomesticCurrency { get; set; }
-    }
-
     public class IntegrationListFilter: ListFilter
     {
         public int? EntityId { get; set; }
