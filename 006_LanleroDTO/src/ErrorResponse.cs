@@ -45,7 +45,7 @@ namespace Lanlero.DTO
             {
                 StatusCode = ((int)HttpStatusCode.Ambiguous).ToString();
             }
-            else if (ex is DbRecordAmbiguousException)
+            else if (ex is DbRecordNotFoundException)
             {
                 StatusCode = ((int)HttpStatusCode.NotFound).ToString();
             }
