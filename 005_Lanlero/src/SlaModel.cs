@@ -1,4 +1,5 @@
 using Lanlero;
+using Lanlero.Domain;
 using Lanlero.Entities;
 using System;
 using System.Collections.Generic;

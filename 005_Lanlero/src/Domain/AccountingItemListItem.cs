@@ -1,7 +1,6 @@
 using Lanlero.Base;
 using Lanlero.Entities;
 using System;
-using Lanlero.Base.Technology;
 
 namespace Lanlero.Domain
 {

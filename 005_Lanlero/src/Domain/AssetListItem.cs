@@ -1,9 +1,6 @@
 using Lanlero.Entities;
 using System;
-using Lanlero.Business;
-using Lanlero.Data.MetaData.Entities;
 using Lanlero.Utilities;
-using Lanlero.Entities.Enums;
 
 namespace Lanlero.Domain
 {

@@ -3,7 +3,7 @@ using Lanlero.Entities;
 
 namespace Lanlero.Domain
 {
-    public partial class ExchangeRateListItem : Currency
+    public partial class ExchangeRateListItem : Entities.Currency
     {
         /// <summary>
         /// Exchange rate identifier

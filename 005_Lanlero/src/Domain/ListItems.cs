@@ -70,7 +70,7 @@ namespace Lanlero.Domain
     /// <summary>
     /// Object location plus the manager, deputy and admin ids. Each of these may be null.
     /// </summary>
-    public class ObjectLocationListItem : Models.ObjectLocation
+    public class ObjectLocationListItem : Lanlero.Models.ObjectLocation
     {
         public int? PerIdManager { get; set; }
         public int? DeputyId { get; set; }

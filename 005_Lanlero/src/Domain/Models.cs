@@ -481,7 +481,7 @@ namespace Lanlero.Domain
         public string PortalFileName { get; set; }
     }
 
-    public class IntegrationListItem: Integration
+    public class IntegrationListItem: Entities.Integration
     {
         public string PartCode { get; set; }
         public string PartName { get; set; }
@@ -603,7 +603,7 @@ namespace Lanlero.Domain
         public int? AgendaId { get; set; }
     }
 
-    public class DataBoxListItem: DataBox
+    public class DataBoxListItem: Entities.DataBox
     {
         public string EntityName { get; set; }
         public string EntityCode { get; set; }

@@ -1,4 +1,3 @@
-using Domain.CF;
 using System;
 
 namespace Lanlero.Domain

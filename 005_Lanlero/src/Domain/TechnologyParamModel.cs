@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Lanlero.Core;
-using Lanlero.Core.Data.FormFields;
 using Lanlero.Entities;
 
 namespace Lanlero.Domain

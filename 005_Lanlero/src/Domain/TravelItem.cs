@@ -52,14 +52,14 @@ namespace Lanlero.Domain
             {
                 var transferType = new TransferType();
                 transferType.LoadById(base.TransferTypeId);
-                return Translator.Get(transferType.TransferTypeName, TranslateTypes.Data, null, null);
+                return Translator.Get(transferType.TransferTypeName, TranslateTypes.Variable, null, null);
             }
             // Empty setter so binders and deserializers can assign the label without error; the
             // value is always derived.
             set { } 
         }
         public string ReducedFare { 
-            get { return Translator.Get(TravelReducedFare ? "Ano" : "Ne", TranslateTypes.Text, null, null); }
+            get { return Translator.Get(TravelReducedFare ? "Ano" : "Ne", TranslateTypes.StaticText, null, null); }
             set { } 
         }
 

@@ -1,7 +1,6 @@
 using System;
 using Lanlero.Core;
 using Lanlero.Entities;
-using Lanlero.Vendor.CodeHint;
 
 namespace Lanlero.Domain
 {

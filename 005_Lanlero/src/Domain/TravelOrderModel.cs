@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Lanlero.Entities;
 using Lanlero.Core;
-using Lanlero.Domain.Extensions;
 using Lanlero.Domain;
-using Lanlero.Properties;
 using System.Diagnostics.CodeAnalysis;
-using Lanlero.Config;
 
 namespace Lanlero.Domain
 {

@@ -21,16 +21,16 @@ namespace Lanlero.Services
 		/// </summary>
 		IEnumerable<ContactModel> GetContacts(Guid recIdRef, ContactGroup group, ContactTypeUse use, bool withPreserveTypes = false);
 
-		IEnumerable<ContactModel> GetContacts(Guid recIdRef, ContactGroup group, ContactType type);
+		IEnumerable<ContactModel> GetContacts(Guid recIdRef, ContactGroup group, Domain.ContactType type);
 
 		/// <summary>
 		/// Sets the main contact of a type for a record; desc defaults to an empty string.
 		/// </summary>
-		void SetMainContact(ContactType type, Guid recIdRef, string value, string desc = "");
+		void SetMainContact(Domain.ContactType type, Guid recIdRef, string value, string desc = "");
 
 		/// <summary>
 		/// Reads the main contact of one type for the record recIdRef.
 		/// </summary>
-		Contact GetMainContact(Guid recIdRef, ContactType type);
+		Contact GetMainContact(Guid recIdRef, Domain.ContactType type);
 	}
 }

@@ -20,7 +20,7 @@ namespace Lanlero.Services
 		/// </summary>
 		int? GetMainEmploymentContractId(int pracId, bool withClosed = true);
 		EmployeeContractModel GetMainContract(int pracId);
-		IEnumerable<OrganizationUnit> GetEmployeeOrganizationStructure(int pracId);
+		IEnumerable<Domain.OrganizationUnit> GetEmployeeOrganizationStructure(int pracId);
 		IEnumerable<PersonIdModel> GetDirectManagers(int pracId);
 		/// <summary>
 		/// Takes person ids and returns a list of int ids.

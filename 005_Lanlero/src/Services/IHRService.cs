@@ -1,8 +1,5 @@
 using Lanlero.Domain;
-using Lanlero.Domain.Security;
 using Lanlero.Entities;
-using Lanlero.Repositories;
-using Lanlero.Support;
 using System;
 
 namespace Lanlero.Services

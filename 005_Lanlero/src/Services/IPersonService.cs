@@ -18,7 +18,7 @@ namespace Lanlero.Services
         /// Asynchronous lookup that can return several people, narrowed by contact type and group,
         /// unlike the single-result FindByContact.
         /// </summary>
-        Task<IEnumerable<Person>> FindByContactAsync(string value, ContactType contType, ContactGroup group);
+        Task<IEnumerable<Person>> FindByContactAsync(string value, Domain.ContactType contType, ContactGroup group);
         /// <summary>
         /// Contacts are passed as params, so a caller may save a person with none, one or many
         /// contacts in a single call.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lanlero.Entities;
-using Lanlero.PGO;
 
 namespace Lanlero.Services
 {

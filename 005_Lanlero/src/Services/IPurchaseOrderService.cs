@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using Lanlero.Domain;
 using Lanlero.Entities;
-using Lanlero.Invent.Domain;
 
 
 namespace Lanlero.Services

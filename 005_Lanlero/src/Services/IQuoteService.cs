@@ -1,8 +1,6 @@
 using Lanlero.Domain;
 using Lanlero.Entities;
 using Lanlero.Models;
-using Lanlero.Entities.ViewModels;
-using Lanlero.Services.Dto;
 
 namespace Lanlero.Services
 {

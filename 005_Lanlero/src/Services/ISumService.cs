@@ -1,6 +1,5 @@
 using System;
 using Lanlero.Domain;
-using WSData.Common.Domain;
 
 namespace Lanlero.Services
 {

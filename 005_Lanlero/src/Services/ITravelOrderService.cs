@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Threading.Tasks;
 using Lanlero.Domain;
-using Lanlero.Domain.Travels;
 using Lanlero.Entities;
 
 
