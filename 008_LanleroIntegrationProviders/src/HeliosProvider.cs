@@ -1,12 +1,3 @@
-using DbFactory;
-using DTO.AccountTool;
-using DTO.ExtensionMethods;
-using DTO.Integration.BankAccount;
-using DTO.Integration.Center;
-using DTO.Integration.Partner;
-using DTO.Integration.PaymentStatus;
-using DTO.Integration.Project;
-using Lanlero.Domain.ExtensionMethods;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,7 +17,7 @@ namespace Lanlero.Integration.Providers
         public HeliosProvider(HeliosConfiguration config)
         {
             _config = config;
-            DB = DbFactory.DbFactory.GetFactory(DbFactory.DbFactory.ProviderName.SqlClient11, _config.DbConnectionString);
+            DB = DbFactory.GetFactory(DbFactory.ProviderName.SqlClient, _config.DbConnectionString);
         }
 
         #region Invoice methods
@@ -69,9 +60,9 @@ namespace Lanlero.Integration.Providers
             }
             // Issued invoices use the partner's country, and received ones use the entity's
             // country. The same choice feeds ZemeDPH and the VAT rate lookup.
-            if (!IsCountryValid(model.Module == AppModuleId.FakturaVydana ? model.PartCountryId : model.EntityCountryId))
+            if (!IsCountryValid(model.Module == AppModuleId.InvoiceIssued ? model.PartCountryId : model.EntityCountryId))
             {
-                throw new UserException("Země " + (model.Module == AppModuleId.FakturaVydana ? model.PartCountryId : model.EntityCountryId) + " nebyla v Helios nalezena");
+                throw new UserException("Země " + (model.Module == AppModuleId.InvoiceIssued ? model.PartCountryId : model.EntityCountryId) + " nebyla v Helios nalezena");
             }
             if (!IsCurrencyValid(model.CurrencyId))
             {
@@ -112,12 +103,12 @@ namespace Lanlero.Integration.Providers
             // For issued invoices, the partner's account and id are used, or the entity's for a
             // credit note. Received invoices use the reverse. Any module other than these two
             // keeps an id of -1 and an empty number.
-            if (model.Module == AppModuleId.FakturaVydana)
+            if (model.Module == AppModuleId.InvoiceIssued)
             {
                 bankAccNumber = model.InvoiceTypeIsCreditNote ? model.EntityBankAccNumber : model.BankAccNumber;
                 partId = (model.InvoiceTypeIsCreditNote ? model.EntityExtId : model.PartExtId).ConvertTo<int>(-1);
             }
-            else if (model.Module == AppModuleId.FakturaPrijata)
+            else if (model.Module == AppModuleId.InvoiceReceived)
             {
                 bankAccNumber = !model.InvoiceTypeIsCreditNote ? model.EntityBankAccNumber : model.BankAccNumber;
                 partId = (!model.InvoiceTypeIsCreditNote ? model.EntityExtId : model.PartExtId).ConvertTo<int>(-1);
@@ -166,7 +157,7 @@ namespace Lanlero.Integration.Providers
             data.Add("@DatumDoruceni", model.DateAccounting);//DatumDoruceni,
             data.Add("@Obdobi", accountingPeriodId.Value);//Obdobi,
             data.Add("@UKod", heliosAgenda.UKod);//UKod,
-            data.Add("@ZemeDPH", (model.Module == AppModuleId.FakturaVydana ? model.PartCountryId : model.EntityCountryId) ?? string.Empty);//ZemeDPH,
+            data.Add("@ZemeDPH", (model.Module == AppModuleId.InvoiceIssued ? model.PartCountryId : model.EntityCountryId) ?? string.Empty);//ZemeDPH,
             data.Add("@FormaUhrady", paymentType);//FormaUhrady,
             data.Add("@Mena", model.CurrencyId ?? string.Empty);//Mena,
             data.Add("@DatumKurzu", exRate.Date, true);//DatumKurzu,
@@ -200,12 +191,12 @@ namespace Lanlero.Integration.Providers
             data.Add("@DIC", model.PartVatNum, true);//DIC,
             data.Add("@SpecifickySymbol", model.SpecificSymbol ?? string.Empty);//SpecifickySymbol,
             data.Add("@KonstSymbol", model.ConstSymbol);//KonstSymbol
-            if (model.Module == AppModuleId.FakturaVydana)
+            if (model.Module == AppModuleId.InvoiceIssued)
             {
                 data.Add("@DodFakKV", model.InvoiceNumber ?? string.Empty);//DodFakKV,
                 data.Add("@DodFak", model.VariableSymbol ?? string.Empty);//DodFak,
             }
-            else if (model.Module == AppModuleId.FakturaPrijata)
+            else if (model.Module == AppModuleId.InvoiceReceived)
             {
                 // When UpdateInvoiceNumber is set, both supplier fields on received invoices are
                 // left empty.
@@ -487,7 +478,7 @@ namespace Lanlero.Integration.Providers
             // For reverse charge, the real rate goes to SazbaDPHproPDP. The ordinary rate is
             // written as 0 on received invoices and as null on issued ones.
             if (isPDP)
-                vatRate2 = module == AppModuleId.FakturaPrijata ? (decimal?)0 : null;
+                vatRate2 = module == AppModuleId.InvoiceReceived ? (decimal?)0 : null;
 
             data.Add("@IDDoklad", helInvoiceId);
             data.Add("@Poradi", index);
@@ -754,7 +745,7 @@ namespace Lanlero.Integration.Providers
         }
         private void CheckVat(InvoiceModel model)
         {
-            string countryId = model.Module == AppModuleId.FakturaVydana ? model.PartCountryId : model.EntityCountryId;
+            string countryId = model.Module == AppModuleId.InvoiceIssued ? model.PartCountryId : model.EntityCountryId;
 
             _VatList = SetVat(countryId, model.DateTax);
             List<decimal> heliosVatList = _VatList.Select(x => x.Key).Distinct().ToList();
@@ -1235,9 +1226,9 @@ namespace Lanlero.Integration.Providers
             sql.AppendLine("Where h.DatUhrady Is Not Null");
             // Received invoices cover kinds 13 and 14, and issued invoices cover kinds 18 and 19.
             // Any other module applies no kind filter.
-            if (moduleId == AppModuleId.FakturaPrijata)
+            if (moduleId == AppModuleId.InvoiceReceived)
                 sql.AppendLine("And DruhPohybuZbo In (13,14)");
-            else if (moduleId == AppModuleId.FakturaVydana)
+            else if (moduleId == AppModuleId.InvoiceIssued)
                 sql.AppendLine("And DruhPohybuZbo In (18,19)");
 
             if (fromDate != null)

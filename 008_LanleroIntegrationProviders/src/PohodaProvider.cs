@@ -185,6 +185,304 @@ public class PohodaProvider : IAccountingSystemProvider
         return model;
     }
 
+    public async Task<IEnumerable<CenterModel>> GetCenterListAsync(CenterFilter filter)
+    {
+        await Task.Yield();
+        // Pohoda keeps no centre types or change dates, so the filter is not sent.
+        var dateString = DateTime.Now.ToString("yyyyddMMHHmmss");
+        ManageSyncFiles("Center_export_" + dateString + ".xml", out var xmlPath,
+            out var arguments, out var xmlResponsePath);
+
+        var xml = CreateDataPack(xmlPath, "CenterExport_" + dateString, "Center export XML", "lst", "list");
+        xml.WriteStartElement("lst:listCentreRequest");
+        xml.WriteAttributeString("version", "2.0");
+        xml.WriteAttributeString("centreVersion", "2.0");
+        xml.WriteStartElement("lst:requestCentre");
+        xml.WriteEndElement(); // requestCentre
+        xml.WriteEndElement(); // listCentreRequest
+        CloseDataPack(xml);
+
+        ExportXml(_config.PohodaPath, arguments);
+
+        WaitForFileReady(xmlResponsePath);
+
+        var xmlDoc = ReadResult(xmlResponsePath, out var message);
+        var nsManager = CreateNsManager(xmlDoc);
+        var listCenter = new List<CenterModel>();
+        foreach (XmlNode node in xmlDoc.SelectNodes("/rsp:responsePack/rsp:responsePackItem/lst:listCentre/lst:centre/cen:centreHeader", nsManager))
+        {
+            listCenter.Add(new CenterModel
+            {
+                Id = node.GetValue<int>("cen:id", -1, nsManager),
+                Code = node.GetValue<string>("cen:code", nsManager: nsManager),
+                Name = node.GetValue<string>("cen:name", nsManager: nsManager)
+            });
+        }
+        return listCenter;
+    }
+
+    public async Task<IEnumerable<PartnerModel>> GetPartnerListAsync(PartnerFilter filter)
+    {
+        await Task.Yield();
+        var listPartner = new List<PartnerModel>();
+        foreach (XmlNode node in ReadAddressBook(filter.Updated, out var nsManager))
+        {
+            var street = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:street", nsManager: nsManager);
+            // The house numbers written by SavePartnerAsync after the street ("Street 12/3") are
+            // split off again.
+            var streetMatch = System.Text.RegularExpressions.Regex.Match(street ?? string.Empty, @"^(.*?)\s+(\d+\w*)(?:/(\d+\w*))?$");
+            var id = node.GetValue<int>("adb:addressbookHeader/adb:id", -1, nsManager);
+            var vatNumber = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:dic", nsManager: nsManager);
+            listPartner.Add(new PartnerModel
+            {
+                Id = id,
+                // Pohoda has no numeric partner code, so the code is the id.
+                Code = id,
+                Name = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:company", nsManager: nsManager),
+                RegNumber = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:ico", nsManager: nsManager),
+                VatNumber = vatNumber,
+                IsVatPayer = vatNumber.HasValue(),
+                CountryId = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:country/typ:ids", nsManager: nsManager),
+                City = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:city", nsManager: nsManager),
+                ZipCode = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:zip", nsManager: nsManager),
+                Street = streetMatch.Success ? streetMatch.Groups[1].Value : street,
+                Number = streetMatch.Success ? streetMatch.Groups[2].Value : null,
+                StreetNumber = streetMatch.Success && streetMatch.Groups[3].Success ? streetMatch.Groups[3].Value : null,
+            });
+        }
+        return listPartner;
+    }
+
+    public async Task<IEnumerable<BankAccountModel>> GetBankAccountListAsync(BankAccountFilter filter)
+    {
+        await Task.Yield();
+        // Bank accounts are kept in the address book, under their partner.
+        var listAccount = new List<BankAccountModel>();
+        foreach (XmlNode node in ReadAddressBook(filter.Updated, out var nsManager))
+        {
+            foreach (XmlNode account in node.SelectNodes("adb:addressbookAccount/adb:accountItem", nsManager))
+            {
+                listAccount.Add(new BankAccountModel
+                {
+                    Id = account.GetValue<int>("adb:id", -1, nsManager),
+                    PartId = node.GetValue<int>("adb:addressbookHeader/adb:id", -1, nsManager),
+                    PartName = node.GetValue<string>("adb:addressbookHeader/adb:identity/typ:address/typ:company", nsManager: nsManager),
+                    AccountNumber = account.GetValue<string>("adb:accountNumber", nsManager: nsManager),
+                    BankCode = account.GetValue<string>("adb:bankCode", nsManager: nsManager),
+                    Iban = account.GetValue<string>("adb:IBAN", nsManager: nsManager),
+                    Swift = account.GetValue<string>("adb:SWIFT", nsManager: nsManager)
+                });
+            }
+        }
+        return listAccount;
+    }
+
+    public Task<List<PaymentStatusModel>> GetPaymentStatusAsync(DateTime? fromDate, AppModuleId module)
+    {
+        throw new NotSupportedException("Pohoda: stav úhrad se nenačítá");
+    }
+
+    public Task<CenterModel> SaveCenterAsync(CenterModel center)
+    {
+        throw new NotSupportedException("Pohoda: export středisek není podporován");
+    }
+
+    public async Task<PartnerModel> SavePartnerAsync(PartnerModel model)
+    {
+        await Task.Yield();
+        ManageSyncFiles("PartnerId_" + model.Id + "_" + DateTime.Now.ToString("yyyyddMMHHmmss") + ".xml", out var xmlPath,
+            out var arguments, out var xmlResponsePath);
+
+        var xml = CreateDataPack(xmlPath, "PartnerImport_" + model.Id, "Partner import XML", "adb", "addressbook", "ftr", "filter");
+        xml.WriteStartElement("adb:addressbook");
+        xml.WriteAttributeString("version", "2.0");
+        WriteUpdateAction(xml, model.Id);
+        xml.WriteStartElement("adb:addressbookHeader");
+        xml.WriteStartElement("adb:identity");
+        xml.WriteStartElement("typ:address");
+        xml.WriteElementString("typ:company", model.Name);
+        if (model.City.HasValue())
+            xml.WriteElementString("typ:city", model.City.Length > 45 ? model.City.Substring(0, 45) : model.City);
+        var street = model.Street.EmptyIfNull();
+        if (model.Number.HasValue() || model.StreetNumber.HasValue())
+            street += " " + new[] { model.Number, model.StreetNumber }.Where(x => x.HasValue()).JoinToString("/");
+        if (street.HasValue())
+            xml.WriteElementString("typ:street", street.Trim());
+        if (model.ZipCode.HasValue())
+            xml.WriteElementString("typ:zip", model.ZipCode);
+        if (model.RegNumber.HasValue())
+            xml.WriteElementString("typ:ico", model.RegNumber);
+        if (model.VatNumber.HasValue())
+            xml.WriteElementString("typ:dic", model.VatNumber.Replace(" ", ""));
+        if (model.CountryId.HasValue())
+        {
+            xml.WriteStartElement("typ:country");
+            xml.WriteElementString("typ:ids", model.CountryId);
+            xml.WriteEndElement(); // country
+        }
+        xml.WriteEndElement(); // address
+        xml.WriteEndElement(); // identity
+        xml.WriteEndElement(); // addressbookHeader
+        xml.WriteEndElement(); // addressbook
+        CloseDataPack(xml);
+
+        ExportXml(_config.PohodaPath, arguments);
+
+        WaitForFileReady(xmlResponsePath);
+
+        var resultModel = ReadAddressBookResult(xmlResponsePath);
+        // The link to Lanlero is made through Code, so it carries the Pohoda id as well.
+        model.Id = resultModel.ID;
+        model.Code = resultModel.ID;
+        return model;
+    }
+
+    public async Task<BankAccountModel> SaveBankAccountAsync(BankAccountModel model)
+    {
+        await Task.Yield();
+        if (model.AccountNumber.IsNullOrEmpty())
+            throw new UserException("Číslo účtu je prázdné");
+
+        ManageSyncFiles("BankAccount_" + model.PartId + "_" + DateTime.Now.ToString("yyyyddMMHHmmss") + ".xml", out var xmlPath,
+            out var arguments, out var xmlResponsePath);
+
+        // The account is written as an item of its partner's address book record.
+        var xml = CreateDataPack(xmlPath, "BankAccountImport_" + model.PartId, "Bank account import XML", "adb", "addressbook", "ftr", "filter");
+        xml.WriteStartElement("adb:addressbook");
+        xml.WriteAttributeString("version", "2.0");
+        WriteUpdateAction(xml, model.PartId);
+        xml.WriteStartElement("adb:addressbookAccount");
+        xml.WriteStartElement("adb:accountItem");
+        if (model.Id > -1)
+            xml.WriteElementString("adb:id", model.Id.ToString());
+        xml.WriteElementString("adb:accountNumber", model.AccountNumber);
+        xml.WriteElementString("adb:bankCode", model.BankCode);
+        if (model.Iban.HasValue())
+            xml.WriteElementString("adb:IBAN", model.Iban);
+        if (model.Swift.HasValue())
+            xml.WriteElementString("adb:SWIFT", model.Swift);
+        xml.WriteEndElement(); // accountItem
+        xml.WriteEndElement(); // addressbookAccount
+        xml.WriteEndElement(); // addressbook
+        CloseDataPack(xml);
+
+        ExportXml(_config.PohodaPath, arguments);
+
+        WaitForFileReady(xmlResponsePath);
+
+        ReadAddressBookResult(xmlResponsePath);
+
+        // The response names only the partner, so the account id is read back from the list.
+        if (model.Id == -1)
+        {
+            var accounts = await GetBankAccountListAsync(new BankAccountFilter());
+            model.Id = accounts.LastOrDefault(x => x.PartId == model.PartId && x.AccountNumber == model.AccountNumber && x.BankCode == model.BankCode)?.Id ?? -1;
+        }
+        return model;
+    }
+
+    /// <summary>
+    /// Lists the address book, only the records changed after updated when it is given, and returns
+    /// the record nodes.
+    /// </summary>
+    private XmlNodeList ReadAddressBook(DateTime? updated, out XmlNamespaceManager nsManager)
+    {
+        var dateString = DateTime.Now.ToString("yyyyddMMHHmmss");
+        ManageSyncFiles("Partner_export_" + dateString + ".xml", out var xmlPath,
+            out var arguments, out var xmlResponsePath);
+
+        var xml = CreateDataPack(xmlPath, "PartnerExport_" + dateString, "Partner export XML", "lAdb", "list_addBook", "ftr", "filter");
+        xml.WriteStartElement("lAdb:listAddressBookRequest");
+        xml.WriteAttributeString("version", "2.0");
+        xml.WriteAttributeString("addressBookVersion", "2.0");
+        xml.WriteStartElement("lAdb:requestAddressBook");
+        if (updated.HasValue)
+        {
+            xml.WriteStartElement("ftr:filter");
+            xml.WriteElementString("ftr:lastChanges", updated.Value.ToString("yyyy-MM-ddTHH:mm:ss"));
+            xml.WriteEndElement(); // filter
+        }
+        xml.WriteEndElement(); // requestAddressBook
+        xml.WriteEndElement(); // listAddressBookRequest
+        CloseDataPack(xml);
+
+        ExportXml(_config.PohodaPath, arguments);
+
+        WaitForFileReady(xmlResponsePath);
+
+        var xmlDoc = ReadResult(xmlResponsePath, out var message);
+        nsManager = CreateNsManager(xmlDoc);
+        return xmlDoc.SelectNodes("/rsp:responsePack/rsp:responsePackItem/lAdb:listAddressBook/lAdb:addressbook", nsManager);
+    }
+
+    private CreateResultModel ReadAddressBookResult(string xmlPath)
+    {
+        var xmlDoc = ReadResult(xmlPath, out var message);
+        var nsManager = CreateNsManager(xmlDoc);
+        return new CreateResultModel
+        {
+            ID = xmlDoc.GetValue<int>("/rsp:responsePack/rsp:responsePackItem/adb:addressbookResponse/rdc:producedDetails/rdc:id", nsManager: nsManager),
+            Message = message
+        };
+    }
+
+    /// <summary>
+    /// An existing record (id above -1) is changed in place: the update action selects it by id.
+    /// </summary>
+    private void WriteUpdateAction(XmlTextWriter xml, int id)
+    {
+        if (id <= -1)
+            return;
+        xml.WriteStartElement("adb:actionType");
+        xml.WriteStartElement("adb:update");
+        xml.WriteStartElement("ftr:filter");
+        xml.WriteElementString("ftr:id", id.ToString());
+        xml.WriteEndElement(); // filter
+        xml.WriteEndElement(); // update
+        xml.WriteEndElement(); // actionType
+    }
+
+    /// <summary>
+    /// Opens the request with the data pack and its one item; prefixes come in pairs of prefix and
+    /// schema name.
+    /// </summary>
+    private XmlTextWriter CreateDataPack(string xmlPath, string id, string note, params string[] prefixes)
+    {
+        var xml = new XmlTextWriter(xmlPath, Encoding.UTF8);
+        xml.Formatting = Formatting.Indented;
+        xml.WriteStartDocument();
+        xml.WriteStartElement("dat", "dataPack", "http://www.stormware.cz/schema/version_2/data.xsd");
+        for (int i = 0; i < prefixes.Length; i += 2)
+            xml.WriteAttributeString("xmlns:" + prefixes[i], "http://www.stormware.cz/schema/version_2/" + prefixes[i + 1] + ".xsd");
+        xml.WriteAttributeString("xmlns:typ", "http://www.stormware.cz/schema/version_2/type.xsd");
+        xml.WriteAttributeString("id", id);
+        xml.WriteAttributeString("ico", _config.EntityRegNumber);
+        xml.WriteAttributeString("version", "2.0");
+        xml.WriteAttributeString("application", "Lanlero Integration");
+        xml.WriteAttributeString("note", note);
+        xml.WriteStartElement("dat:dataPackItem");
+        xml.WriteAttributeString("id", id);
+        xml.WriteAttributeString("version", "2.0");
+        return xml;
+    }
+
+    private void CloseDataPack(XmlTextWriter xml)
+    {
+        xml.WriteEndElement(); // dataPackItem
+        xml.WriteEndElement(); // dataPack
+        xml.WriteEndDocument();
+        xml.Flush();
+        xml.Close();
+    }
+
+    private static XmlNamespaceManager CreateNsManager(XmlDocument xmlDoc)
+    {
+        var nsManager = new XmlNamespaceManager(xmlDoc.NameTable);
+        foreach (var ns in new[] { "rsp:response", "rdc:documentresponse", "typ:type", "lst:list", "cen:centre", "lAdb:list_addBook", "adb:addressbook" })
+            nsManager.AddNamespace(ns.Split(':')[0], "http://www.stormware.cz/schema/version_2/" + ns.Split(':')[1] + ".xsd");
+        return nsManager;
+    }
+
     private void CreateIniFile(string iniPath, string xmlPath, string dbName, bool checkDuplicity)
     {
         // The lock is static, so it covers all provider instances, but it guards only the writing
@@ -222,11 +520,11 @@ public class PohodaProvider : IAccountingSystemProvider
         // The module is taken from the configuration, not from the invoice. Any value other than
         // "InvoiceIssued" is treated as a received invoice. The module decides which dates are
         // written and the IR or II prefix.
-        var module = AppModuleId.InvoiceRecieved;
+        var module = AppModuleId.InvoiceReceived;
         if (String.Equals(_config.ModuleId, "InvoiceIssued", StringComparison.OrdinalIgnoreCase))
             module = AppModuleId.InvoiceIssued;
 
-        var prefix = module == AppModuleId.InvoiceRecieved ? "IR" : "II";
+        var prefix = module == AppModuleId.InvoiceReceived ? "IR" : "II";
         // The item id also names the attachment subfolder. For example, prefix II, number 2024001
         // and id 7 give II-2024001_7.
         var dataPackItemID = prefix + "-" + model.ItsNumber + "_" + model.Id;
@@ -256,7 +554,7 @@ public class PohodaProvider : IAccountingSystemProvider
             xml.WriteEndElement();
         }
 
-        if (module == AppModuleId.InvoiceRecieved)
+        if (module == AppModuleId.InvoiceReceived)
         {
             xml.WriteStartElement("inv:originalDocument");
             xml.WriteString(model.EvidenceNumber);
@@ -281,7 +579,7 @@ public class PohodaProvider : IAccountingSystemProvider
             xml.WriteEndElement(); // symSpec
         }
 
-        if (module == AppModuleId.InvoiceRecieved)
+        if (module == AppModuleId.InvoiceReceived)
         {
             // Invoice:  date
 
@@ -365,7 +663,7 @@ public class PohodaProvider : IAccountingSystemProvider
         // The bank account comes from model.Module, but the element it is written to depends on
         // the configured module. For a received invoice, the partner's account is used unless the
         // invoice is a credit note. For an issued invoice it is the other way round.
-        if (model.Module == AppModuleId.InvoiceRecieved)
+        if (model.Module == AppModuleId.InvoiceReceived)
         {
             bankAccount = model.InvoiceTypeIsCreditNote ? model.EntityBankAccNumber : model.BankAccNumber;
             bankCode = model.InvoiceTypeIsCreditNote ? model.EntityBankCode : model.BankCode;
@@ -378,7 +676,7 @@ public class PohodaProvider : IAccountingSystemProvider
         
         if (bankAccount.HasValue())
         {
-            if (module == AppModuleId.InvoiceRecieved)
+            if (module == AppModuleId.InvoiceReceived)
             {
                 xml.WriteStartElement("inv:paymentAccount");
                 xml.WriteStartElement("typ:accountNo");
@@ -418,7 +716,7 @@ public class PohodaProvider : IAccountingSystemProvider
             // For received invoices Description goes into text and Note into note. For other
             // modules the two swap. Each element is still written only when the field named in its
             // own condition has a value.
-            xml.WriteString(model.Module == AppModuleId.InvoiceRecieved ? model.Description : model.Note);
+            xml.WriteString(model.Module == AppModuleId.InvoiceReceived ? model.Description : model.Note);
             xml.WriteEndElement(); // text
         }
 
@@ -443,7 +741,7 @@ public class PohodaProvider : IAccountingSystemProvider
         if (model.Note.HasValue())
         {
             xml.WriteStartElement("inv:note");
-            xml.WriteString(model.Module == AppModuleId.InvoiceRecieved ? model.Note : model.Description);
+            xml.WriteString(model.Module == AppModuleId.InvoiceReceived ? model.Note : model.Description);
             xml.WriteEndElement(); // note
         }
 
@@ -692,7 +990,7 @@ public class PohodaProvider : IAccountingSystemProvider
             {
                 string companyFolder = _config
                     .PohodaAttachDirectory;
-                string subFolder = "Invoices\\" + _config.ModuleId + "\\" + dataPackItemID;
+                string subFolder = Path.Combine("Invoices", _config.ModuleId, dataPackItemID);
                 string fileName = file.FileName;
 
                 string directory = Path.Combine(companyFolder, subFolder);
@@ -1036,35 +1334,30 @@ public class PohodaProvider : IAccountingSystemProvider
     {
         var iniName = "xml_imp.ini";
 
-        // Without a configured temp directory, C:\Temp is used. All files go into a fixed
-        // subfolder inside it: requests in Files, the importer's answers in Files\Response, and
-        // earlier runs in Bak.
-        var tempFolder = _config.PohodaTempDirectory ?? @"C:\Temp";
-
-        if (!tempFolder.EndsWith(@"\"))
-            tempFolder += @"\";
-
-        tempFolder += @"ITS Pohoda Temporary Files\";
+        // Without a configured temp directory, the system temp folder is used. All files go into a
+        // fixed subfolder inside it: requests in Files, the importer's answers in Files\Response,
+        // and earlier runs in Bak.
+        var tempFolder = Path.Combine(_config.PohodaTempDirectory ?? Path.GetTempPath(), "ITS Pohoda Temporary Files");
 
         if (!Directory.Exists(tempFolder))
             Directory.CreateDirectory(tempFolder);
 
-        var filesDir = tempFolder + "Files";
-        var responseDir = filesDir + @"\Response";
+        var filesDir = Path.Combine(tempFolder, "Files");
+        var responseDir = Path.Combine(filesDir, "Response");
         if (!Directory.Exists(responseDir))
             Directory.CreateDirectory(responseDir);
 
-        var bakDir = tempFolder + "Bak";
-        var bakResponseDir = bakDir + @"\Response";
+        var bakDir = Path.Combine(tempFolder, "Bak");
+        var bakResponseDir = Path.Combine(bakDir, "Response");
         if (!Directory.Exists(bakResponseDir))
             Directory.CreateDirectory(bakResponseDir);
 
-        xmlPath = filesDir + @"\" + xmlName;
+        xmlPath = Path.Combine(filesDir, xmlName);
         // The response file has the same name as the request, one folder deeper. For example,
         // InvId_42.xml is answered in Response\InvId_42.xml.
-        xmlResponsePath = filesDir + @"\Response\" + xmlName;
+        xmlResponsePath = Path.Combine(responseDir, xmlName);
         
-        var iniPath = tempFolder + iniName;
+        var iniPath = Path.Combine(tempFolder, iniName);
         // The importer is started with the /XML switch, the database user name and password, and
         // the path of the INI file, each quoted so that values containing spaces stay one
         // argument.
@@ -1076,19 +1369,19 @@ public class PohodaProvider : IAccountingSystemProvider
         foreach (var item in dir.GetFiles())
         {
             // Smazat z BAK
-            File.Delete(bakDir + @"\" + item.Name);
-            item.MoveTo(bakDir + @"\" + item.Name);
+            File.Delete(Path.Combine(bakDir, item.Name));
+            item.MoveTo(Path.Combine(bakDir, item.Name));
         }
 
-        dir = new DirectoryInfo(filesDir + @"\Response");
+        dir = new DirectoryInfo(responseDir);
         // Old responses go to Bak\Response the same way. WaitForFileReady only checks whether the
         // response file exists, so a stale response with the same name would otherwise be read as
         // the answer to the new request.
         foreach (var item in dir.GetFiles())
         {
             // Smazat z BAK
-            File.Delete(bakResponseDir + @"\" + item.Name);
-            item.MoveTo(bakResponseDir + @"\" + item.Name);
+            File.Delete(Path.Combine(bakResponseDir, item.Name));
+            item.MoveTo(Path.Combine(bakResponseDir, item.Name));
         }
 
         

@@ -41,7 +41,7 @@ namespace Lanlero.Integration.Services {
         #endregion
 
         #region Util Methods
-        public void Message(string text, Domain.MessageType messageType = Domain.MessageType.Information) {
+        public void Message(string text, Domain.MessageType messageType = Domain.MessageType.Info) {
             OnMessage?.Invoke(this, new Domain.MessageEventArgs(text, messageType));
         }
         #endregion
@@ -925,7 +925,7 @@ namespace Lanlero.Integration.Services {
                 DateAccounting = model.DateAccounting,
                 DateTax = model.DateTax,
                 Description = model.Description,
-                EnableDuplicateVS = module == AppModuleId.Fop_Invoice_Outbound ? model.PartDuplicateVS : model.EntityDuplicateVS,
+                EnableDuplicateVS = module == AppModuleId.InvoiceReceived ? model.PartDuplicateVS : model.EntityDuplicateVS,
                 InvoiceNumber = model.InvoicePartNumber,
                 EvidenceNumber = model.EvidenceNumber,
                 Items = ConvertToInvoiceItemModel(model.ItemList),
