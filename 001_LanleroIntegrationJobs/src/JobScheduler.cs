@@ -107,11 +107,9 @@ namespace Lanlero.Integration.Jobs
             if (!jobConfig.IsActive)
                 Message("Integrace " + jobConfig.Name + " není aktivní", Domain.MessageType.Info);
 
-            string assembly = App.Directories.AppRootDirectory + @"\Lanlero.Integration.Jobs.dll";
-
-            // The job assembly is loaded again for each config. Types are matched by exact,
-            // case-sensitive full name.
-            Assembly a = Assembly.LoadFrom(assembly);
+            // The job types live in this assembly. Types are matched by exact, case-sensitive full
+            // name.
+            Assembly a = typeof(JobBase).Assembly;
             Type[] types = a.GetTypes();
 
             Type jobType = null;

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+using Lanlero.Domain.Model;
 using Lanlero.DTO;
 using Lanlero.Integration.Services;
 

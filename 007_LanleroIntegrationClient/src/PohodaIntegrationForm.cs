@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using Lanlero.Domain;
+using Lanlero.Domain.Model;
 
 namespace Lanlero.Integration.Client;
 

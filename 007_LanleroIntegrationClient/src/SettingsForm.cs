@@ -12,6 +12,8 @@ using Lanlero.Bootstraper;
 
 namespace Lanlero.Integration.Client
 {
+    using Settings = Properties.Settings;
+
     public partial class SettingsForm : Form
     {
         private const string APP_NAME = "Lanlero integration";
@@ -82,7 +84,7 @@ namespace Lanlero.Integration.Client
 
             // The per-user Run key decides start with Windows. The value name is APP_NAME, so
             // changing that constant leaves any older entry in place.
-            RegistryKey rkApp = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            RegistryKey rkApp = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run");
             if (uiStartup.Checked)
                 rkApp.SetValue(APP_NAME, Application.ExecutablePath);
             else
