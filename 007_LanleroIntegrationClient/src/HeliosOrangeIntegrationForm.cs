@@ -51,7 +51,7 @@ public class HeliosOrangeIntegrationForm : Form, IFormIntegration
 
         this.Text = this.Integration.Name;
         uiDbServerName.Text = GetValue<string>(IntegrationKey.DbServerName);
-        uiAuthorization.SelectedValue = GetValue<string>(IntegrationKey.Authorization) ?? string.Empty;
+        uiAuthorization.SelectedValue = GetValue<string>(IntegrationKey.Authorization) ?? "Windows";
         uiDbUserName.Text = GetValue<string>(IntegrationKey.DbUserName);
         uiDbUserPass.Text = GetValue<string>(IntegrationKey.DbUserPass);
         uiDbName.Text = GetValue<string>(IntegrationKey.DbName);
