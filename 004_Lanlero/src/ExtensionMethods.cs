@@ -26,6 +26,8 @@ namespace Lanlero
         /// </summary>
         public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
 
+        public static string EmptyIfNull(this string value) => value ?? string.Empty;
+
         public static string FormatWith(this string format, params object[] args) => string.Format(format, args);
 
         /// <summary>
