@@ -5,6 +5,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
 using Newtonsoft.Json;
 
 namespace Lanlero
@@ -47,6 +50,40 @@ namespace Lanlero
 
         public static string[] SplitWithoutRemove(this string value, string separator)
             => value?.Split(new[] { separator }, StringSplitOptions.None) ?? new string[0];
+
+        /// <summary>
+        /// Splits before each separator, which stays at the start of the following part ("5d-2h"
+        /// gives "5d" and "-2h"); empty parts are dropped.
+        /// </summary>
+        public static string[] SplitBeforeWithRemove(this string value, char separator)
+            => (value ?? string.Empty).Replace(separator.ToString(), "\0" + separator).Split(new[] { "\0" }, StringSplitOptions.RemoveEmptyEntries);
+
+        /// <summary>
+        /// Replaces each HTML tag with replacement.
+        /// </summary>
+        public static string RemoveHtmlTags(this string value, string replacement = "")
+            => string.IsNullOrEmpty(value) ? string.Empty : Regex.Replace(value, "<(.|\\n)*?>", replacement);
+
+        /// <summary>
+        /// Drops diacritical marks by their Unicode category ("Příliš" gives "Prilis").
+        /// </summary>
+        public static string RemoveDiacriticalMarks(this string value)
+        {
+            if (string.IsNullOrEmpty(value)) return value;
+            var chars = value.Normalize(NormalizationForm.FormD).Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark);
+            return new string(chars.ToArray()).Normalize(NormalizationForm.FormC);
+        }
+
+        /// <summary>
+        /// The MIME type of a file extension (with or without the dot).
+        /// </summary>
+        public static string GetMimeType(this string extension)
+            => MimeMapping.GetMimeMapping("file" + (extension != null && extension.StartsWith(".") ? extension : "." + extension));
+
+        /// <summary>
+        /// The abbreviated name of the day in the current culture.
+        /// </summary>
+        public static string ShortDayName(this DateTime date) => CultureInfo.CurrentCulture.DateTimeFormat.GetAbbreviatedDayName(date.DayOfWeek);
 
         #endregion
 
