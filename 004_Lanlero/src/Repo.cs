@@ -509,10 +509,10 @@ public class Repo
         EntityHelper.MapDataRowToEntity(data, output);
 
         // The source row is kept on the entity or model so that its fields stay reachable after
-        // mapping.
+        // mapping; an entity also takes the row's values as unchanged.
         if (output is EntityItem item)
         {
-            item._dataRow = data;
+            item.AcceptDataRow(data);
         }
         else if (output is BaseModel model)
         {
