@@ -458,7 +458,7 @@ public static class MyConvert
 
         foreach (Match match in matches)
         {
-            GroupCollection groups = match.Groups;
+            System.Text.RegularExpressions.GroupCollection groups = match.Groups;
             /* 1 - cislo +XX / -XX */
             int num = groups[1].ToString().ConvertTo<int>(0);
             /* 2 - znacka y/q/m/w/d/h */
@@ -746,7 +746,7 @@ public static class MyConvert
                     right_increment = 0;
                     foreach (Match match in matches)
                     {
-                        GroupCollection groups = match.Groups;
+                        System.Text.RegularExpressions.GroupCollection groups = match.Groups;
 
                         matched = groups[0].Index + restricted_string_list[i].Length + right_increment;
 

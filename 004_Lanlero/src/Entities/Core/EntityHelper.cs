@@ -77,20 +77,20 @@ namespace Lanlero.Entities.Core
 				// column is absent or NULL. A NULL amount becomes zero.
 				if (propInfo.PropertyType == typeof(Money))
 				{
-					Currency code; 
+					Lanlero.Currency code; 
 					if (data.HasColumn("CurrencyId") && data["CurrencyId"] != DBNull.Value)
-						code = Currency.FromCode(data["CurrencyId"].ToString());
+						code = Lanlero.Currency.FromCode(data["CurrencyId"].ToString());
 					else
-						code = new Currency(CurrencyCode.Unknown);
+						code = new Lanlero.Currency(CurrencyCode.Unknown);
 
 					propInfo.SetValue(obj, new Money(value.ConvertTo<decimal>(decimal.Zero), code));
 				}
-				else if (propInfo.PropertyType == typeof(Currency))
+				else if (propInfo.PropertyType == typeof(Lanlero.Currency))
 				{
 					// A NULL currency leaves the property untouched rather than setting it to
 					// null.
 					if (value != null)
-						propInfo.SetValue(obj, Currency.FromCode(value.ToString()));
+						propInfo.SetValue(obj, Lanlero.Currency.FromCode(value.ToString()));
 				}
 				else
 				{
