@@ -87,9 +87,9 @@ namespace Lanlero.Entities
 
         public RetVal Save(SqlAction sqlAction) => Save(new EntitySaveOptions { SqlAction = sqlAction }, true);
 
-        public Task<RetVal> SaveAsync() => Task.Run(() => Save());
+        public Task<RetVal> SaveAsync() => Task.FromResult(Save());
 
-        public Task<RetVal> SaveAsync(SqlAction sqlAction) => Task.Run(() => Save(sqlAction));
+        public Task<RetVal> SaveAsync(SqlAction sqlAction) => Task.FromResult(Save(sqlAction));
 
         /// <summary>
         /// Inserts a new record or updates the changed columns of an existing one (all columns
