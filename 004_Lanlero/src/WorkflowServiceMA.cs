@@ -1,11 +1,9 @@
-using ImageProcessor.Common.Extensions;
 using Lanlero.Data;
 using Lanlero.DocTemplate;
 using Lanlero.Entities;
 using Lanlero.PDF;
 using Lanlero.Scripting;
 using Lanlero.Services;
-using Lanlero.Utils;
 using Lanlero.Workflow;
 using iTextSharp.text.pdf;
 using iTextSharp.tool.xml.html;

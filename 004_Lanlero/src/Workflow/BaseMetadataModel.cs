@@ -3,7 +3,6 @@ using Lanlero.Base.Resolver;
 using Lanlero.Base.Resolver.Exceptions;
 using Lanlero.Entities;
 using Lanlero.Scripting;
-using Lanlero.Web.Models;
 using System;
 using System.Collections;
 using System.Collections.Generic;

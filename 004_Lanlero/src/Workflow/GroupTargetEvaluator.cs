@@ -1,4 +1,3 @@
-using Lanlero.Repository;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;

@@ -1,8 +1,4 @@
-using Lanlero.Common;
 using Lanlero.Entities;
-using Lanlero.Repository;
-using Lanlero.Workflow.ParamService;
-using Lanlero.Workflow.Services;
 using System;
 using System.Collections.Generic;
 using Lanlero.Workflow.Extension;

@@ -1,6 +1,5 @@
 using Lanlero.Base;
 using Lanlero.Entities;
-using Lanlero.Repository;
 using System;
 using System.Collections.Generic;
 using System.Data;

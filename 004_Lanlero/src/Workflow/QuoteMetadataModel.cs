@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Lanlero.Entities;
-using Lanlero.Workflow.ParamService;
-using Lanlero.Workflow.Services;
 using Dapper;
 using System.Data.Common;
 using System.Transactions;

@@ -1,5 +1,4 @@
 using Lanlero.Entities;
-using Lanlero.Repository;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
