@@ -262,6 +262,11 @@ namespace Lanlero
         /// <summary>
         /// Správa nemovitostí (filtr objektů ObjProperty)
         /// </summary>
-        Property = 53
+        Property = 53,
+
+        /// <summary>
+        /// Elektronické zpracování nákupních dokladů (DocuX import)
+        /// </summary>
+        eProcurement = 54
     }
 }

@@ -470,15 +470,6 @@ namespace Lanlero.Domain
         public string ExtName { get; set; }
     }
 
-    public class AgendaMappingModel
-    {
-        public int AgendaId { get; set; }
-        public int? InvTypeId { get; set; }
-        public int? VatGroupId { get; set; }
-        public string ExtCode { get; set; }
-        public bool? DomesticCurrency { get; set; }
-    }
-
     public class IntegrationListFilter: ListFilter
     {
         public int? EntityId { get; set; }
@@ -490,7 +481,7 @@ namespace Lanlero.Domain
         public string PortalFileName { get; set; }
     }
 
-    public class IntegrationListItem: Integration
+    public class IntegrationListItem: Entities.Integration
     {
         public string PartCode { get; set; }
         public string PartName { get; set; }
@@ -612,7 +603,7 @@ namespace Lanlero.Domain
         public int? AgendaId { get; set; }
     }
 
-    public class DataBoxListItem: DataBox
+    public class DataBoxListItem: Entities.DataBox
     {
         public string EntityName { get; set; }
         public string EntityCode { get; set; }
