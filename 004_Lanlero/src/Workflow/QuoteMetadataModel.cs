@@ -8,7 +8,6 @@ using System.Data.Common;
 using System.Transactions;
 using System.Data;
 using System.Data.SqlClient;
-using Var = Lanlero.Common.Variables;
 
 namespace Lanlero.Workflow
 {

@@ -5,11 +5,7 @@ namespace Lanlero.Workflow
     using System.Collections.Generic;
     using System.Data.Common;
     using System.Linq;
-    using Var = Lanlero.Common.Variables;
     using Lanlero.Entities;
-    using Lanlero.Common;
-    using Lanlero.Repository;
-    using Lanlero.Workflow.ParamService;
 
     /// <summary>
     /// Condition model over a work order; it mirrors the quote model but reads its fields from the
