@@ -303,7 +303,7 @@ public class PohodaProvider : IAccountingSystemProvider
         xml.WriteElementString("typ:company", model.Name);
         if (model.City.HasValue())
             xml.WriteElementString("typ:city", model.City.Length > 45 ? model.City.Substring(0, 45) : model.City);
-        var street = model.Street.EmptyIfNull();
+        var street = model.Street ?? string.Empty;
         if (model.Number.HasValue() || model.StreetNumber.HasValue())
             street += " " + new[] { model.Number, model.StreetNumber }.Where(x => x.HasValue()).JoinToString("/");
         if (street.HasValue())
