@@ -1,4 +1,3 @@
-using Lanlero.Utils;
 using System;
 
 namespace Lanlero.Domain

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lanlero.Utilities.Extensions;
 
 namespace Lanlero.Domain
 {

@@ -243,7 +243,7 @@ namespace Lanlero.Domain
         {
             get
             {
-                return ChListItemId == 0 ? string.Empty : ChListValChecked ? "Ano".Translate(Lang.Default) : string.Empty;
+                return ChListItemId == 0 ? string.Empty : ChListValChecked ? "Ano".Translate(Lang.cs) : string.Empty;
             }
         }
 

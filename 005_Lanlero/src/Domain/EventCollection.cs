@@ -1,5 +1,4 @@
 using Lanlero.Entities;
-using Lanlero.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;

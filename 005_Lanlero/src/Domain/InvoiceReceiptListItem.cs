@@ -2,7 +2,6 @@ using Lanlero.Entities;
 using System;
 using System.Collections.Generic;
 using static Lanlero.ExtensionMethods;
-using static Lanlero.Helpers;
 
 #nullable enable
 

@@ -3,7 +3,6 @@ using Lanlero.Entities;
 using System;
 using System.Text;
 using static Lanlero.ExtensionMethods;
-using static Lanlero.Helpers;
 
 #nullable enable
 

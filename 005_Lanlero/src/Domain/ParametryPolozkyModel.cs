@@ -1,5 +1,4 @@
 using Lanlero.Entities;
-using Lanlero.Enums;
 using System;
 
 namespace Lanlero.Domain

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Collections.Generic;
-using Lanlero.Utils;
 using System;
 using Lanlero.Entities;
 

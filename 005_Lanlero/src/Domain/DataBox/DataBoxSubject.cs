@@ -1,4 +1,3 @@
-using Lanlero.Utils;
 
 namespace Lanlero.Domain.DataBox
 {

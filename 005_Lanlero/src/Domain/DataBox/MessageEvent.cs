@@ -1,5 +1,4 @@
 using System;
-using Lanlero.Utils;
 
 namespace Lanlero.Domain.DataBox
 {
