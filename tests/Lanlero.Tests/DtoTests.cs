@@ -1,3 +1,5 @@
+using System.Linq;
+using FluentValidation;
 using Lanlero.Domain;
 using Lanlero.DTO;
 using Xunit;
@@ -6,6 +8,9 @@ namespace Lanlero.Tests;
 
 public class DtoTests
 {
+    static string[] Failed<T>(IValidator<T> validator, T model) =>
+        validator.Validate(model).Errors.Select(e => e.PropertyName).Distinct().OrderBy(x => x).ToArray();
+
     [Fact]
     public void IsSomeUpdate_OnlyWhenAFieldIsFlagged()
     {
@@ -14,5 +19,65 @@ public class DtoTests
         Assert.False(dto.IsSomeUpdate());
         dto.Active = new UpdateValueItem<bool>(true, false);
         Assert.True(dto.IsSomeUpdate());
+    }
+
+    [Fact]
+    public void ContactRequestValidator()
+    {
+        var v = new ContactRequestValidator();
+        Assert.Empty(Failed(v, new ContactRequestDTO { Type = "email", Value = "jan@firma.cz" }));
+        Assert.Equal(new[] { "Type" }, Failed(v, new ContactRequestDTO { Type = "SMS", Value = "777" }));
+        Assert.Equal(new[] { "Value" }, Failed(v, new ContactRequestDTO { Type = "EMAIL", Value = "jan" }));
+    }
+
+    [Fact]
+    public void PartnerContactPersonRequestValidator()
+    {
+        var v = new PartnerContactPersonRequestValidator();
+        Assert.Empty(Failed(v, new PartnerContactPersonRequestDTO { LastName = "Novák", Phone = "777" }));
+        Assert.Equal(new[] { "Email", "LastName", "Phone" }, Failed(v, new PartnerContactPersonRequestDTO()));
+        Assert.Equal(new[] { "Email" }, Failed(v, new PartnerContactPersonRequestDTO { LastName = "Novák", Email = "novak" }));
+    }
+
+    [Fact]
+    public void PartnerVatRequestValidator()
+    {
+        var v = new PartnerVatRequestValidator();
+        Assert.Empty(Failed(v, new PartnerVatRequestDTO { Id = "CZ12345678", CountryId = "CZ" }));
+        Assert.Equal(new[] { "CountryId", "Id" }, Failed(v, new PartnerVatRequestDTO { Id = "", CountryId = "CZE" }));
+    }
+
+    [Fact]
+    public void AddressRequestValidator()
+    {
+        var v = new AddressRequestValidator();
+        Assert.Empty(Failed(v, new AddressRequestDTO { CountryId = "CZ", ZipCode = "11000", Number = "12a" }));
+        Assert.Equal(new[] { "Number", "ZipCode" }, Failed(v, new AddressRequestDTO { CountryId = "cz", ZipCode = "110 0", Number = "A" }));
+        Assert.Empty(Failed(v, new AddressRequestDTO { CountryId = "SK", ZipCode = "811 01" }));
+    }
+
+    [Fact]
+    public void BankAccountRequestValidator()
+    {
+        var v = new BankAccountRequestValidator();
+        Assert.Empty(Failed(v, new BankAccountRequestDTO { BankCode = "0100", AccountNumber = "123456789", CountryId = "CZ" }));
+        Assert.Equal(new[] { "AccountNumber", "BankCode", "CurrencyId", "Swift" },
+            Failed(v, new BankAccountRequestDTO { BankCode = "", CurrencyId = "CZ", Swift = "KOMBCZPPXXXX" }));
+    }
+
+    [Fact]
+    public void PersonRequestValidator()
+    {
+        var v = new PersonRequestValidator();
+        Assert.Empty(Failed(v, new PersonRequestDTO { Email = "" }));
+        Assert.Equal(new[] { "Email" }, Failed(v, new PersonRequestDTO { Email = "novak" }));
+    }
+
+    [Fact]
+    public void PartnerQueryValidator()
+    {
+        var v = new PartnerQueryValidator();
+        Assert.Empty(Failed(v, new PartnerQueryDTO { GroupCode = "vendor" }));
+        Assert.Equal(new[] { "CountryId", "GroupCode" }, Failed(v, new PartnerQueryDTO { CountryId = "CZE", GroupCode = "Reseller" }));
     }
 }
