@@ -178,7 +178,7 @@ namespace Lanlero.Entities
                 if (recId != null)
                 {
                     retVal.RecId = GetRecIdValue().ToString();
-                    if (App.User != null) changeLog?.SaveChanges(GetRecIdValue());
+                    changeLog?.SaveChanges(GetRecIdValue());
                 }
             }
             catch (Exception ex)
