@@ -1,5 +1,6 @@
 using Lanlero.Base;
 using Lanlero.Entities;
+using Lanlero.Workflow;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -16,7 +16,7 @@ namespace Lanlero
         {
             // The column name is concatenated into the SQL, so it must be a known column name;
             // only the key is parameterised.
-            var metaData = Repo.SqlMany<ParametryHodnoty>(@"Select * From ParametryHodnoty Where " + column + "=@KeyId", new DB.DbParameter("@KeyId", keyId, true));
+            var metaData = Repo.SqlMany<ParametryHodnoty>(@"Select * From ParametryHodnoty Where " + column + "=@KeyId", new DbParameter("@KeyId", keyId, true));
             // ToDictionary throws if the same ParPolId appears twice for one key.
             return metaData.ToDictionary(x => x.ParPolId, x => x.ParHodHodnota);
         }
@@ -31,7 +31,7 @@ namespace Lanlero
         {
             // Rows without a selected value are excluded, so only list-type attribute values are
             // returned.
-            return Repo.SqlMany<int>(@"Select ParVybId From ParametryHodnoty Where " + column + "=@KeyId And ParVybId Is Not Null", new DB.DbParameter("@KeyId", keyId, true));
+            return Repo.SqlMany<int>(@"Select ParVybId From ParametryHodnoty Where " + column + "=@KeyId And ParVybId Is Not Null", new DbParameter("@KeyId", keyId, true));
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace Lanlero
         protected int? GetPerId(int? usrId)
         {
             // Returns null when the user has no row in vUser.
-            return Repo.SqlSingle<int?>(@"Select PerId From vUser Where UsrId=@UsrId", new DB.DbParameter("@UsrId", usrId, true));
+            return Repo.SqlSingle<int?>(@"Select PerId From vUser Where UsrId=@UsrId", new DbParameter("@UsrId", usrId, true));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Lanlero
             if (!perId.HasValue) return Enumerable.Empty<int>();
             // Collects groups of every user account belonging to the person, so one person with
             // several accounts gets the union, possibly with duplicates.
-            return Repo.SqlMany<int>(@"Select GroupId From UserGroupInheritance Where UsrId In (Select UsrId From vUser Where PerId=@PerId)", new DB.DbParameter("@PerId", perId, false));
+            return Repo.SqlMany<int>(@"Select GroupId From UserGroupInheritance Where UsrId In (Select UsrId From vUser Where PerId=@PerId)", new DbParameter("@PerId", perId, false));
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Lanlero
         {
             if (!usrId.HasValue) return Enumerable.Empty<int>();
             // A null user gives an empty list without querying.
-            return Repo.SqlMany<int>(@"Select GroupId From UserGroupInheritance Where UsrId=@UsrId", new DB.DbParameter("@UsrId", usrId, false));
+            return Repo.SqlMany<int>(@"Select GroupId From UserGroupInheritance Where UsrId=@UsrId", new DbParameter("@UsrId", usrId, false));
         }
     }
 }

@@ -175,6 +175,44 @@ namespace Lanlero.Entities
 
         public void SetCinIdNoChange() { _isCinIdChanged = false; }
 
+        private int? _projId;
+        private bool _isProjIdSet = false, _isProjIdChanged = false, _isProjIdNull = true;
+
+        [DbField("ProjId", IsNullable = true, IsConstraint = true)]
+        public int? ProjId
+        {
+            get { return _projId; }
+            set
+            {
+                if (_projId != value || !_isProjIdSet)
+                {
+                    _isProjIdSet = true;
+                    _isProjIdChanged = true;
+                    _isProjIdNull = false;
+                    _projId = value;
+                }
+            }
+        }
+
+        private int? _pracId;
+        private bool _isPracIdSet = false, _isPracIdChanged = false, _isPracIdNull = true;
+
+        [DbField("PracId", IsNullable = true, IsConstraint = true)]
+        public int? PracId
+        {
+            get { return _pracId; }
+            set
+            {
+                if (_pracId != value || !_isPracIdSet)
+                {
+                    _isPracIdSet = true;
+                    _isPracIdChanged = true;
+                    _isPracIdNull = false;
+                    _pracId = value;
+                }
+            }
+        }
+
         private Guid _recId;
         private bool _isRecIdSet = false, _isRecIdChanged = false, _isRecIdNull = true;
 

@@ -70,7 +70,7 @@ namespace Lanlero.Workflow
                 }
 
                 // vyhodnocuje se stav All a všechny nezbytně nutné jmenovací prvky mají vyplněnou akci shodnou s akcí v evaluaci
-                if (evalType == WorkflowEvalType.All && !workflowDataList.Any(w => w.WfActionId == null) && !workflowDataList.Any(w => w.WfActionId != eval.WfActionId))
+                if (evalType == WorkflowEvalType.AllMatch && !workflowDataList.Any(w => w.WfActionId == null) && !workflowDataList.Any(w => w.WfActionId != eval.WfActionId))
                 {
                     newStateId = eval.StateId;
                     break;
