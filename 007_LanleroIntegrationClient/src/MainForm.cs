@@ -29,7 +29,7 @@ namespace Lanlero.Integration.Client
         {
             if (this.IsHandleCreated && this.InvokeRequired)
             {
-                this.BeginInvoke(new Action(() => SetMessage(text, color)));
+                this.BeginInvoke(new MethodInvoker(() => SetMessage(text, color)));
                 return;
             }
 
