@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Lanlero.Entities;
-using Lanlero.Workflow.ParamService;
-using Lanlero.Workflow.Services;
 using Dapper;
 using System.Data.Common;
 using System.Transactions;
 using System.Data;
 using System.Data.SqlClient;
-using Var = Lanlero.Common.Variables;
 
 namespace Lanlero.Workflow
 {
