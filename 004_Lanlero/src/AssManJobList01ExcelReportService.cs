@@ -43,7 +43,7 @@ namespace Lanlero
             // template.
             workSheet.Cells[2, 3].Value = config.ProvJobList.JobListCode;
             string sObjNames = "";
-            sObjNames = MyString.ParseMultipleValues(config.ProvJobList.ObjNamesList, "");
+            sObjNames = MyString.ParseMultipleValues(config.ProvJobList.ObjNamesList);
             workSheet.Cells[3, 3].Value = sObjNames;
             workSheet.Cells[4, 3].Value = MyConvert.DateToStr(config.ProvJobList.Created, false);
             UserDetail UserDet = new UserDetail(config.ProvJobList.CreatedBy);

@@ -4,7 +4,6 @@ using System.Web;
 using System.Drawing;
 using System.Net.Mime;
 
-using ImageProcessor;
 using Lanlero.Base.DbModels.Models;
 
 namespace Lanlero

@@ -1,5 +1,4 @@
 using Lanlero.Base;
-using Lanlero.WebUserControls;
 
 namespace Lanlero
 {

@@ -392,8 +392,115 @@ namespace Lanlero.DataStorage
         }
 
 
+        public async Task DeleteContent(string path)
+        {
+            await Log.NextCloudAsync("DeleteContent - path: " + path);
+            path = EditPath(path);
+            // An empty path would address the whole account folder, so nothing is deleted.
+            if (path.IsNullOrEmpty()) return;
+
+            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + path;
+            await Log.NextCloudAsync("uri: " + uri);
+            var response = await _client.DeleteAsync(uri);
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await GetError(response);
+                throw new Exception("Exception: " + error.Exception + "; Message: " + error.Message);
+            }
+        }
+
+
+        /// <summary>
+        /// The item itself and, for a folder, its direct children (Depth 1). Paths are relative to
+        /// the account folder, folders without the trailing slash.
+        /// </summary>
+        public async Task<IEnumerable<StorageContent>> GetContentInfoAsync(string path)
+        {
+            await Log.NextCloudAsync("GetContentInfo - path: " + path);
+            var baseUri = Url + "/remote.php/dav/files/" + AccountName + "/";
+            var responses = await PropFind(baseUri + EditPath(path), "1", "<d:getlastmodified /><d:getcontenttype /><d:resourcetype /><oc:fileid /><d:getcontentlength /><oc:size />");
+
+            var nsd  = (XNamespace)"DAV:";
+            var nsoc = (XNamespace)"http://owncloud.org/ns";
+            return responses.Select(r =>
+            {
+                var prop     = r.Element(nsd + "propstat").Element(nsd + "prop");
+                var isFolder = prop.Element(nsd + "resourcetype")?.Element(nsd + "collection") != null;
+                // Folders have no content length; their size is oc:size.
+                var length   = (isFolder ? prop.Element(nsoc + "size") : prop.Element(nsd + "getcontentlength"))?.Value;
+                return new StorageContent
+                {
+                    Id          = prop.Element(nsoc + "fileid")?.Value.ConvertTo<int>() ?? 0,
+                    Path        = HrefToPath(r.Element(nsd + "href").Value, "/remote.php/dav/files/" + AccountName + "/"),
+                    Modified    = prop.Element(nsd + "getlastmodified")?.Value.ConvertTo<DateTime>() ?? DateTime.MinValue,
+                    IsFolder    = isFolder,
+                    Length      = length.ConvertTo<long>(),
+                    ContentType = prop.Element(nsd + "getcontenttype")?.Value,
+                };
+            }).ToList();
+        }
+
+
+        /// <summary>
+        /// Earlier versions of a file from the versions app; the path of each is its version folder
+        /// entry, which DownloadFile does not read.
+        /// </summary>
+        public async Task<IEnumerable<StorageContentVersion>> GetVersionsAsync(string path)
+        {
+            await Log.NextCloudAsync("GetVersions - path: " + path);
+            var id = await GetPathId(path);
+            if (id.IsNullOrEmpty())
+                throw new System.IO.FileNotFoundException("NextCloud: " + path);
+
+            var versionsPath = "/remote.php/dav/versions/" + AccountName + "/versions/" + id;
+            var responses = await PropFind(Url + versionsPath, "1", "<d:getlastmodified /><d:getcontenttype /><d:getcontentlength />");
+
+            var nsd = (XNamespace)"DAV:";
+            return responses
+                .Select(r => new { Path = HrefToPath(r.Element(nsd + "href").Value, versionsPath + "/"), Prop = r.Element(nsd + "propstat").Element(nsd + "prop") })
+                // The first entry is the versions folder itself.
+                .Where(v => !v.Path.IsNullOrEmpty())
+                .Select(v => new StorageContentVersion
+                {
+                    Path        = versionsPath + "/" + v.Path,
+                    Modified    = v.Prop.Element(nsd + "getlastmodified")?.Value.ConvertTo<DateTime>() ?? DateTime.MinValue,
+                    Length      = v.Prop.Element(nsd + "getcontentlength")?.Value.ConvertTo<long>() ?? 0,
+                    ContentType = v.Prop.Element(nsd + "getcontenttype")?.Value,
+                }).ToList();
+        }
+
+
         // -------------------------------------------------------------------------------------------
         // helper methods
+        private async Task<List<XElement>> PropFind(string uri, string depth, string props)
+        {
+            var body    = "<?xml version=\"1.0\"?><d:propfind xmlns:d=\"DAV:\" xmlns:oc=\"http://owncloud.org/ns\"><d:prop>" + props + "</d:prop></d:propfind>";
+            var message = new HttpRequestMessage { Method = new HttpMethod("PROPFIND"), RequestUri = new Uri(uri), Content = new StringContent(body, Encoding.UTF8, "application/xml") };
+            message.Headers.Add("Depth", depth);
+            var response = await _client.SendAsync(message);
+            if (!response.IsSuccessStatusCode)
+            {
+                var error = await GetError(response);
+                throw new System.IO.FileNotFoundException("Exception: " + error.Exception + "; Message: " + error.Message);
+            }
+
+            var incomingXml = XDocument.Load(await response.Content.ReadAsStreamAsync());
+            return incomingXml.Root.Elements((XNamespace)"DAV:" + "response").ToList();
+        }
+
+
+        /// <summary>
+        /// The part of an href after the given root, unescaped and without the trailing slash.
+        /// </summary>
+        private static string HrefToPath(string href, string root)
+        {
+            href = Uri.UnescapeDataString(href);
+            var index = href.IndexOf(root, StringComparison.Ordinal);
+            return (index < 0 ? href : href.Substring(index + root.Length)).TrimEnd('/');
+        }
+
+
+
         private async Task SendAsync(string uri, byte[] data, HttpMethod httpMethod)
         {
             var message  = new HttpRequestMessage { Content = new ByteArrayContent(data), Method = httpMethod, RequestUri = new Uri(uri) };

@@ -6,10 +6,11 @@ using System.Linq;
 using System.Drawing;
 using System.Reflection;
 using System.IO;
+using File = System.IO.File;
 using Lanlero.Reporting;
 using DevExpress.Spreadsheet;
 using Lanlero.Base.Services.FileParsers;
-using Lanlero.Reporting.ReportHACK;
+using static Lanlero.Reporting.ReportHACK;
 using System.Collections.Generic;
 
 namespace Lanlero.DocTemplate

@@ -1,5 +1,4 @@
 using Lanlero.Core.DocumentTemplates;
-using Lanlero.Entities;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -6,7 +6,7 @@ namespace Lanlero.Entities
     /// default. Later assignments mark it only when the value actually differs.
     /// </summary>
     [System.Serializable()]
-    public class Prilohy : EntityItem
+    public partial class Prilohy : EntityItem
     {
         #region Constructors
     

@@ -1,4 +1,3 @@
-using Lanlero.Base.Contracts;
 
 namespace Lanlero.PDF
 {

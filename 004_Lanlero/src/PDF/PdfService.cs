@@ -1,6 +1,4 @@
 using Lanlero.Base;
-using Lanlero.Base.Contracts;
-using Lanlero.Base.DB;
 using System.IO;
 using iTextSharp.text.pdf;
 using Microsoft.SqlServer.Server;

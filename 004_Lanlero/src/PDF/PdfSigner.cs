@@ -1,4 +1,3 @@
-using Lanlero.Base.ApplicationEditor.Model;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.parser;
