@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 
 namespace Lanlero
@@ -29,6 +30,10 @@ namespace Lanlero
             return new string(letters.ToArray()).Normalize(NormalizationForm.FormC);
         }
 
-        public static string RemoveHtmlTags(this string text) => MyConvert.RemoveHtmlTags(text);
+        /// <summary>
+        /// Each HTML tag replaced by the replacement text; null gives an empty string.
+        /// </summary>
+        public static string RemoveHtmlTags(this string text, string replacement)
+            => string.IsNullOrEmpty(text) ? string.Empty : Regex.Replace(text, "<(.|\\n)*?>", replacement);
     }
 }
