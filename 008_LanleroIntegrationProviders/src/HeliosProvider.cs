@@ -1033,7 +1033,7 @@ namespace Lanlero.Integration.Providers
             // used for bank accounts.
             sql.AppendLine("Select Id, CisloOrg Code, Nazev Name, PlatceDPH IsVatPayer, Replace(IdZeme, 'USA', 'US') CountryId, ICO RegNumber, DIC VatNumber,");
             sql.AppendLine("	JeOdberatel IsCustomer, JeDodavatel IsVendor, Mena CurrencyId, DatPorizeni Inserted, DatZmeny Updated,");
-            sql.AppendLine("	MestskaCast City, PSC ZipCode, Ulice Street, PopCislo Number, OrCislo StreetNumber");
+            sql.AppendLine("	Misto City, PSC ZipCode, Ulice Street, PopCislo Number, OrCislo StreetNumber");
             sql.AppendLine("From dbo.TabCisOrg");
             // Only partners with Stav 0 are listed.
             sql.AppendLine("Where Stav=0");

@@ -173,7 +173,7 @@ namespace Lanlero.Stubs.LanleroDb
 
         /// <summary>
         /// The T-SQL forms of the project's SQL that SQLite lacks: SET options, the dbo schema,
-        /// N'' literals, ISNULL, SCOPE_IDENTITY, TOP n (to LIMIT n) and OUTPUT INSERTED.* (to
+        /// N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left, + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* (to
         /// RETURNING *). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
         /// </summary>
         public static string ToSqlite(string sql)
@@ -183,7 +183,11 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT", m => " LIMIT " + m.Groups[1].Value);
+            sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "CURRENT_TIMESTAMP", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bYear\s*\(([^()]*)\)", "CAST(strftime('%Y', $1) AS INTEGER)", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bLeft\s*\(([^(),]*),", "substr($1, 1,", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\+(?=\s*Cast\s*\([^()]*\bAs\s+n?varchar)", "||", RegexOptions.IgnoreCase);
+            sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT ", m => " LIMIT " + m.Groups[1].Value);
             sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+INSERTED\.\*", m => string.Empty, m => " RETURNING *");
             return sql;
         }

@@ -41,13 +41,13 @@ namespace Lanlero.Integration.Jobs.HeliosOrange
                 EntityRegNumber = this.JobConfig.EntityRegNumber,
             };
 
-            HeliosService hs = new HeliosService(cnf);
-
-            // Forwards service messages to job listeners and the per-integration log.
-            hs.OnMessage += new AccountingService.MessageEventHandler(SetMessage);
-
             try
             {
+                HeliosService hs = new HeliosService(cnf);
+
+                // Forwards service messages to job listeners and the per-integration log.
+                hs.OnMessage += new AccountingService.MessageEventHandler(SetMessage);
+
                 await hs.SyncAsync();
             }
             catch (Exception ex)

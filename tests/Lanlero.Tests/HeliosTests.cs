@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using Lanlero.Domain;
+using Lanlero.Integration.Providers;
+using Lanlero.Integration.Services;
+using Lanlero.Stubs.HeliosDb;
+using Lanlero.Stubs.LanleroApi;
+using Xunit;
+
+namespace Lanlero.Tests;
+
+public class HeliosTests
+{
+    private static HeliosDbFactory UseHeliosDb()
+    {
+        var db = new HeliosDbFactory();
+        App.MockDb = db;
+        return db;
+    }
+
+    [Fact]
+    public async Task SyncMovesCentersProjectsPartnersAndInvoicesBothWays()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        using var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+        server.Start();
+        string url = server.BaseUrl, key = "helios-demo-key";
+        // The payment mapping names the Helios TabFormaUhrady id.
+        await new IntegrationService(url, key).SaveIntegrationSettingsAsync(2, "PaymentMapping", "{\"1\":\"1\"}");
+
+        HeliosDbFactory db = UseHeliosDb();
+        HeliosService service;
+        try { service = new HeliosService(new HeliosConfiguration { IntegrationId = 2, IntegrationUrl = url, IntegrationApiKey = key, DbServerName = "helios", DbName = "Helios001" }); }
+        finally { App.MockDb = null; }
+        await service.SyncAsync();
+
+        Assert.Contains(await new CenterService(url, key).GetCenterListAsync(2, false, false, null), c => c.Code == "400" && c.IntLinkExtId == "8");
+        Assert.Equal("Obchod", db.GetDataRow("Select Nazev From TabStrom Where Cislo='200'")["Nazev"]);
+        Assert.Contains(await new ProjectIntegrationService(url, key).GetProjectListAsync(2, false), p => p.Code == "ZAK-010");
+        Assert.NotNull(db.GetDataRow("Select Id From TabZakazka Where CisloZakazky='ZAK-001'"));
+        Assert.Contains(await new PartnerService(url, key).GetPartnerListAsync(2, false), p => p.Name == "Strojírny Dvořák s.r.o." && p.Address.City == "Plzeň");
+        Assert.Equal("Brno", db.GetDataRow("Select Misto From TabCisOrg Where ICO='87654321'")["Misto"]);
+        Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
+        Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));
+    }
+
+    [Fact]
+    public async Task SaldoCountsOnlyBookedPayments()
+    {
+        HeliosProvider provider;
+        UseHeliosDb();
+        try { provider = new HeliosProvider(new HeliosConfiguration()); }
+        finally { App.MockDb = null; }
+
+        PaymentStatusModel status = (await provider.GetPaymentStatusAsync(new DateTime(2026, 11, 1), AppModuleId.InvoiceIssued)).Single();
+
+        Assert.Equal((9001, 2000m, 420m), (status.Id, status.SumaUhrad, status.Saldo));
+    }
+}
