@@ -451,7 +451,7 @@ namespace Lanlero
                 // column must be the subject id and the second the name.
                 if (docStavPoradi.StavPoradiSolversFromSPName.HasValue())
                 {
-                    DataRow[] drs = App.Db.SPGetDataRows(docStavPoradi.StavPoradiSolversFromSPName
+                    IEnumerable<DataRow> drs = App.Db.SPGetDataRows(docStavPoradi.StavPoradiSolversFromSPName
                         , new DbParameter("@StateId", docStavPoradi.StavIdNasled)
                         , new DbParameter("@EntityId", config.EntityId, true)
                         , new DbParameter("@PartId", config.PartId, true)
