@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using Lanlero.Base.Services.FileParsers;
+using Lanlero.DocTemplate;
+using Lanlero.PDF;
+using iTextSharp.text.pdf;
+using iTextSharp.text.pdf.security;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Pkcs;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
+using Xunit;
+using W = DocumentFormat.OpenXml.Wordprocessing;
+
+namespace Lanlero.Tests;
+
+public class DocumentTests
+{
+    private static byte[] Pdf(string text)
+    {
+        using var ms = new MemoryStream();
+        var document = new iTextSharp.text.Document();
+        PdfWriter.GetInstance(document, ms);
+        document.Open();
+        document.Add(new iTextSharp.text.Paragraph(text));
+        document.Close();
+        return ms.ToArray();
+    }
+
+    private static string TempDir()
+    {
+        var dir = Path.Combine(Path.GetTempPath(), "lanlero-doc-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    /// <summary>A PKCS#12 file with a self-signed certificate valid today.</summary>
+    private static string TestCertificate(string password)
+    {
+        var keys = new RsaKeyPairGenerator();
+        keys.Init(new Org.BouncyCastle.Crypto.KeyGenerationParameters(new SecureRandom(), 1024));
+        var pair = keys.GenerateKeyPair();
+        var name = new X509Name("CN=Test Signer");
+        var generator = new X509V3CertificateGenerator();
+        generator.SetSerialNumber(BigInteger.One);
+        generator.SetIssuerDN(name);
+        generator.SetSubjectDN(name);
+        generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+        generator.SetNotAfter(DateTime.UtcNow.AddDays(1));
+        generator.SetPublicKey(pair.Public);
+        var certificate = generator.Generate(new Asn1SignatureFactory("SHA256WithRSA", pair.Private));
+        var store = new Pkcs12StoreBuilder().Build();
+        store.SetKeyEntry("signer", new AsymmetricKeyEntry(pair.Private), new[] { new X509CertificateEntry(certificate) });
+        using var ms = new MemoryStream();
+        store.Save(ms, password.ToCharArray(), new SecureRandom());
+        return Convert.ToBase64String(ms.ToArray());
+    }
+
+    /// <summary>
+    /// PdfSigner.Sign itself reads its texts through the Translator, which needs the database
+    /// (App.Site); here the processor's signature data signs and PdfSigner reads the signature back.
+    /// </summary>
+    [Fact]
+    public void CertificateSignature_IsReadBackByPdfSigner()
+    {
+        var processor = new CertificateSignatureProcessor();
+        processor.InitSettingsData(new Dictionary<string, object> { ["Certificate"] = TestCertificate("heslo"), ["Password"] = "heslo" });
+        var data = processor.GetSignatureData();
+
+        using var signed = new MemoryStream();
+        var stamper = PdfStamper.CreateSignature(new PdfReader(Pdf("Smlouva")), signed, '\0');
+        MakeSignature.SignDetached(stamper.SignatureAppearance, data.ExternalSignature, data.Chain, null, null, null, 0, CryptoStandard.Cms);
+
+        var signature = Assert.Single(PdfSigner.GetSignatureInfo(signed.ToArray()));
+        Assert.True(signature.IsValid);
+        Assert.Equal("Test Signer", signature.Subject.CommonName);
+        Assert.Equal(1, new PdfService().GetPdfInfo(signed.ToArray()).PageCount);
+    }
+
+    [Fact]
+    public void PdfFileParser_ExtractsText()
+    {
+        Assert.Contains("Hello Lanlero", new PdfFileParser().ExtractText(Pdf("Hello Lanlero")));
+    }
+
+    [Fact]
+    public void PdfFileParser_MergesPages()
+    {
+        var merged = new PdfFileParser().MergePdfFiles(new[] { Pdf("one"), Pdf("two") });
+        Assert.Equal(2, new PdfService().GetPdfInfo(merged).PageCount);
+    }
+
+    [Fact]
+    public void DocTemplateService_FillsMergeFields()
+    {
+        var path = Path.Combine(TempDir(), "template.docx");
+        using (var doc = WordprocessingDocument.Create(path, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+        {
+            doc.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph(
+                new W.Run(new W.Text("Vážený ") { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve }),
+                new W.SimpleField(new W.Run(new W.Text("«Jmeno»"))) { Instruction = " MERGEFIELD Jmeno \\* MERGEFORMAT " })));
+        }
+
+        var filled = DocTemplateService.Process(path, new Dictionary<string, string> { ["Jmeno"] = "pane Nováku" });
+
+        using var result = WordprocessingDocument.Open(new MemoryStream(filled), false);
+        Assert.Equal("Vážený pane Nováku", result.MainDocumentPart.Document.Body.InnerText);
+    }
+
+    [Fact]
+    public void FSBlobStorage_StoresAndLoadsByHash()
+    {
+        var root = TempDir();
+        var content = new byte[] { 1, 2, 3, 4 };
+
+        var name = FSBlobStorage.Instance.Store(content, root);
+
+        Assert.Equal(40, name.Length);
+        Assert.Equal(content, FSBlobStorage.Instance.Load(name, true, root));
+    }
+}
