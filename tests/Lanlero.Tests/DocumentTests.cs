@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
 using Lanlero.Base.Services.FileParsers;
+using Lanlero.DataStorage;
 using Lanlero.DocTemplate;
 using Lanlero.PDF;
 using iTextSharp.text.pdf;
-using iTextSharp.text.pdf.security;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
@@ -62,27 +63,6 @@ public class DocumentTests
         return Convert.ToBase64String(ms.ToArray());
     }
 
-    /// <summary>
-    /// PdfSigner.Sign itself reads its texts through the Translator, which needs the database
-    /// (App.Site); here the processor's signature data signs and PdfSigner reads the signature back.
-    /// </summary>
-    [Fact]
-    public void CertificateSignature_IsReadBackByPdfSigner()
-    {
-        var processor = new CertificateSignatureProcessor();
-        processor.InitSettingsData(new Dictionary<string, object> { ["Certificate"] = TestCertificate("heslo"), ["Password"] = "heslo" });
-        var data = processor.GetSignatureData();
-
-        using var signed = new MemoryStream();
-        var stamper = PdfStamper.CreateSignature(new PdfReader(Pdf("Smlouva")), signed, '\0');
-        MakeSignature.SignDetached(stamper.SignatureAppearance, data.ExternalSignature, data.Chain, null, null, null, 0, CryptoStandard.Cms);
-
-        var signature = Assert.Single(PdfSigner.GetSignatureInfo(signed.ToArray()));
-        Assert.True(signature.IsValid);
-        Assert.Equal("Test Signer", signature.Subject.CommonName);
-        Assert.Equal(1, new PdfService().GetPdfInfo(signed.ToArray()).PageCount);
-    }
-
     [Fact]
     public void PdfFileParser_ExtractsText()
     {
@@ -111,6 +91,66 @@ public class DocumentTests
 
         using var result = WordprocessingDocument.Open(new MemoryStream(filled), false);
         Assert.Equal("Vážený pane Nováku", result.MainDocumentPart.Document.Body.InnerText);
+    }
+
+    /// <summary>
+    /// The signer reads its texts through the Translator; a database answering nothing leaves
+    /// them in Czech.
+    /// </summary>
+    [Fact]
+    public void PdfSigner_SignsAtThePlaceholder()
+    {
+        App.MockDb = (IDbFactory)new NullDb().GetTransparentProxy();
+        try
+        {
+            var processor = new CertificateSignatureProcessor();
+            processor.InitSettingsData(new Dictionary<string, object> { ["Certificate"] = TestCertificate("heslo"), ["Password"] = "heslo" });
+
+            var signed = new PdfSigner(null, Pdf("Podpis: {{signature_1}}"), processor, TempDir()).Sign("Jan Novák");
+
+            var signature = Assert.Single(PdfSigner.GetSignatureInfo(signed));
+            Assert.True(signature.IsValid);
+            Assert.Equal("Test Signer", signature.Subject.CommonName);
+            Assert.Equal(1, new PdfService().GetPdfInfo(signed).PageCount);
+        }
+        finally
+        {
+            App.MockDb = null;
+        }
+    }
+
+    class NullDb : System.Runtime.Remoting.Proxies.RealProxy
+    {
+        public NullDb() : base(typeof(IDbFactory)) { }
+        public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+            => new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, null, (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg);
+    }
+
+    [Fact]
+    public void NextCloudStorage_UploadsListsKeepsVersionsAndDeletes()
+    {
+        var data = TempDir();
+        Directory.CreateDirectory(Path.Combine(data, "jan"));
+        var port = 18000 + new Random().Next(1000);
+        var start = new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lanlero.Stubs.NextCloud.exe")}\" \"{data}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+        using var server = Process.Start(start);
+        try
+        {
+            server.StandardOutput.ReadLine();
+            var storage = new NextCloudStorage($"http://127.0.0.1:{port}", "jan", "heslo");
+            storage.UploadFile("Zakazky/Z1", "a.txt", new byte[] { 1 });
+            storage.UploadFile("Zakazky/Z1", "a.txt", new byte[] { 1, 2 });
+
+            var file = Assert.Single(storage.GetContentInfoAsync("Zakazky/Z1").Result, c => !c.IsFolder);
+            Assert.Equal(("Zakazky/Z1/a.txt", 2L), (file.Path, file.Length));
+            Assert.Equal(1, Assert.Single(storage.GetVersionsAsync("Zakazky/Z1/a.txt").Result).Length);
+            storage.DeleteContent("Zakazky").Wait();
+            Assert.False(storage.DirectoryExists("Zakazky/Z1"));
+        }
+        finally
+        {
+            server.Kill();
+        }
     }
 
     [Fact]

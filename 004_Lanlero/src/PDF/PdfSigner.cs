@@ -239,11 +239,11 @@ namespace Lanlero.PDF
                     Log.Exception(ex);
                 }
 
-                var tempFileName = _tempDirectory + Guid.NewGuid().ToString() + ".pdf";
                 // Append mode (true) writes an incremental update, so earlier signatures keep
-                // their signed byte ranges. '\0' keeps the original PDF version, and the temp file
-                // buffers the output.
-                var stamper = PdfStamper.CreateSignature(reader, fout, '\0', tempFileName, true);
+                // their signed byte ranges. '\0' keeps the original PDF version. The output is
+                // buffered in memory: iTextSharp.LGPLv2.Core reopens a temp file while it is still
+                // open for writing, which fails with a sharing violation.
+                var stamper = PdfStamper.CreateSignature(reader, fout, '\0', null, true);
 
                 var appearance = stamper.SignatureAppearance;
                 appearance.CertificationLevel = PdfSignatureAppearance.NOT_CERTIFIED;
