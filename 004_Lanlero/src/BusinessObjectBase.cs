@@ -1,8 +1,8 @@
 namespace Lanlero
 {
     /// <summary>
-    /// Base of the older data classes (Dph, PSC, Objekty ...): the database they work on and
-    /// translation of their messages.
+    /// Base of the older data classes (Dph, PSC, Objekty ...): the database they work on, the
+    /// signed-in user and translation of their messages.
     /// </summary>
     public class BusinessObjectBase
     {
@@ -19,6 +19,11 @@ namespace Lanlero
         {
             db = settings?.Db ?? App.Db;
         }
+
+        /// <summary>
+        /// The signed-in user (App.User).
+        /// </summary>
+        protected UserDetail User => App.User;
 
         protected string Translate(string text, TranslateTypes type)
         {

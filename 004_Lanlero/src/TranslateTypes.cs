@@ -1,3 +1,5 @@
+namespace Lanlero;
+
 /// <summary>
 /// Kind of translated text. Undefine is the default value 0.
 /// </summary>

@@ -15,7 +15,7 @@ namespace Lanlero.DataStorage
         /// </summary>
         public static void UpdateShare(int usrId, Guid recId, string moduleId, bool onlyRead = false)
         {
-            List<PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
+            List<Entities.PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
 
             // Modules without such attachment types are a no-op.
             if (prilTypes.Count() == 0)
@@ -51,7 +51,7 @@ namespace Lanlero.DataStorage
         /// </summary>
         public static void SetShare(List<int> usrIdList, Guid recId, string moduleId, bool onlyRead = false)
         {
-            List<PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
+            List<Entities.PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
 
             if (prilTypes.Count() == 0)
                 return;
@@ -87,7 +87,7 @@ namespace Lanlero.DataStorage
         /// </summary>
         public static void DeleteShare(int usrId, Guid recId, string moduleId)
         {
-            List<PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
+            List<Entities.PrilohyTyp> prilTypes = GetNextCloudPrilTyp(moduleId);
 
             if (prilTypes.Count() == 0)
                 return;
@@ -180,7 +180,7 @@ namespace Lanlero.DataStorage
         /// Attachment types of the module that link to a folder and belong to a Nextcloud
         /// integration.
         /// </summary>
-        private static List<PrilohyTyp> GetNextCloudPrilTyp(string moduleId)
+        private static List<Entities.PrilohyTyp> GetNextCloudPrilTyp(string moduleId)
         {
             StringBuilder sql = new StringBuilder();
             sql.AppendLine("Select pt.*");
@@ -188,7 +188,7 @@ namespace Lanlero.DataStorage
             sql.AppendLine("Inner Join Integration i On pt.IntId=i.IntId");
             sql.AppendLine("Inner Join IntegrationProvider ipr On ipr.IntProvId=i.IntProvId And ipr.IntProvType='Lanlero.Integration.Nextcloud'");
             sql.AppendLine("Where pt.PrilRadaId=@ModuleId And pt.PrilTypIsLinkToDir=1");
-            return Repo.SqlMany<PrilohyTyp>(sql, new DbParameter("@ModuleId", moduleId)).ToList();
+            return Repo.SqlMany<Entities.PrilohyTyp>(sql, new DbParameter("@ModuleId", moduleId)).ToList();
         }
         #endregion
     }

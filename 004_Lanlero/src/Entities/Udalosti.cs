@@ -3,8 +3,8 @@ using System;
 namespace Lanlero.Entities
 {
     /// <summary>
-    /// A calendar event (table Udalosti): its type, document series, workflow state, author and
-    /// activity; the workflow reads these when an event enters it.
+    /// A calendar event (table Udalosti): its type, document series, workflow state, author,
+    /// activity and project; the workflow reads these when an event enters it.
     /// </summary>
     [Serializable]
     public class Udalosti : EntityItem
@@ -174,6 +174,36 @@ namespace Lanlero.Entities
         }
 
         public void SetCinIdNoChange() { _isCinIdChanged = false; }
+
+        private int? _projId;
+        private bool _isProjIdSet = false, _isProjIdChanged = false, _isProjIdNull = true;
+
+        [DbField("ProjId", IsNullable = true, IsConstraint = true)]
+        public int? ProjId
+        {
+            get { return _projId; }
+            set
+            {
+                if (_projId != value || !_isProjIdSet)
+                {
+                    _isProjIdSet = true;
+                    _isProjIdChanged = true;
+                    _isProjIdNull = false;
+                    _projId = value;
+                }
+            }
+        }
+
+        public bool IsProjIdNull { get { return _isProjIdNull; } }
+
+        public void SetProjIdNull()
+        {
+            SetValue("ProjId", null);
+            _isProjIdNull = true;
+            _isProjIdChanged = true;
+        }
+
+        public void SetProjIdNoChange() { _isProjIdChanged = false; }
 
         private Guid _recId;
         private bool _isRecIdSet = false, _isRecIdChanged = false, _isRecIdNull = true;

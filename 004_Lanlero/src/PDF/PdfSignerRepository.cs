@@ -23,7 +23,7 @@ namespace Lanlero.PDF
 
             if (sdc.PrilTypId.HasValue)
             {
-                PrilohyTyp pt = new PrilohyTyp();
+                Entities.PrilohyTyp pt = new Entities.PrilohyTyp();
                 pt.LoadById(sdc.PrilTypId);
 
                 SignDefinition sgn = new SignDefinition();

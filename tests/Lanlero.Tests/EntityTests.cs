@@ -1,0 +1,75 @@
+using System;
+using Lanlero.Entities;
+using Lanlero.Stubs.LanleroDb;
+using Xunit;
+
+namespace Lanlero.Tests
+{
+    /// <summary>
+    /// Entity persistence (job 13) on the Lanlero database stand-in (SQLite through App.MockDb).
+    /// </summary>
+    [Collection("App.MockDb")]
+    public class EntityTests : IDisposable
+    {
+        public EntityTests()
+        {
+            App.MockDb = new SqliteDbFactory();
+            App.Db.ExecuteNonQuery("CREATE TABLE CostElement (CostElId integer PRIMARY KEY AUTOINCREMENT, CostElCode nvarchar(20) NOT NULL, CostElName nvarchar(100) NOT NULL, RecId uniqueidentifier NULL)");
+            App.Db.ExecuteNonQuery("CREATE TABLE ReservationSnack (SnackId int PRIMARY KEY, SnackName nvarchar(200) NOT NULL, IsActive bit NOT NULL DEFAULT 1, Position int NOT NULL DEFAULT 0)");
+        }
+
+        public void Dispose() => App.MockDb = null;
+
+        [Fact]
+        public void EntitySavedLoadedAndPaged()
+        {
+            var item = new CostElement { CostElCode = "A1", CostElName = "Material" };
+            RetVal inserted = item.Save(false);
+            Assert.False(inserted.IsFault, inserted.Message);
+            Assert.True(inserted.KeyId > 0);
+            Assert.Equal(inserted.KeyId, item.CostElId);
+            Assert.Equal(item.RecId.ToString(), inserted.RecId);
+
+            var loaded = new CostElement();
+            loaded.LoadById(inserted.KeyId);
+            // Only the changed column is written: the code changed meanwhile in the database stays.
+            App.Db.ExecuteNonQuery("UPDATE CostElement SET CostElCode='B2' WHERE CostElId=@Id", new DbParameter("@Id", inserted.KeyId));
+            loaded.CostElName = "Services";
+            RetVal updated = loaded.Save(false);
+            Assert.Equal(1, updated.AffectedRows);
+            Assert.Equal(inserted.KeyId, updated.KeyId);
+
+            var byRecId = new CostElement();
+            byRecId.LoadByRecId(item.RecId);
+            Assert.Equal("B2", byRecId.CostElCode);
+            Assert.Equal("Services", byRecId.CostElName);
+
+            new CostElement { CostElCode = "C3", CostElName = "Energy" }.Save(false);
+            new CostElement { CostElCode = "D4", CostElName = "Travel" }.Save(false);
+            var filter = new ListFilter();
+            filter.ListInfo.PageIndex = 2;
+            filter.ListInfo.PageSize = 2;
+            PagedList<CostElement> page = Repo.PagedList<CostElement>(filter, "CostElCode", "SELECT * FROM CostElement");
+            Assert.Equal(3, page.TotalRows);
+            Assert.Equal("D4", Assert.Single(page).CostElCode);
+        }
+
+        /// <summary>
+        /// A key given by the caller: a record not loaded before is inserted when its key is new
+        /// and updated when it exists; SqlDelete removes it.
+        /// </summary>
+        [Fact]
+        public void EntityWithOwnKeyInsertedOrUpdatedByExistence()
+        {
+            Assert.False(new ReservationSnack { SnackId = 7, SnackName = "Coffee", Position = 2 }.Save(false).IsFault);
+            var renamed = new ReservationSnack { SnackId = 7, SnackName = "Tea" };
+            RetVal updated = renamed.Save(false);
+            Assert.False(updated.IsFault, updated.Message);
+            Assert.Equal(2, renamed.Position);
+            Assert.Equal("Tea", App.Db.ExecuteScalar("SELECT SnackName FROM ReservationSnack WHERE SnackId=7"));
+
+            Assert.Equal(1, renamed.Save(SqlAction.SqlDelete).AffectedRows);
+            Assert.Equal(0, Convert.ToInt32(App.Db.ExecuteScalar("SELECT COUNT(*) FROM ReservationSnack")));
+        }
+    }
+}
