@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Text;
-using Lanlero.BusinessLogic.Core;
 
 namespace Lanlero {
     public class DocStavySkupiny: BusinessObjectBase {
