@@ -3,8 +3,8 @@ using System;
 namespace Lanlero.Entities
 {
     /// <summary>
-    /// A calendar event (table Udalosti): its type, document series, workflow state, author,
-    /// activity and project; the workflow reads these when an event enters it.
+    /// A calendar event (table Udalosti): its type, document series, workflow state, author and
+    /// activity; the workflow reads these when an event enters it.
     /// </summary>
     [Serializable]
     public class Udalosti : EntityItem
@@ -194,16 +194,24 @@ namespace Lanlero.Entities
             }
         }
 
-        public bool IsProjIdNull { get { return _isProjIdNull; } }
+        private int? _pracId;
+        private bool _isPracIdSet = false, _isPracIdChanged = false, _isPracIdNull = true;
 
-        public void SetProjIdNull()
+        [DbField("PracId", IsNullable = true, IsConstraint = true)]
+        public int? PracId
         {
-            SetValue("ProjId", null);
-            _isProjIdNull = true;
-            _isProjIdChanged = true;
+            get { return _pracId; }
+            set
+            {
+                if (_pracId != value || !_isPracIdSet)
+                {
+                    _isPracIdSet = true;
+                    _isPracIdChanged = true;
+                    _isPracIdNull = false;
+                    _pracId = value;
+                }
+            }
         }
-
-        public void SetProjIdNoChange() { _isProjIdChanged = false; }
 
         private Guid _recId;
         private bool _isRecIdSet = false, _isRecIdChanged = false, _isRecIdNull = true;
