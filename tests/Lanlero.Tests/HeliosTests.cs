@@ -13,6 +13,7 @@ using Xunit;
 
 namespace Lanlero.Tests;
 
+[Collection("App.MockDb")]
 public class HeliosTests
 {
     private static HeliosDbFactory UseHeliosDb()
