@@ -53,8 +53,9 @@ INSERT INTO TabDruhDokZbo VALUES (1, 'FV', 18, 0, 0, 0, 1, 0);
 INSERT INTO TabDruhDokZboDef VALUES (1, 1, 1, 41);
 INSERT INTO TabFormaUhrady VALUES (1, 'Převodem');
 INSERT INTO TabSazbyDPH (ISOKodZeme, SazbaDph, DruhSazbyDPH, PlatnostOd) VALUES ('CZ', 21, 2, '2013-01-01 00:00:00'), ('CZ', 12, 1, '2024-01-01 00:00:00'), ('CZ', 0, 0, NULL);
-INSERT INTO TabPenezniUstavy VALUES (1, 0, '2010', '', 'Fio banka', 'FIOBCZPP', 'CZ');
-INSERT INTO TabBankSpojeni (ID, IDOrg, IDUstavu, Blokovano, CisloUctu, CisloUctuInterni, IBANElektronicky, Mena, DatPorizeni) VALUES (1, 1042, 1, 0, '2000145399', '2000145399', 'CZ6520100000002000145399', 'CZK', '2026-03-15 10:00:00');
+INSERT INTO TabPenezniUstavy VALUES (1, 0, '2010', '', 'Fio banka', 'FIOBCZPP', 'CZ'), (2, 0, '0100', '', 'Komerční banka', 'KOMBCZPP', 'CZ');
+INSERT INTO TabBankSpojeni (ID, IDOrg, IDUstavu, Blokovano, CisloUctu, CisloUctuInterni, IBANElektronicky, Mena, DatPorizeni) VALUES (1, 1042, 1, 0, '2000145399', '2000145399', 'CZ6520100000002000145399', 'CZK', '2026-03-15 10:00:00'),
+  (2, 1042, 2, 0, '19-123457', '19-123457', NULL, 'CZK', '2026-12-01 10:00:00');
 INSERT INTO TabDokladyZbozi (ID, DruhPohybuZbo, RadaDokladu, PoradoveCislo, DatPorizeni, DUZP, Obdobi, CisloOrg, DodFak, Mena, ZaokrouhleniFakVal, ZadanaCastkaZaoVal, SumaUhrad, SumaVal, ZbyvaUvolnitValProSaldo, DatUhrady)
   VALUES (9001, 18, 'FV', 41, '2026-11-20 10:00:00', '2026-11-30 00:00:00', 1, 1500, '20260100', 'CZK', 2, 0, 2000, 2420, 0, '2026-12-05 00:00:00');
 INSERT INTO TabUhrady (IDFak, DatPorizeni, CastkaPoBance, VPriprave) VALUES (9001, '2026-12-05 00:00:00', 1500, 0), (9001, '2026-12-06 00:00:00', 500, 0), (9001, '2026-12-07 00:00:00', 420, 1);

@@ -48,6 +48,7 @@ public class HeliosTests
         Assert.NotNull(db.GetDataRow("Select Id From TabZakazka Where CisloZakazky='ZAK-001'"));
         Assert.Contains(await new PartnerService(url, key).GetPartnerListAsync(2, false), p => p.Name == "Strojírny Dvořák s.r.o." && p.Address.City == "Plzeň");
         Assert.Equal("Brno", db.GetDataRow("Select Misto From TabCisOrg Where ICO='87654321'")["Misto"]);
+        Assert.Contains(await new BankAccountService(url, key).GetAccountListAsync(2, partId: 2), a => a.AccountNumber == "19-123457");
         Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
         Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));
     }
