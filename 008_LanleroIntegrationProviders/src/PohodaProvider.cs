@@ -102,7 +102,7 @@ public class PohodaProvider : IAccountingSystemProvider
     {
         await Task.Yield();
         // Create XML
-        ManageSyncFiles("ProjectId_" + model.Code + ".xml", out var xmlPath,
+        ManageSyncFiles("ProjectId_" + string.Join("_", model.Code.Split(Path.GetInvalidFileNameChars())) + ".xml", out var xmlPath,
             out var arguments, out var xmlResponsePath);
 
         var xml = new XmlTextWriter(xmlPath, Encoding.UTF8);

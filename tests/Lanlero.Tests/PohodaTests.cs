@@ -24,13 +24,14 @@ public class PohodaTests
     public async Task CreatedProjectIsListed()
     {
         var provider = NewProvider();
-        var saved = await provider.SaveProjectAsync(new ProjectIntegrationModel { Code = "Z-1", Name = "Stavba", ValidFrom = new DateTime(2026, 1, 1) });
+        // The "/" in the code must not split the request file name into folders.
+        var saved = await provider.SaveProjectAsync(new ProjectIntegrationModel { Code = "Z/1", Name = "Stavba", ValidFrom = new DateTime(2026, 1, 1) });
         var listed = (await provider.GetProjectListAsync(new ProjectFilter())).Single();
         Assert.Equal(saved.Id, listed.Id);
-        Assert.Equal(("Z-1", "Stavba", (DateTime?)new DateTime(2026, 1, 1)), (listed.Code, listed.Name, listed.ValidFrom));
+        Assert.Equal(("Z/1", "Stavba", (DateTime?)new DateTime(2026, 1, 1)), (listed.Code, listed.Name, listed.ValidFrom));
         // A second contract with the same number is refused by Pohoda, and the note comes back.
-        var ex = await Assert.ThrowsAsync<UserException>(() => provider.SaveProjectAsync(new ProjectIntegrationModel { Code = "Z-1", Name = "Jiná" }));
-        Assert.Contains("Z-1", ex.Message);
+        var ex = await Assert.ThrowsAsync<UserException>(() => provider.SaveProjectAsync(new ProjectIntegrationModel { Code = "Z/1", Name = "Jiná" }));
+        Assert.Contains("Z/1", ex.Message);
     }
 
     [Fact]
