@@ -67,7 +67,7 @@ namespace Lanlero.Integration.Services
         }
 
         /// <summary>
-        /// Sends a POST with no body and an override header of POST. The raw response is returned
+        /// Sends a POST with no body and an override header of DELETE. The raw response is returned
         /// without checking the status, so the caller must inspect it.
         /// </summary>
         public async Task<HttpResponseMessage> DeleteAsync(string apiRoute)
@@ -75,7 +75,7 @@ namespace Lanlero.Integration.Services
             using (var client = new HttpClient())
             {
                 client.DefaultRequestHeaders.Add("its-apikey", ApiKey);
-                client.DefaultRequestHeaders.Add("X-HTTP-Method-Override", HttpMethod.Post.Method);
+                client.DefaultRequestHeaders.Add("X-HTTP-Method-Override", HttpMethod.Delete.Method);
                 client.Timeout = TimeSpan.FromMinutes(2);
 
                 var response = await client.PostAsync(new Uri(BaseUrl + "/" + apiRoute), null);
