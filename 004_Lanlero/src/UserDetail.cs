@@ -59,7 +59,7 @@ namespace Lanlero
         private int _linkId = -1;
         private NastaveniCollection _nastaveni = null;
 
-        private Object _lockSettings = new Object();
+        private object _lockSettings = new object();
 
         public string JazykId
         {
@@ -423,7 +423,7 @@ namespace Lanlero
 
         public bool UpdatePagePermission { get; set; }
 
-        private static object _initLocker = new Object();
+        private static object _initLocker = new object();
 
         /// <summary>
         /// Loads everything at construction. usrId -1 builds an anonymous identity, and an unknown
@@ -872,7 +872,7 @@ namespace Lanlero
         public class NastaveniCollection : Collection<Nastaveni>
         {
             private UserDetail _user;
-            private object _lock = new Object();
+            private object _lock = new object();
 
             public NastaveniCollection(UserDetail user)
             {
