@@ -12,5 +12,11 @@ namespace Lanlero
         /// </summary>
         public static TranslatedString Translate(this string text, Lang lang)
             => new TranslatedString(new Translator().Get(text, lang.ToString()), lang.ToString());
+
+        /// <summary>
+        /// The translated [Description] text of the enum member; empty when it has none.
+        /// </summary>
+        public static string GetDescription<T>(this T value) where T : struct, System.Enum
+            => Base.EnumExtensions.GetAttribute<System.ComponentModel.DescriptionAttribute>(value)?.Description?.Translate() ?? string.Empty;
     }
 }
