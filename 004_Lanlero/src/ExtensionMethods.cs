@@ -5,6 +5,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
 using Newtonsoft.Json;
 
 namespace Lanlero
@@ -54,6 +57,28 @@ namespace Lanlero
         /// </summary>
         public static string[] SplitBeforeWithRemove(this string value, char separator)
             => (value ?? string.Empty).Replace(separator.ToString(), "\0" + separator).Split(new[] { "\0" }, StringSplitOptions.RemoveEmptyEntries);
+
+        /// <summary>
+        /// Replaces each HTML tag with replacement.
+        /// </summary>
+        public static string RemoveHtmlTags(this string value, string replacement = "")
+            => string.IsNullOrEmpty(value) ? string.Empty : Regex.Replace(value, "<(.|\\n)*?>", replacement);
+
+        /// <summary>
+        /// Drops diacritical marks by their Unicode category ("Příliš" gives "Prilis").
+        /// </summary>
+        public static string RemoveDiacriticalMarks(this string value)
+        {
+            if (string.IsNullOrEmpty(value)) return value;
+            var chars = value.Normalize(NormalizationForm.FormD).Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark);
+            return new string(chars.ToArray()).Normalize(NormalizationForm.FormC);
+        }
+
+        /// <summary>
+        /// The MIME type of a file extension (with or without the dot).
+        /// </summary>
+        public static string GetMimeType(this string extension)
+            => MimeMapping.GetMimeMapping("file" + (extension != null && extension.StartsWith(".") ? extension : "." + extension));
 
         /// <summary>
         /// The abbreviated name of the day in the current culture.
