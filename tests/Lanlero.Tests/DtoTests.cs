@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using FluentValidation;
 using Lanlero.Domain;
@@ -79,5 +80,30 @@ public class DtoTests
         var v = new PartnerQueryValidator();
         Assert.Empty(Failed(v, new PartnerQueryDTO { GroupCode = "vendor" }));
         Assert.Equal(new[] { "CountryId", "GroupCode" }, Failed(v, new PartnerQueryDTO { CountryId = "CZE", GroupCode = "Reseller" }));
+    }
+
+    [Fact]
+    public void PartnerRequestValidator()
+    {
+        var v = new PartnerRequestValidator();
+        var ok = new PartnerRequestDTO { Code = "P1", Name = "Firma s.r.o.", CurrencyId = "CZK", Groups = new[] { "customer" }, InvoiceSendMethods = new[] { "email" } };
+        Assert.Empty(Failed(v, ok));
+        var bad = new PartnerRequestDTO { Code = new string('X', 21), Name = "", CurrencyId = "CZ", RegNumber = "12345", ExtId = new string('E', 51),
+            Groups = new[] { "Reseller" }, InvoiceSendMethods = new[] { "FAX" } };
+        Assert.Equal(new[] { "Code", "CurrencyId", "ExtId", "Groups", "InvoiceSendMethods", "Name", "RegNumber" }, Failed(v, bad));
+    }
+
+    [Fact]
+    public void ErrorResponse_StatusCodePerExceptionKind()
+    {
+        string Code(Exception ex) => new ErrorResponse(ex).StatusCode;
+        Assert.Equal("400", Code(new UserException("#Chybný kód#")));
+        Assert.Equal("Chybný kód", new ErrorResponse(new UserException("#Chybný kód#")).Message);
+        Assert.Equal("401", Code(new UnauthorizedAccessException()));
+        Assert.Equal("300", Code(new DbRecordAmbiguousException("x")));
+        Assert.Equal("404", Code(new DbRecordNotFoundException("x")));
+        Assert.Equal("400", Code(new DbException("sql", null, new Exception("#Duplicitní kód#"), false)));
+        Assert.Equal("500", Code(new DbException("sql", null, new Exception("timeout"), false)));
+        Assert.Equal("Internal Server Error", new ErrorResponse(new InvalidOperationException("detail")).Message);
     }
 }
