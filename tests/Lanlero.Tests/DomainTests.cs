@@ -1,3 +1,8 @@
+using System.Data;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using System.Text.RegularExpressions;
 using Lanlero.Domain;
 using Xunit;
 
@@ -5,6 +10,39 @@ namespace Lanlero.Tests;
 
 public class DomainTests
 {
+    // An IDbFactory over in-memory tables: a "FROM "T" WHERE C=@Value" query gets the rows of T whose C equals the value.
+    class TableDb : RealProxy
+    {
+        readonly DataSet _data = new DataSet();
+        public int Queries;
+        public TableDb() : base(typeof(IDbFactory)) { }
+        public void Add(string table, params (string Column, object Value)[] row)
+        {
+            var t = _data.Tables[table] ?? _data.Tables.Add(table);
+            foreach (var c in row.Where(c => !t.Columns.Contains(c.Column))) t.Columns.Add(c.Column, c.Value.GetType());
+            var r = t.NewRow();
+            foreach (var c in row) r[c.Column] = c.Value;
+            t.Rows.Add(r);
+        }
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            var m = Regex.Match(call.Args[0] as string ?? "", "FROM \"(\\w+)\" WHERE \"?(\\w+)\"?=@Value");
+            var value = ((DbParameter[])call.Args[1])[0].Value?.ToString();
+            var found = _data.Tables[m.Groups[1].Value]?.AsEnumerable().Where(r => r[m.Groups[2].Value].ToString() == value).ToList();
+            Queries++;
+            object result = call.MethodName == "GetDataRow" ? found?.FirstOrDefault()
+                : call.MethodName == "GetDataTable" ? (found?.Count > 0 ? found.CopyToDataTable() : new DataTable()) : null;
+            return new ReturnMessage(result, null, 0, null, call);
+        }
+    }
+
+    static T WithDb<T>(TableDb db, System.Func<T> run)
+    {
+        App.MockDb = (IDbFactory)db.GetTransparentProxy();
+        try { return run(); } finally { App.MockDb = null; }
+    }
+
     [Fact]
     public void WeekDays_ReadsAndWritesTheDayList()
     {
@@ -23,5 +61,23 @@ public class DomainTests
         plan.OnSunday = true;
         Assert.Equal("157", plan.ObjActPlanDays);
         Assert.True(plan.OnFriday && !plan.OnTuesday);
+    }
+
+    [Fact]
+    public void ContractModel_LoadsItsPartnerOnce()
+    {
+        var db = new TableDb();
+        db.Add("Partner", ("PartId", 5), ("PartName", "ACME s.r.o."));
+        var contract = new ContractModel { PartIdClient = 5 };
+        var names = WithDb(db, () => (contract.Partner.PartName, contract.Partner.PartName));
+        Assert.Equal(("ACME s.r.o.", "ACME s.r.o."), names);
+        Assert.Equal(1, db.Queries);
+    }
+
+    [Fact]
+    public void SlaModel_ValueTimeInCzech()
+    {
+        var text = WithDb(new TableDb(), () => (new SlaModel { SlaValue = 93780 }.ValueTime, new SlaModel { SlaValue = 2 * 86400 + 5 * 3600 }.ValueTime, new SlaModel().ValueTime));
+        Assert.Equal(("1 den, 2 hodiny, 3 minuty", "2 dny, 5 hodin", ""), text);
     }
 }
