@@ -4,6 +4,8 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Text.RegularExpressions;
 using Lanlero.Domain;
+using Lanlero.Models;
+using Lanlero.Services;
 using Xunit;
 
 namespace Lanlero.Tests;
@@ -79,5 +81,26 @@ public class DomainTests
     {
         var text = WithDb(new TableDb(), () => (new SlaModel { SlaValue = 93780 }.ValueTime, new SlaModel { SlaValue = 2 * 86400 + 5 * 3600 }.ValueTime, new SlaModel().ValueTime));
         Assert.Equal(("1 den, 2 hodiny, 3 minuty", "2 dny, 5 hodin", ""), text);
+    }
+
+    // An IItemService whose GetItems answers with the given items.
+    class Items : RealProxy
+    {
+        readonly ItemListItem[] _items;
+        public Items(params ItemListItem[] items) : base(typeof(IItemService)) { _items = items; }
+        public override IMessage Invoke(IMessage msg) => new ReturnMessage(_items, null, 0, null, (IMethodCallMessage)msg);
+    }
+
+    static ItemListItem Item(string type, decimal net) => new ItemListItem { ItemType = type, ItemTotalNet = net, ItemPrice = net, ItemPriceTax = net, ItemTotal = net, ItemSalePrice = net, ItemSaleTotal = net };
+
+    [Fact]
+    public void QuoteViewModel_TotalsAndMargins()
+    {
+        var db = new TableDb();
+        db.Add("Quote", ("QuoteId", 7), ("RecId", System.Guid.NewGuid()), ("CurrencyId", "CZK"));
+        var items = (IItemService)new Items(Item("P", 600), Item("P", 400), Item("K", 600), Item("I", 100)).GetTransparentProxy();
+        var quote = WithDb(db, () => new QuoteViewModel(7, items));
+        Assert.Equal((1000m, 600m, 100m, 40m, 30m, "CZK"), (quote.Yield, quote.ExternalCosts, quote.InternalCosts, quote.MarginBrutto, quote.MarginNetto, quote.CurrencyId));
+        Assert.Equal(2, quote.ItemsSaleList.Count);
     }
 }
