@@ -8,12 +8,15 @@ using Lanlero.Models;
 using Lanlero.Services;
 using Xunit;
 
+// App.MockDb is one static for all tests: the classes that set it must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Lanlero.Tests;
 
 public class DomainTests
 {
     // An IDbFactory over in-memory tables: a "FROM "T" WHERE C=@Value" query gets the rows of T whose C equals the value.
-    class TableDb : RealProxy
+    internal class TableDb : RealProxy
     {
         readonly DataSet _data = new DataSet();
         public int Queries;
@@ -39,7 +42,7 @@ public class DomainTests
         }
     }
 
-    static T WithDb<T>(TableDb db, System.Func<T> run)
+    internal static T WithDb<T>(TableDb db, System.Func<T> run)
     {
         App.MockDb = (IDbFactory)db.GetTransparentProxy();
         try { return run(); } finally { App.MockDb = null; }

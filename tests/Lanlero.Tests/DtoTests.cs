@@ -91,6 +91,15 @@ public class DtoTests
         var bad = new PartnerRequestDTO { Code = new string('X', 21), Name = "", CurrencyId = "CZ", RegNumber = "12345", ExtId = new string('E', 51),
             Groups = new[] { "Reseller" }, InvoiceSendMethods = new[] { "FAX" } };
         Assert.Equal(new[] { "Code", "CurrencyId", "ExtId", "Groups", "InvoiceSendMethods", "Name", "RegNumber" }, Failed(v, bad));
+
+        // A country that requires them makes the registration number and a VAT id mandatory; a municipality needs no number.
+        var db = new DomainTests.TableDb();
+        db.Add("Country", ("CountryId", "CZ"), ("CountryRegNumRequired", true), ("CountryVatIdRequired", true));
+        ok.CountryId = "cz";
+        Assert.Equal(new[] { "RegNumber", "TaxNumber" }, DomainTests.WithDb(db, () => Failed(v, ok)));
+        ok.PartnerType = PartnerType.Municipality;
+        ok.VatRegistrations = new[] { new PartnerVatRequestDTO { Id = "CZ12345678", CountryId = "CZ" } };
+        Assert.Empty(DomainTests.WithDb(db, () => Failed(v, ok)));
     }
 
     [Fact]
