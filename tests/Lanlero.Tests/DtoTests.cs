@@ -115,4 +115,13 @@ public class DtoTests
         Assert.Equal("500", Code(new DbException("sql", null, new Exception("timeout"), false)));
         Assert.Equal("Internal Server Error", new ErrorResponse(new InvalidOperationException("detail")).Message);
     }
+
+    [Fact]
+    public void ModuleInit_RegistersTheValidators()
+    {
+        var container = new Lanlero.Bootstraper.SimpleInjectorWrapper(new SimpleInjector.Container());
+        new ModuleInit().Configure(container);
+        Assert.IsType<PartnerRequestValidator>(container.Resolve<IValidator<PartnerRequestDTO>>());
+        Assert.IsType<AddressRequestValidator>(container.Resolve<IValidator<AddressRequestDTO>>());
+    }
 }
