@@ -106,4 +106,22 @@ public class DomainTests
         Assert.Equal((1000m, 600m, 100m, 40m, 30m, "CZK"), (quote.Yield, quote.ExternalCosts, quote.InternalCosts, quote.MarginBrutto, quote.MarginNetto, quote.CurrencyId));
         Assert.Equal(2, quote.ItemsSaleList.Count);
     }
+
+    [Fact]
+    public void DocuXMeaningType_AttributesAndModules()
+    {
+        var e = DocuXMeaningTypeEnum.EntityRegNumber;
+        Assert.True(e.IsModuleAllowed(AppModuleId.eProcurement));
+        Assert.False(e.IsModuleAllowed(AppModuleId.InvoiceIssued));
+        Assert.Equal((20, DocuXMeaningTypeCategoryEnum.Header), (e.GetPosition(), e.GetCategory()));
+        Assert.Equal("IČO entity", WithDb(new TableDb(), () => e.GetDescription()));
+    }
+
+    [Fact]
+    public void KanbanTask_InitialsAndWorkTime()
+    {
+        var task = new KanbanTaskModel { AuthorName = "jan  novák", SolverName = "J", TotalWorkTimeMinutes = 90, LimitWorkTimeMinutes = 60 };
+        Assert.Equal(("JN", "JX", 150, "danger"), (task.AuthorInitials, task.SolverInitials, task.WorkTimePercent, task.WorkTimeColorType));
+        Assert.Equal("warning", new KanbanTaskModel { TotalWorkTimeMinutes = 5 }.WorkTimeColorType);
+    }
 }
