@@ -124,4 +124,20 @@ public class DomainTests
         Assert.Equal(("JN", "JX", 150, "danger"), (task.AuthorInitials, task.SolverInitials, task.WorkTimePercent, task.WorkTimeColorType));
         Assert.Equal("warning", new KanbanTaskModel { TotalWorkTimeMinutes = 5 }.WorkTimeColorType);
     }
+
+    [Fact]
+    public void EventModel_DurationPerDay()
+    {
+        var night = new EventModel { DatumOd = new System.DateTime(2026, 3, 2, 22, 0, 0), DatumDo = new System.DateTime(2026, 3, 3, 6, 0, 0) };
+        Assert.Equal((2.0, 6.0, 0.0), (night.GetDurationInDay(night.DatumOd).TotalHours, night.GetDurationInDay(new System.DateTime(2026, 3, 3)).TotalHours,
+            night.GetDurationInDay(new System.DateTime(2026, 3, 4)).TotalHours));
+        Assert.Equal(480, night.DurationMinutes);
+    }
+
+    [Fact]
+    public void InvoiceTemplate_PeriodText()
+    {
+        string Text(int? interval, string period) => WithDb(new TableDb(), () => new InvoiceTemplateListItem { InvTempInterval = interval, InvTempPeriod = period }.PeriodText);
+        Assert.Equal(("3 měsíce", "10 let", "1 kvartál", "", "Jednorázová fakturace"), (Text(3, "M"), Text(10, "Y"), Text(1, "Q"), Text(0, "M"), Text(1, "O")));
+    }
 }
