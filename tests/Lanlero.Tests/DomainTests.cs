@@ -8,9 +8,6 @@ using Lanlero.Models;
 using Lanlero.Services;
 using Xunit;
 
-// App.MockDb is one static for all tests: the classes that set it must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Lanlero.Tests;
 
 public class DomainTests
