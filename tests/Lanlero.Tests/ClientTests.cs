@@ -10,6 +10,12 @@ using Xunit;
 
 namespace Lanlero.Tests;
 
+// Alone: the client's start loads every Lanlero assembly, which Mono does not survive alongside
+// other tests loading assemblies on pool threads.
+[CollectionDefinition("Client", DisableParallelization = true)]
+public class ClientCollection { }
+
+[Collection("Client")]
 public class ClientTests
 {
     [Fact]
