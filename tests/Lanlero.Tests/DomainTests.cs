@@ -111,7 +111,7 @@ public class DomainTests
         Assert.True(e.IsModuleAllowed(AppModuleId.eProcurement));
         Assert.False(e.IsModuleAllowed(AppModuleId.InvoiceIssued));
         Assert.Equal((20, DocuXMeaningTypeCategoryEnum.Header), (e.GetPosition(), e.GetCategory()));
-        Assert.Equal("IČO entity", WithDb(new TableDb(), () => e.GetDescription()));
+        Assert.Equal("IČO entity", WithDb(new TableDb(), () => Lanlero.Domain.DocuXMeaningTypeEnumExtensions.GetDescription(e)));
     }
 
     [Fact]
