@@ -77,6 +77,8 @@ public class ApiStore
         return integration;
     }
 
+    public bool HasIntegration(string apiKey) => List("Integrations").OfType<JObject>().Any(i => apiKey != null && (string)i["ApiKey"] == apiKey);
+
     static void CheckIntId(JObject integration, int intId)
     {
         if ((int)integration["Id"] != intId) throw new ApiException(HttpStatusCode.Forbidden, $"The api key does not belong to integration {intId}");

@@ -96,6 +96,8 @@ public class LanleroApiServer : IDisposable
 
     object Route(string method, string[] route, HttpListenerRequest request, string body)
     {
+        // The integration read answers an unknown key with no integration, which the access form reports in its own words.
+        if (method == "GET" && string.Join("/", route) == "api/integration" && !_store.HasIntegration(request.Headers["its-apikey"])) return null;
         var integration = _store.Integration(request.Headers["its-apikey"]);
         var query = request.QueryString;
         string path = string.Join("/", route.Select(s => Guid.TryParse(s, out _) || int.TryParse(s, out _) ? "{id}" : s));

@@ -64,7 +64,8 @@ public class ApiStubTests
         var status = new PaymentStatusIntegrationListDTO { PaymentStatusList = { new PaymentStatusIntegrationDTO { IntegrationId = integration.Id, Id = 9002, Saldo = 0, PaymentAmount = invoice.Price } } };
         Assert.Empty((await invoices.UpdatePaymentStatusAsync(AppModuleId.InvoiceIssued, status)).Messages);
 
-        var ex = await Assert.ThrowsAsync<Exception>(() => new IntegrationService(url, "unknown").GetIntegrationAsync());
+        Assert.Null(await new IntegrationService(url, "unknown").GetIntegrationAsync());
+        var ex = await Assert.ThrowsAsync<Exception>(() => new IntegrationService(url, "unknown").GetIntegrationListAsync());
         Assert.Equal("Unauthorized - Unauthorized", ex.Message);
     }
 }
