@@ -1,6 +1,5 @@
 using Lanlero.Entities;
 
-using Bravetix.DataLayer;
 
 using System;
 using System.Data;

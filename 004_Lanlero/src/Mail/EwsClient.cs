@@ -1,5 +1,4 @@
 using Lanlero.Entities;
-using Lanlero.Exceptions;
 
 using Rebex.Mail;
 using Rebex.Net;

@@ -1,8 +1,8 @@
 using Lanlero.Entities;
-using Lanlero.Exceptions;
 
 using Microsoft.Exchange.WebServices.Autodiscover;
 using Microsoft.Exchange.WebServices.Data;
+using Item = Microsoft.Exchange.WebServices.Data.Item;
 
 using Rebex.Mail;
 

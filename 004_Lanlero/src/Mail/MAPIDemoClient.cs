@@ -1,5 +1,4 @@
 using Lanlero.Entities;
-using Lanlero.Exceptions;
 using Microsoft.Extensions.Logging;
 using Microsoft.Identity.Client;
 

@@ -1,7 +1,6 @@
 using Google.Apis.Auth.OAuth2;
 
 using Lanlero.Entities;
-using Lanlero.Exceptions;
 
 using System;
 using System.IdentityModel.Tokens.Jwt;

@@ -69,6 +69,7 @@ namespace Rebex.Net
     /// <summary>A message of a POP3 listing.</summary>
     public class Pop3MessageInfo
     {
+        public int SequenceNumber { get; set; }
     }
 
     public class Ews

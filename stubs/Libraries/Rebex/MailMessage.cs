@@ -49,6 +49,9 @@ namespace Rebex.Mail
             }
         }
 
+        /// <summary>Reads a message in MIME form (as a POP3 server hands it over).</summary>
+        public static MailMessage Load(Stream input) => FromMime(MimeMessage.Load(input));
+
         internal static MailMessage FromMime(MimeMessage mime)
         {
             var message = new MailMessage

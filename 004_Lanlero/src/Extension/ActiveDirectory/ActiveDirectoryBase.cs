@@ -1,4 +1,3 @@
-using CommonSettings;
 using System;
 
 namespace Lanlero.Extension.ActiveDirectory
