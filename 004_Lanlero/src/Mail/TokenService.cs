@@ -45,7 +45,9 @@ namespace Lanlero.Mail
 
             var scopes = "https://mail.google.com/";
             // Service account acting as the mailbox user, limited to the Gmail scope.
-            var credentialForApi = new ServiceAccountCredential(new ServiceAccountCredential.Initializer(serviceAccount)
+            // The token endpoint comes from the setting MailGoogleTokenServerUrl (this machine when unset).
+            var tokenServerUrl = App.Configuration.GetValue("MailGoogleTokenServerUrl", "https://127.0.0.1/token");
+            var credentialForApi = new ServiceAccountCredential(new ServiceAccountCredential.Initializer(serviceAccount, tokenServerUrl)
             {
                 Scopes = new[] { scopes },
                 User = email,
@@ -64,9 +66,12 @@ namespace Lanlero.Mail
 
         private static string GetExchangeToken(string tenantId, string clientId, string clientSecret)
         {
+            // The authority host comes from the setting MailExchangeAuthorityHost (this machine when unset).
+            var authorityHost = App.Configuration.GetValue("MailExchangeAuthorityHost", "https://127.0.0.1");
             IConfidentialClientApplication cca = ConfidentialClientApplicationBuilder.Create(clientId)
                                               .WithClientSecret(clientSecret)
-                                              .WithTenantId(tenantId)
+                                              .WithAuthority(authorityHost.TrimEnd('/') + "/" + tenantId, false)
+                                              .WithInstanceDiscovery(false)
                                               .Build();
             var defaultScope = "https://outlook.office365.com/.default";
             var Scopes = new[] { defaultScope };

@@ -40,8 +40,10 @@ namespace Lanlero.Extension.ActiveDirectory
         {
             RetVal ret = new RetVal();
 
-            string path = @"LDAP://192.168.191.98:389/DC=corp,DC=example";
-            var conn = new LdapConnection("192.168.191.98");
+            // The directory host comes from the setting ADResetPasswordHost (this machine when unset).
+            string host = App.Configuration.GetValue("ADResetPasswordHost", "127.0.0.1");
+            string path = @"LDAP://" + host + ":389/DC=corp,DC=example";
+            var conn = new LdapConnection(host);
             var entry = new DirectoryEntry(path, username, oldPassword);
             entry.Options.PasswordPort = 636;
             entry.Invoke(@"ChangePassword", new object[] { newPassword, oldPassword });
