@@ -183,7 +183,7 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT", m => " LIMIT " + m.Groups[1].Value);
+            sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT ", m => " LIMIT " + m.Groups[1].Value);
             sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+INSERTED\.\*", m => string.Empty, m => " RETURNING *");
             return sql;
         }

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using File = System.IO.File;
+using Lanlero.Automail;
+using Lanlero.Entities;
+using Lanlero.Mail;
+using Lanlero.Stubs.LanleroDb;
+using Xunit;
+
+namespace Lanlero.Tests
+{
+    /// <summary>
+    /// Mail jobs (21-24): the outgoing queue, mailbox fetch by protocol and the automail item table,
+    /// on the database stand-in (SQLite through App.MockDb) and the folder mailbox stand-in.
+    /// </summary>
+    [Collection("App.MockDb")]
+    public class MailTests : IDisposable
+    {
+        public MailTests() => App.MockDb = new SqliteDbFactory();
+
+        public void Dispose() => App.MockDb = null;
+
+        private static void Sql(params string[] statements)
+        {
+            foreach (var sql in statements) App.Db.ExecuteNonQuery(sql);
+        }
+
+        [Fact]
+        public void TemplateFilledAndQueuedAsMailBoxRow()
+        {
+            Sql("CREATE TABLE AutomailSablony (AmsId integer PRIMARY KEY, AmsNazev nvarchar(100), AmsFormat nvarchar(10), AmsTypId nvarchar(20), AmsCode nvarchar(20), AmsSystem bit, RecId uniqueidentifier, AmsIsEmailTemplate bit)",
+                "CREATE TABLE AutomailSablonyText (AmsTextId integer PRIMARY KEY, AmsId int, AmsTextSubject nvarchar(200), AmsTextBody nvarchar(4000), LangId nvarchar(5))",
+                "CREATE TABLE AutomailSablonyTyp (AmsTypId nvarchar(20) PRIMARY KEY, AmsTypNazev nvarchar(100), AmsTypView nvarchar(50), AmsTypKey nvarchar(50), ModuleId nvarchar(50), AmsTypCode nvarchar(2))",
+                "CREATE TABLE AutomailSablonyParametry (AmsParId integer PRIMARY KEY, AmsParNazev nvarchar(20), AmsParColumn nvarchar(100), AmsParDefault nvarchar(50), AmsTypId nvarchar(20))",
+                "CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrName nvarchar(50))",
+                "CREATE TABLE MailAccount (AccId int PRIMARY KEY, AccEmail nvarchar(200), AccActive bit, AccCode nvarchar(50))",
+                "CREATE TABLE MailBox (MailId integer PRIMARY KEY AUTOINCREMENT, MailIdParent int, AccId int, MailIncoming bit, MailFrom nvarchar(200), MailTo nvarchar(2000), MailCc nvarchar(2000), MailBcc nvarchar(2000), MailSubject nvarchar(1000), MailBody nvarchar(4000), MailIsSent bit DEFAULT 0, MailIsError bit DEFAULT 0, MailErrorText nvarchar(4000), Created datetime, MailReply nvarchar(1000), RecId uniqueidentifier, MailMessageId nvarchar(200), MailAttachmentCount int DEFAULT 0, MailSendDateTime datetime, MailReceivedDateTime datetime, UsrId int, MailDeliveryInfo bit DEFAULT 0, MailToVendor bit DEFAULT 0, MailComId int, NotifId int, RecIdRef uniqueidentifier, DokStavId int, WfDataId int, AmsId int)",
+                "INSERT INTO AutomailSablony VALUES (1, 'Reset', 'html', 'USR', 'UsrResetPassword', 1, NULL, 1)",
+                "INSERT INTO AutomailSablonyText VALUES (1, 1, 'Heslo {{UsrName}}', 'cs', 'cs'), (2, 1, 'Password {{UsrName}}', '<a href=\"{{PassResetLink}}\">{{Missing}}</a>', 'en')",
+                "INSERT INTO AutomailSablonyTyp VALUES ('USR', 'User', 'Uzivatel', 'UsrId', 'Users', NULL)",
+                "INSERT INTO AutomailSablonyParametry VALUES (1, 'UsrName', 'UsrName', NULL, 'USR')",
+                "INSERT INTO Uzivatel VALUES (5, 'ann')",
+                "INSERT INTO MailAccount VALUES (0, 'noreply@lanlero.test', 1, 'DEFAULT')");
+
+            var mail = new Sablony().NactiSablonu("UsrResetPassword", 5, new Dictionary<string, Func<string>> { { "PassResetLink", () => "http://portal/reset?token=x" } }, "en").Data;
+            App.Mail.Send("ann@example.test", mail.Subject, mail.Body, mail.IsBodyHtml);
+
+            var row = App.Db.GetDataRow("SELECT * FROM MailBox");
+            Assert.Equal("Password ann", row["MailSubject"]);
+            Assert.Equal("<a href=\"http://portal/reset?token=x\">{{Missing}}</a>", row["MailBody"]);
+            Assert.Equal("ann@example.test", row["MailTo"]);
+            Assert.Equal("noreply@lanlero.test", row["MailFrom"]);
+            Assert.Equal(false, row["MailIncoming"]);
+            Assert.Null(new Sablony().NactiSablonu("Other", 5, null, "cs").Data);
+        }
+
+        [Fact]
+        public void MapiAccountFetchesInboxAndDeletesOnDisconnect()
+        {
+            string box = Path.Combine(Path.GetTempPath(), "lanlero-mail-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(box, "Inbox"));
+            File.WriteAllText(Path.Combine(box, "Inbox", "1.eml"), "From: a@x.test\r\nTo: b@x.test\r\nSubject: Order 7\r\n\r\nHello\r\n");
+            var account = new MailAccount { AccConnectProtocolUse = "M", AccMAPIUser = "b@x.test", AccMAPIPass = "p", AccMAPIServer = box };
+
+            var client = new OutgoingMailClient(account);
+            client.Connect();
+            Assert.Equal("Order 7", Assert.Single(client.ExtendedMailMessageCollection).Message.Subject);
+            client.Disconnect();
+            Assert.Empty(Directory.GetFiles(Path.Combine(box, "Inbox")));
+            Assert.Throws<ArgumentException>(() => new OutgoingMailClient(new MailAccount { AccConnectProtocolUse = "X" }));
+            Directory.Delete(box, true);
+        }
+
+        [Fact]
+        public void InvoiceItemTableListsPositiveMasterItems()
+        {
+            Sql("CREATE TABLE ObchFaktury (FaktId int, RecId uniqueidentifier)",
+                "CREATE TABLE ObchFakturyPolozky (FaktPolId int, FaktId int, FaktPolKod nvarchar(20), FaktPolNazev nvarchar(100), FaktPolMnozstvi decimal, MjKod nvarchar(10), DphSazba decimal, FaktPolCena decimal, FaktPolCenaCelkem decimal, ItemIdMaster int, AccRuleId int, CenterId int, ProjId int, CinId int, ProductId int, Dim1 int, Dim2 int, Dim3 int, Dim4 int, Dim5 int)",
+                "CREATE TABLE AccountingRule (AccRuleId int, AccRuleCode nvarchar(20), AccRuleName nvarchar(50))",
+                "CREATE TABLE Center (CenterId int, CenterCode nvarchar(20), CenterName nvarchar(50))",
+                "CREATE TABLE Project (ProjId int, ProjNumber nvarchar(20), ProjName nvarchar(50))",
+                "CREATE TABLE CisCinnosti (CinId int, CinKod nvarchar(20), CinNazev nvarchar(50))",
+                "CREATE TABLE Product (ProdId int, ProdCode nvarchar(20), ProdName nvarchar(50))",
+                "CREATE TABLE ParametryVyber (ParVybId int, ParVybKod nvarchar(20), ParVybNazev nvarchar(50))");
+            var recId = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("INSERT INTO ObchFaktury VALUES (1, @RecId)", new DbParameter("@RecId", recId));
+            Sql("INSERT INTO ObchFakturyPolozky (FaktPolId, FaktId, FaktPolKod, FaktPolNazev, FaktPolMnozstvi, MjKod, DphSazba, FaktPolCena, FaktPolCenaCelkem, ItemIdMaster) VALUES " +
+                "(1, 1, 'K1', 'Work', 2, 'h', 21, 100, 200, NULL), (2, 1, 'K2', 'Part', 1, 'ks', 21, 50, 50, 1), (3, 1, 'K3', 'Free', 0, 'ks', 21, 0, 0, NULL)");
+
+            var items = new ItemObchFaktury().GetItems(recId);
+
+            Assert.Equal(7, items.Columns.Count);
+            var row = Assert.Single(items.Rows);
+            Assert.Equal("Work", ((System.Data.DataRow)row)[1]);
+            Assert.Equal(200m, ((System.Data.DataRow)row)[6]);
+        }
+    }
+}
