@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using File = System.IO.File;
 using Lanlero.Automail;
 using Lanlero.Entities;
@@ -70,6 +73,47 @@ namespace Lanlero.Tests
             Assert.Empty(Directory.GetFiles(Path.Combine(box, "Inbox")));
             Assert.Throws<ArgumentException>(() => new OutgoingMailClient(new MailAccount { AccConnectProtocolUse = "X" }));
             Directory.Delete(box, true);
+        }
+
+        /// <summary>
+        /// Protocol P reads over POP3 (a minimal server on 127.0.0.1) and deletes the fetched
+        /// message on Disconnect.
+        /// </summary>
+        [Fact]
+        public void Pop3AccountFetchesAndDeletesOnDisconnect()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var commands = new List<string>();
+            var server = Task.Run(() =>
+            {
+                using (var tcp = listener.AcceptTcpClient())
+                {
+                    var reader = new StreamReader(tcp.GetStream());
+                    var writer = new StreamWriter(tcp.GetStream()) { NewLine = "\r\n", AutoFlush = true };
+                    writer.WriteLine("+OK ready");
+                    string line;
+                    while ((line = reader.ReadLine()) != null)
+                    {
+                        commands.Add(line);
+                        string cmd = line.Split(' ')[0];
+                        if (cmd == "CAPA") writer.Write("+OK\r\nUSER\r\n.\r\n");
+                        else if (cmd == "UIDL") writer.WriteLine("-ERR");
+                        else if (cmd == "STAT") writer.WriteLine("+OK 1 40");
+                        else if (cmd == "RETR") writer.Write("+OK\r\nSubject: Invoice 9\r\n\r\nHi\r\n.\r\n");
+                        else { writer.WriteLine("+OK"); if (cmd == "QUIT") break; }
+                    }
+                }
+            });
+            var account = new MailAccount { AccConnectProtocolUse = "P", AccPop3Server = "127.0.0.1", AccPop3Port = ((IPEndPoint)listener.LocalEndpoint).Port, AccPop3SSL = "NONE", AccPop3User = "u", AccPop3Pass = "p" };
+
+            var client = new OutgoingMailClient(account);
+            client.Connect();
+            Assert.Equal("Invoice 9", Assert.Single(client.ExtendedMailMessageCollection).Message.Subject);
+            client.Disconnect();
+            Assert.True(server.Wait(5000));
+            listener.Stop();
+            Assert.Contains("DELE 1", commands);
         }
 
         [Fact]
