@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="Lanlero.Web.WebServices.WsAttachment, Lanlero.Base" %>
