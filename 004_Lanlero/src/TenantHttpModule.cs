@@ -88,13 +88,8 @@ namespace Lanlero
                 // request that has a tenant.
                 var jwt2Token = jwtService.CreateToken(App.User.UsrId, 60, false, data);
 
-                var cookie = new HttpCookie("X-TenantToken", jwt2Token)
-                {
-                    HttpOnly = true,
-                    SameSite = SameSiteMode.Strict,
-                };
-
-                context.Response.Cookies.Add(cookie);
+                // Mono's System.Web has no HttpCookie.SameSite, so the cookie is written as a header.
+                context.Response.AppendHeader("Set-Cookie", $"X-TenantToken={jwt2Token}; path=/; HttpOnly; SameSite=Strict");
             }
         }
 

@@ -74,20 +74,9 @@ namespace Lanlero.Core.Utilities
             {
                 if (HttpContext.Current != null && HttpContext.Current.Request != null)
                 {
-                    var strUserAgent = HttpContext.Current.Request.UserAgent;
-
-                    var browser = new HttpBrowserCapabilities
-                    {
-                        Capabilities = new System.Collections.Hashtable
-                {
-                    { string.Empty, strUserAgent }
-                }
-                    };
-
-                    var factory = new System.Web.Configuration.BrowserCapabilitiesFactory();
-                    factory.ConfigureBrowserCapabilities(new System.Collections.Specialized.NameValueCollection(), browser);
-
-                    return browser;
+                    // Mono's System.Web has no BrowserCapabilitiesFactory: the request's own
+                    // capabilities, read from the same user agent, are used.
+                    return HttpContext.Current.Request.Browser;
                 }
                 return new HttpBrowserCapabilities();
             }
