@@ -1,19 +1,29 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Web;
+using System.Web.Hosting;
+using System.Xml.Linq;
 using System.Net.Http.Formatting;
 using System.Web.Http.OData;
 using DeltaJsonDeserialization.Server;
 using Lanlero.Base.CrudApi;
 using Lanlero.Base.Filters;
 using Lanlero.Base.Models;
+using Lanlero.Stubs.LanleroDb;
+using Lanlero.Web.Handlers;
 using Newtonsoft.Json;
 using Xunit;
 
 namespace Lanlero.Tests
 {
     /// <summary>
+    /// Web endpoints (jobs 19, 20) in the ASP.NET runtime as 004_Lanlero/web configures it, and the
     /// Web API plumbing (job 36): a JSON PATCH body read into a Delta by DeltaContractResolver and
     /// applied by CrudService.Patch.
     /// </summary>
+    [Collection("App.MockDb")]
     public class WebTests
     {
         public class Contact : IClientEntity
@@ -63,6 +73,104 @@ namespace Lanlero.Tests
             service.Patch(7, delta);
             Assert.Equal(5, service.Store[7].ContMainImageFileId);
             Assert.Equal("New", service.Store[7].Name);
+        }
+    
+        /// <summary>
+        /// A request to the web root in the ASP.NET runtime (System.Web's HttpRuntime, which xsp4
+        /// hosts), with a cookie in and the Set-Cookie header out.
+        /// </summary>
+        public class AspNetHost : MarshalByRefObject
+        {
+            private class Request : SimpleWorkerRequest
+            {
+                private readonly string _cookie;
+                public string SetCookie;
+                public Request(string page, string query, TextWriter output, string cookie) : base(page, query, output) { _cookie = cookie; }
+                public override string GetKnownRequestHeader(int index) => index == HeaderCookie ? _cookie : base.GetKnownRequestHeader(index);
+                public override void SendKnownResponseHeader(int index, string value) { if (index == HeaderSetCookie) SetCookie = value; }
+                public override void SendUnknownResponseHeader(string name, string value) { if (name == "Set-Cookie") SetCookie = value; }
+            }
+
+            public string[] Get(string page, string query, string cookie)
+            {
+                var output = new StringWriter();
+                var request = new Request(page, query, output, cookie);
+                HttpRuntime.ProcessRequest(request);
+                return new[] { output.ToString(), request.SetCookie };
+            }
+
+            public string Token(string tenant) => new JwtService().CreateToken(-1, 60, false, new Dictionary<JwtService.ClaimType, object> { { JwtService.ClaimType.tenantid, tenant } });
+
+            public string TenantOf(string token) => JwtService.VerifyToken(token).IsVerified ? JwtService.VerifyToken(token).GetTenantId() : null;
+        }
+
+        /// <summary>
+        /// A copy of 004_Lanlero/web (web.config, .asmx, the bin the build fills) in a temp folder,
+        /// multitenant, run in the ASP.NET runtime.
+        /// </summary>
+        private static AspNetHost StartMultitenantHost()
+        {
+            var source = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
+            source = Path.Combine(source, "004_Lanlero", "web");
+            var root = Path.Combine(Path.GetTempPath(), "lanlero-web-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "bin"));
+            foreach (var file in Directory.GetFiles(source).Where(f => !f.EndsWith(".sqlite")))
+                File.Copy(file, Path.Combine(root, Path.GetFileName(file)));
+            // bin: what the build put into the web root's bin, and this test assembly (with xunit) for the host class.
+            foreach (var file in Directory.GetFiles(Path.Combine(source, "bin")))
+                File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
+            foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Where(f => Path.GetFileName(f).StartsWith("xunit.")))
+                File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
+            File.Copy(typeof(AspNetHost).Assembly.Location, Path.Combine(root, "bin", "Lanlero.Tests.dll"));
+            var config = XDocument.Load(Path.Combine(root, "web.config"));
+            config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", "true");
+            // No stand-in database in this AppDomain: the native SQLite serves one AppDomain per process.
+            config.Descendants("appSettings").Elements("add").Single(e => (string)e.Attribute("key") == "StandInDbFile").SetAttributeValue("value", "");
+            config.Save(Path.Combine(root, "web.config"));
+            return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root);
+        }
+
+        /// <summary>
+        /// Multitenant: WsTest answers and the tenant token cookie comes back reissued for the
+        /// same tenant, HttpOnly and SameSite=Strict.
+        /// </summary>
+        [Fact]
+        public void WsTestAnswersAndTenantCookieIsReissued()
+        {
+            var host = StartMultitenantHost();
+            var tenant = Guid.NewGuid().ToString();
+
+            var hello = host.Get("WsTest.asmx/HelloWorld", "", "X-TenantToken=" + host.Token(tenant));
+            Assert.Contains("Hello world!", hello[0]);
+            Assert.StartsWith("X-TenantToken=", hello[1]);
+            Assert.Contains("SameSite=Strict", hello[1]);
+            Assert.Equal(tenant, host.TenantOf(hello[1].Split(';')[0].Substring("X-TenantToken=".Length)));
+        }
+
+        /// <summary>
+        /// The report handler's archive labels: one page per folder of the stand-in database.
+        /// </summary>
+        [Fact]
+        public void ArchiveLabelsOnePagePerFolder()
+        {
+            App.MockDb = new SqliteDbFactory();
+            try
+            {
+                App.Db.ExecuteNonQuery("CREATE TABLE ArchivSlozka (ArchSlId integer PRIMARY KEY, ArchSlKod nvarchar(20), ArchSlNazev nvarchar(100))");
+                App.Db.ExecuteNonQuery("INSERT INTO ArchivSlozka VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Faktury 2024')");
+
+                var labels = new ArchiboxFactory().GetStitek(new ReportOptionsOld { Key = "1,2" }, new List<int> { 1, 2 });
+                using (var pdf = UglyToad.PdfPig.PdfDocument.Open(labels.ReportContent))
+                {
+                    Assert.Equal(2, pdf.NumberOfPages);
+                    Assert.Contains("A-02", pdf.GetPage(2).Text);
+                }
+            }
+            finally
+            {
+                App.MockDb = null;
+            }
         }
     }
 }
