@@ -113,7 +113,8 @@ namespace Lanlero.Tests
             var source = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
             source = Path.Combine(source, "004_Lanlero", "web");
-            var root = Path.Combine(Path.GetTempPath(), "lanlero-web-" + Guid.NewGuid().ToString("N"));
+            var root = Path.Combine(Path.GetTempPath(), "lanlero-web-test");
+            if (Directory.Exists(root)) Directory.Delete(root, true);
             Directory.CreateDirectory(Path.Combine(root, "bin"));
             foreach (var file in Directory.GetFiles(source).Where(f => !f.EndsWith(".sqlite")))
                 File.Copy(file, Path.Combine(root, Path.GetFileName(file)));
