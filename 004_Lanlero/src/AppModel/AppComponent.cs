@@ -79,7 +79,8 @@ namespace Lanlero.AppModel
         SetValue,
         SetRegexp,
         Update,
-        SetRequired
+        SetRequired,
+        Select
     }
 
     /// <summary>

@@ -347,7 +347,7 @@ namespace Lanlero.AppModel
             }
             // Children are queried once, on first access, and then reused.
             this.Childs = new Lazy<IEnumerable<AppControl>>(() => this.GetChildren());
-            EntityHelper.MapDataRowToEntity<Lanlero.Entities.AppControl>(this.Row, this.Entity = new Lanlero.Entities.AppControl());
+            EntityHelper.MapDataRowToEntity(this.Row, this.Entity = new Lanlero.Entities.AppControl());
         }
 
         public IEnumerable<AppControl> GetChildren(bool inheritNonvisibility = false)
@@ -420,7 +420,7 @@ namespace Lanlero.AppModel
                     bool tmpBool = true;
                     // "true" or "false" becomes a bool, and any other text is kept as a string.
                     if (bool.TryParse(s[1].ToString(), out tmpBool))
-                        return tmpBool;
+                        return (object)tmpBool;
                     else return s[1].ToString();
                 }
                 // A bare option name, without "=", counts as true.

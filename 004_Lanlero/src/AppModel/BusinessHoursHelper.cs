@@ -62,7 +62,7 @@ namespace Lanlero.AppModel
         public BusinessHoursRule(DataRow row)
         {
             // Compared with DateTime.DayOfWeek, where 0 is Sunday and 6 is Saturday.
-            this.DayOfWeek = row.GetInt("BhDayOfWeek", 0);
+            this.DayOfWeek = row.GetIntN("BhDayOfWeek");
             this.Holiday = row.GetBoolean("BhHoliday", false);
             this.Date = row.GetDateTime("BhDate");
             this.OpenFrom = row.GetTime("BhFrom", null);

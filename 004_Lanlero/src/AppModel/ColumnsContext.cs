@@ -16,9 +16,9 @@ namespace Lanlero.AppModel
         /// </summary>
         public ColumnsContext(AppView view)
         {
-            this.AllColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(view, ds: false, pkFirst: false, addLookupExpressions: false));
+            this.AllColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(view, onlyVisible: false, allColumns: false));
             this.VisibleColumns = new Lazy<IEnumerable<AppColumn>>(() => this.AllColumns.Value.Where(col => col.Visible.Value));
-            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(view, ds: true, pkFirst: true, addLookupExpressions: false));
+            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(view, onlyVisible: false, allColumns: true));
         }
     }
 }

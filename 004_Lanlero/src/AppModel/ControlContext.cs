@@ -17,8 +17,8 @@ namespace Lanlero.AppModel
             // View is null when the control has no view. DsColumns puts the primary key first,
             // while ViewColumns keeps the view's order.
             this.View = new Lazy<AppView>(() => this.Control.Value.HasView ? new AppView(this.Control.Value.ViewId.Value) : null);
-            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, ds: true, pkFirst: true, addLookupExpressions: false));
-            this.ViewColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, ds: true, pkFirst: false, addLookupExpressions: false));
+            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, onlyVisible: false, allColumns: true));
+            this.ViewColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, onlyVisible: false, allColumns: true));
         }
     }
 }

@@ -21,8 +21,8 @@ namespace Lanlero.AppModel
             // The first read of Record loads the root control, then its view, then the row. Each
             // is loaded at most once and shared with the column sets.
             this.Record = new Lazy<DataRow>(() => this.View.Value.GetRowById(recordId));
-            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, ds: true, pkFirst: true, addLookupExpressions: false));
-            this.ViewColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, ds: true, pkFirst: false, addLookupExpressions: false));
+            this.DsColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, onlyVisible: false, allColumns: true));
+            this.ViewColumns = new Lazy<IEnumerable<AppColumn>>(() => AppColumn.GetColumnsForView(this.View.Value, onlyVisible: false, allColumns: true));
         }
     }
 }

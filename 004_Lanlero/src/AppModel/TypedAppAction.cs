@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Lanlero.Actions;
 
 namespace Lanlero.AppModel
 {

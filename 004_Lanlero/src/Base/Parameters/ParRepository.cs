@@ -1,6 +1,5 @@
 namespace Lanlero.Base.Parameters
 {
-    using Lanlero.Base.Types;
     using System.Linq.Expressions;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Web.UI.WebControls;

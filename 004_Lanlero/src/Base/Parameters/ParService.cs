@@ -1,6 +1,5 @@
 namespace Lanlero.Base.Parameters
 {
-    using Lanlero.Base.Types;
 
     /// <summary>
     /// Public, but holds no state or behaviour and takes no arguments.

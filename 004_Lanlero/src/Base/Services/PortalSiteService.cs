@@ -5,8 +5,6 @@ namespace Lanlero.Base.Services
     using System;
     using System.Linq;
     using System.Web;
-    using Lanlero.Extensions;
-    using Lanlero.Base.Types;
 
     /// <summary>
     /// Singleton that maps a request host name to its PortalSite row.

@@ -7,9 +7,7 @@ namespace Lanlero.Base.Services
     using System.Web;
 
     using Lanlero.Data;
-    using Lanlero.IO;
 
-    using Lanlero.Extensions;
 
     /// <summary>
     /// Picks the visual theme. A theme counts only if it has a database row and a .less file on

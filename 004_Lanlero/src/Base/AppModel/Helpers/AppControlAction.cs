@@ -5,10 +5,8 @@ namespace Lanlero.Base.AppModel.Helpers
     using System.Linq;
     using Lanlero.Data;
     using Lanlero.Entities;
-    using Lanlero.IO;
     using Lanlero.AppModel;
 
-    using Lanlero.Extensions;
 
     /// <summary>
     /// Vie listaa

@@ -6,8 +6,8 @@ namespace Lanlero.Base.DbModels.Models
     using Lanlero.Entities;
     using System.Data;
     using Lanlero.AppModel;
-    using Lanlero.IO;
-    using Lanlero.Extensions;
+    using AppControl = Lanlero.AppModel.AppControl;
+    using AppList = Lanlero.AppModel.AppList;
     using System.Globalization;
     using Lanlero.Data;
 
