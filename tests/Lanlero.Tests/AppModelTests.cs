@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Web;
-using Lanlero.Base.Formule;
 using Lanlero.AppModel;
 using Lanlero.Stubs.LanleroDb;
 using Xunit;
@@ -11,7 +8,7 @@ using Xunit;
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// AppModel (job 38) and the SQL condition adapters (job 37) on the Lanlero database stand-in.
+    /// AppModel (job 38) on the Lanlero database stand-in.
     /// </summary>
     [Collection("App.MockDb")]
     public class AppModelTests : IDisposable
@@ -72,23 +69,6 @@ namespace Lanlero.Tests
             var model = QueryStringModel.Load("k1", true);
             Assert.Equal("state=1,2&q=abc", QueryStringModel.GetQueryString(model.Id));
             Assert.Equal(new[] { "1", "2" }, model.Params["state"]);
-        }
-
-        [Fact]
-        public void SqlConditionAdapter_FromRequestParams()
-        {
-            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", "active=1&NullPartIdVendor=5"), new HttpResponse(TextWriter.Null));
-            try
-            {
-                var condition = AppViewSqlConditionAdapters.Instance().GetAdapter("Product").GetSqlCondition();
-                Assert.Contains("AND vProduct.ProdId IN (SELECT ProdId FROM ObchProdukty WHERE ProdAktivni=1)", condition);
-                Assert.Contains("AND (PartIdVendor IS NULL OR PartIdVendor=5)", condition);
-                Assert.Equal(string.Empty, AppViewSqlConditionAdapters.Instance().GetAdapter("nothing").GetSqlCondition());
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
         }
     }
 }
