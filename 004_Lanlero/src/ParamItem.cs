@@ -1,7 +1,6 @@
 namespace Lanlero
 {
     using System;
-    using Lanlero.Modules.Ciselniky;
 
     /// <summary>
     /// Uchovává hodnotu parametru z NazevTabulkyParam nebo PolozkaParam
