@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using Lanlero.Base.AppBase;
+using Lanlero.Core.Translating;
 using Lanlero.Scripting;
 using Lanlero.Stubs.LanleroDb;
 using Xunit;
@@ -48,6 +49,20 @@ namespace Lanlero.Tests
             Assert.NotEqual("secret7", App.Db.ExecuteScalar("SELECT UsrPassword FROM Uzivatel WHERE UsrId=5"));
             Assert.Equal(PasswordManager.PasswordValidity.Valid, PasswordManager.CheckPassword("secret7", 5));
             Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("wrong77", 5));
+        }
+
+        [Fact]
+        public void TranslationFoundByTextAndSourceMeaning()
+        {
+            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit DEFAULT 0, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
+                "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
+                "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save'), (3, NULL, 'cs', 'OK'), (4, 3, 'en', 'Confirm')",
+                "INSERT INTO DictionarySource VALUES (1, 'Dialog', 3)");
+            var dictionaries = new Dictionaries();
+
+            Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
+            Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
+            Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
         }
 
         [Fact]
