@@ -12,6 +12,7 @@ using Xunit;
 
 namespace Lanlero.Tests;
 
+[Collection("App.MockDb")]
 public class WorkflowTests
 {
     // An IDbFactory that answers every call with null; the condition scripts get it as "db".
@@ -63,16 +64,16 @@ public class WorkflowTests
     [Fact]
     public async Task TokenAction_SignedLinkRunsItsAction()
     {
-        App.MockDb = (IDbFactory)new NullDb().GetTransparentProxy();
+        var recId = Guid.NewGuid();
+        WorkflowRunTests.CreateTables(recId);
         try
         {
             var service = new TokenActionService();
-            var token = service.CreateToken(7, TokenActionEnum.AddState, new TokenActionConfig { RecId = Guid.NewGuid() });
+            var token = service.CreateToken(7, TokenActionEnum.AddState, new TokenActionConfig { RecId = recId, StateId = 2 });
 
-            // A signed link passes verification and reaches its evaluator (which, without the
-            // <lanlero> configuration, fails later on); a forged one is refused.
-            var ex = await Xunit.Record.ExceptionAsync(() => service.DoActionAsync(token));
-            Assert.Contains(nameof(AddStateTokenActionEvaluator), ex.ToString());
+            // A signed link passes verification and its evaluator adds the state; a forged one is refused.
+            await service.DoActionAsync(token);
+            Assert.Equal(2L, App.Db.ExecuteScalar("SELECT StavId FROM DocDokladyStav WHERE RecId=@RecId AND UsrId=7", new DbParameter("@RecId", recId)));
 
             var forged = Uri.EscapeDataString(StringCompressor.CompressString("eyJhbGciOiJub25lIn0.e30."));
             await Assert.ThrowsAsync<UnauthorizedAccessException>(() => service.DoActionAsync(forged));
