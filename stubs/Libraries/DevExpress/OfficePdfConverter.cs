@@ -1,6 +1,6 @@
 // Part of the stand-ins for DevExpress (a paid library no registry serves). Own code: converts an
-// office file to PDF with LibreOffice ("soffice --headless --convert-to pdf") when it is installed;
-// without it the conversion throws NotSupportedException.
+// office file to PDF with LibreOffice ("soffice --headless --convert-to pdf") when it is on the PATH,
+// else with the plain own rendering (PlainPdfRenderer).
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -19,7 +19,10 @@ namespace Lanlero.Stubs.Libraries
                     .Split(Path.PathSeparator).Select(dir => Path.Combine(dir, name)))
                 .FirstOrDefault(File.Exists);
             if (office == null)
-                throw new NotSupportedException($"Converting {extension} to PDF needs LibreOffice (soffice) on the PATH; DevExpress is not part of this build.");
+            {
+                PlainPdfRenderer.Render(document, extension, pdf);
+                return;
+            }
 
             string dir = Path.Combine(Path.GetTempPath(), "office-pdf-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
