@@ -70,7 +70,7 @@ namespace Lanlero.Domain
     /// <summary>
     /// Object location plus the manager, deputy and admin ids. Each of these may be null.
     /// </summary>
-    public class ObjectLocationListItem : Models.ObjectLocation
+    public class ObjectLocationListItem : Lanlero.Models.ObjectLocation
     {
         public int? PerIdManager { get; set; }
         public int? DeputyId { get; set; }
@@ -140,7 +140,7 @@ namespace Lanlero.Domain
         public int TargetPracId { get; set; }
         public int TargetPerId { get; set; }
         public int TargetUsrId { get; set; }
-        public AppModuleId ModuleId { get; set; } = AppModuleId.None;
+        public AppModuleId ModuleId { get; set; } = AppModuleId.NotSet;
         public ListPermissionQueryType PermissionQueryType { get; set; }
         public bool EnableAvailabilityCheck { get; set; }
         public bool EvaluationEnabled { get; set; }
