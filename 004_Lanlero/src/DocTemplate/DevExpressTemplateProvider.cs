@@ -72,7 +72,7 @@ namespace Lanlero.DocTemplate
 			}
 
 			string ext = Path.GetExtension(reportTitle);
-			reportTitle = Path.GetFileNameWithoutExtension(reportTitle);
+			reportTitle = reportTitle.Substring(0, reportTitle.Length - ext.Length);
 			// Characters that are unsafe in file names become underscores. Dots are replaced only
 			// after the extension is split off, so "Prot. 1/2.pdf" becomes "Prot__1_2.pdf".
 			reportTitle = reportTitle.RemoveDiacriticalMarks().Replace(" ", "_").Replace("\\", "_")
