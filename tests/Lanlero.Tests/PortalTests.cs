@@ -33,5 +33,23 @@ namespace Lanlero.Tests
             Assert.True(Portal.Nastaveni.Obchod_ObchodniPripady_Povoleno);
             Assert.Equal("", Portal.Nastaveni.Klient);
         }
+
+        [Fact]
+        public void Profile_ReadWithLeftPanelSetting()
+        {
+            Sql("CREATE TABLE PortalProfiles (ProfileId int PRIMARY KEY, ProfileName nvarchar(50), ProfileDeskUrlDefault nvarchar(200), LinkIdDeskDefault int)");
+            Sql("CREATE TABLE PortalLinks (LinkId int PRIMARY KEY, LinkType int, LinkUrl nvarchar(200), LinkMultivar nvarchar(50), PortalSouborId int)");
+            Sql("CREATE TABLE PortalSoubory (PortalSouborId int PRIMARY KEY, PortalPageName nvarchar(50))");
+            Sql("CREATE TABLE PortalSettings (SetId integer PRIMARY KEY, ProfileId int, PortalSouborId int, DokRadaId int, UsrId int, SiteId int, LinkId int, SetKey nvarchar(50), SetParam nvarchar(50), SetValue1 nvarchar(50), SetValue2 nvarchar(50), SetValue3 nvarchar(50), SetValue4 nvarchar(50), SysKey nvarchar(40))");
+            Sql("INSERT INTO PortalProfiles VALUES (2, 'Sales', '/desk/sales', NULL)");
+            Sql("INSERT INTO PortalSettings (SetId, ProfileId, UsrId, SetKey, SetParam, SetValue1) VALUES (9, 2, 5, 'PortalProfile', 'LeftPanelOn', '0')");
+            Settings.Init();
+
+            var profile = new PortalProfile(5, 2);
+            Assert.Equal("/desk/sales", profile.GetDeskDefaultUrl());
+            Assert.False(profile.LeftPanelOn);
+            profile.LeftPanelOn = true;
+            Assert.Equal("1", App.Db.ExecuteScalar("SELECT SetValue1 FROM PortalSettings WHERE SetId=9"));
+        }
     }
 }
