@@ -51,5 +51,35 @@ namespace Lanlero.Tests
             profile.LeftPanelOn = true;
             Assert.Equal("1", App.Db.ExecuteScalar("SELECT SetValue1 FROM PortalSettings WHERE SetId=9"));
         }
+
+        [Fact]
+        public void ControlAction_NegatedAndAsJson()
+        {
+            Sql("CREATE TABLE AppControlAction (ActionId int PRIMARY KEY, ActionType nvarchar(20), CtlIdTarget int, ActionTargetValue nvarchar(50))");
+            Sql("INSERT INTO AppControlAction VALUES (1, 'SetVisible', 30, ' 0 ')");
+            var action = new AppAction(App.Db.GetDataTable("SELECT * FROM AppControlAction").Rows[0]);
+            Assert.Equal(new[] { "0" }, action.TargetValue);
+
+            var visible = new SetVisibleAction(action);
+            Assert.Equal(new[] { "True" }, visible.Negate().TargetValue);
+            var json = visible.ToJson();
+            Assert.Equal(false, json.GetType().GetProperty("value").GetValue(json));
+            // Hiding a control drops what was selected in it.
+            dynamic sel = new System.Dynamic.ExpandoObject();
+            sel.id = 30;
+            sel.values = new[] { "a" };
+            var selected = new object[] { sel };
+            Assert.Equal(new[] { "a" }, visible.ActionConsequences(selected).Single().TargetValue);
+        }
+
+        [Fact]
+        public void SqlConditionAdapter_ByCode()
+        {
+            var adapters = AppViewSqlConditionAdapters.Instance();
+            // Outside a request the product adapter reads no url params, so it adds no filter.
+            Assert.IsType<ProductSqlCondition>(adapters.GetAdapter("Product"));
+            Assert.Equal(Environment.NewLine, adapters.GetAdapter("Product").GetSqlCondition());
+            Assert.Equal("", adapters.GetAdapter("nothing").GetSqlCondition());
+        }
     }
 }

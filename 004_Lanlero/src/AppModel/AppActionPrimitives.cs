@@ -100,7 +100,9 @@ namespace Lanlero.AppModel
         /// <returns></returns>
         public override IEnumerable<AppAction> ActionConsequences(IEnumerable<Object> selectedValues)
         {
-            if (!Convert.ToBoolean(BaseAction.TargetValue.FirstOrDefault()))
+            // Stored "1"/"0" read as true/false, as in Negate and ToJson.
+            string value = BaseAction.TargetValue.FirstOrDefault();
+            if (value == "0" || value != "1" && !Convert.ToBoolean(value))
             {
                 dynamic val = selectedValues.FirstOrDefault(s => ((dynamic)s).id == BaseAction.TargetCtlId);
                 if (val != null)
