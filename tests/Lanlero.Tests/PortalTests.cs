@@ -41,7 +41,9 @@ namespace Lanlero.Tests
             Sql("CREATE TABLE PortalLinks (LinkId int PRIMARY KEY, LinkType int, LinkUrl nvarchar(200), LinkMultivar nvarchar(50), PortalSouborId int)");
             Sql("CREATE TABLE PortalSoubory (PortalSouborId int PRIMARY KEY, PortalPageName nvarchar(50))");
             Sql("CREATE TABLE PortalSettings (SetId integer PRIMARY KEY, ProfileId int, PortalSouborId int, DokRadaId int, UsrId int, SiteId int, LinkId int, SetKey nvarchar(50), SetParam nvarchar(50), SetValue1 nvarchar(50), SetValue2 nvarchar(50), SetValue3 nvarchar(50), SetValue4 nvarchar(50), SysKey nvarchar(40))");
-            Sql("INSERT INTO PortalProfiles VALUES (2, 'Sales', '/desk/sales', NULL)");
+            Sql("INSERT INTO PortalProfiles VALUES (2, 'Sales', '/desk/sales', NULL), (3, 'Service', NULL, 8)");
+            Sql("INSERT INTO PortalLinks VALUES (8, 0, NULL, NULL, 4)");
+            Sql("INSERT INTO PortalSoubory VALUES (4, 'service.aspx')");
             Sql("INSERT INTO PortalSettings (SetId, ProfileId, UsrId, SetKey, SetParam, SetValue1) VALUES (9, 2, 5, 'PortalProfile', 'LeftPanelOn', '0')");
             Settings.Init();
 
@@ -50,6 +52,8 @@ namespace Lanlero.Tests
             Assert.False(profile.LeftPanelOn);
             profile.LeftPanelOn = true;
             Assert.Equal("1", App.Db.ExecuteScalar("SELECT SetValue1 FROM PortalSettings WHERE SetId=9"));
+            // With no desk URL the profile's default link gives the page of its portal file.
+            Assert.Equal("service.aspx", new PortalProfile(6, 3).GetDeskDefaultUrl());
         }
 
         [Fact]
