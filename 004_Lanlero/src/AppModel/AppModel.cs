@@ -46,9 +46,8 @@ namespace Lanlero.AppModel
 
 		public AppView(int viewId, bool cache)
 		{
-			Row = cache
-				? RequestCache.GetOrAdd("AppViewCache", viewId, id => DbFactory.Instance.GetDataRow("SELECT * FROM AppView WHERE ViewId=@ViewId", new DbParameter("ViewId", id)))
-				: DbFactory.Instance.GetDataRow("SELECT * FROM AppView WHERE ViewId=@ViewId", new DbParameter("ViewId", viewId));
+			Func<int, DataRow> load = id => DbFactory.Instance.GetDataRow("SELECT * FROM AppView WHERE ViewId=@ViewId", new DbParameter("ViewId", id));
+			Row = cache ? RequestCache.GetOrAdd("AppViewCache", viewId, load) : load(viewId);
 			Init();
 		}
 
