@@ -2,12 +2,15 @@
 // library's database jobs where SQL Server can't be had. Set it through App.MockDb. The project's
 // SQL goes through unchanged but for the few T-SQL forms SQLite lacks (see ToSqlite). Column types
 // come from the types declared in the schema (int, bit, uniqueidentifier, datetime, decimal ...), so
-// the DataTables carry the same .NET types as SQL Server's. Stored procedures don't exist here.
+// the DataTables carry the same .NET types as SQL Server's. A stored procedure is made by sending
+// "CREATE PROCEDURE name [@params] AS body" and kept in the stand-in's table StandInProcedure; a call
+// runs its body with the parameters bound.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.Data.Sqlite;
@@ -82,13 +85,34 @@ namespace Lanlero.Stubs.LanleroDb
             => GetDataRow($"SELECT * FROM [{tableName}] WHERE [{keyName}] = @KeyValue", new DbParameter("@KeyValue", keyValue));
 
         public int ExecuteNonQuery(string sql, params DbParameter[] dbParameters)
-            => Run(sql, dbParameters, cmd => cmd.ExecuteNonQuery());
+        {
+            Match procedure = CreateProcedure.Match(sql);
+            if (!procedure.Success) return Run(sql, dbParameters, cmd => cmd.ExecuteNonQuery());
+            Match block = Regex.Match(procedure.Groups[3].Value, @"^\s*BEGIN\b(.*)\bEND\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            CreateProcedureTable();
+            return Run("INSERT OR REPLACE INTO StandInProcedure (Name, Parameters, Body) VALUES (@Name, @Parameters, @Body)",
+                new[] { new DbParameter("@Name", ProcedureName(procedure.Groups[1].Value)), new DbParameter("@Parameters", procedure.Groups[2].Value),
+                    new DbParameter("@Body", block.Success ? block.Groups[1].Value : procedure.Groups[3].Value) }, cmd => cmd.ExecuteNonQuery());
+        }
 
         public Task<int> ExecuteNonQueryAsync(string sql, params DbParameter[] dbParameters)
             => Task.FromResult(ExecuteNonQuery(sql, dbParameters));
 
+        /// <summary>
+        /// An integer expression (COUNT, SUM, a literal ...) is an int, as on SQL Server, where
+        /// SQLite gives long; a column's value keeps SQLite's type.
+        /// </summary>
         public object ExecuteScalar(string sql, params DbParameter[] dbParameters)
-            => Run(sql, dbParameters, cmd => cmd.ExecuteScalar());
+            => Run(sql, dbParameters, cmd =>
+            {
+                using (SqliteDataReader reader = cmd.ExecuteReader())
+                {
+                    if (reader.FieldCount == 0 || !reader.Read()) return null;
+                    object value = reader.GetValue(0);
+                    return value is long l && l <= int.MaxValue && l >= int.MinValue
+                        && reader.GetSchemaTable().Rows[0]["BaseColumnName"] == DBNull.Value ? (int)l : value;
+                }
+            });
 
         public Task<object> ExecuteScalarAsync(string sql, params DbParameter[] dbParameters)
             => Task.FromResult(ExecuteScalar(sql, dbParameters));
@@ -100,26 +124,54 @@ namespace Lanlero.Stubs.LanleroDb
             => Task.FromResult(GetDataTable(sql, dbParameters));
 
         public DataSet GetDataSet(string sql, params DbParameter[] dbParameters)
-            => Run(sql, dbParameters, cmd =>
-            {
-                var set = new DataSet();
-                using (SqliteDataReader reader = cmd.ExecuteReader())
-                    do
-                        if (reader.FieldCount > 0) set.Tables.Add(Load(reader));
-                    while (reader.NextResult());
-                return set;
-            });
+            => Run(sql, dbParameters, LoadSet);
 
-        public void SPExecute(string procedureName, params DbParameter[] dbParameters) => throw NoProcedures(procedureName);
+        private static DataSet LoadSet(SqliteCommand cmd)
+        {
+            var set = new DataSet();
+            using (SqliteDataReader reader = cmd.ExecuteReader())
+                do
+                    if (reader.FieldCount > 0) set.Tables.Add(Load(reader));
+                while (reader.NextResult());
+            return set;
+        }
 
-        public DataTable SPGetDataTable(string procedureName, params DbParameter[] dbParameters) => throw NoProcedures(procedureName);
+        public void SPExecute(string procedureName, params DbParameter[] dbParameters)
+            => RunProcedure(procedureName, dbParameters, cmd => cmd.ExecuteNonQuery());
 
-        public DataSet SPGetDataSet(string procedureName, params DbParameter[] dbParameters) => throw NoProcedures(procedureName);
+        public DataTable SPGetDataTable(string procedureName, params DbParameter[] dbParameters)
+            => SPGetDataSet(procedureName, dbParameters).Tables.Cast<DataTable>().FirstOrDefault() ?? new DataTable();
 
-        public void SPGetOutput(string procedureName, Action<string> output, params DbParameter[] dbParameters) => throw NoProcedures(procedureName);
+        public DataSet SPGetDataSet(string procedureName, params DbParameter[] dbParameters)
+            => RunProcedure(procedureName, dbParameters, LoadSet);
 
-        private static Exception NoProcedures(string name)
-            => new NotSupportedException("The SQLite stand-in has no stored procedure " + name);
+        /// <summary>
+        /// SQLite prints no messages, so output is never called.
+        /// </summary>
+        public void SPGetOutput(string procedureName, Action<string> output, params DbParameter[] dbParameters)
+            => SPExecute(procedureName, dbParameters);
+
+        private static readonly Regex CreateProcedure = new Regex(@"^\s*(?:CREATE(?:\s+OR\s+ALTER)?|ALTER)\s+PROC(?:EDURE)?\s+([\w.\[\]]+)(.*?)\bAS\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        private void CreateProcedureTable()
+            => Run("CREATE TABLE IF NOT EXISTS StandInProcedure (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000))", null, cmd => cmd.ExecuteNonQuery());
+
+        private static string ProcedureName(string name) => Regex.Replace(name, @"^\[?dbo\]?\.|[\[\]]", string.Empty, RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// Runs the body of the stored procedure; a declared parameter the call doesn't pass is NULL.
+        /// </summary>
+        private T RunProcedure<T>(string procedureName, DbParameter[] dbParameters, Func<SqliteCommand, T> action)
+        {
+            CreateProcedureTable();
+            DataRow procedure = GetDataRow("SELECT * FROM StandInProcedure WHERE Name = @Name", new DbParameter("@Name", ProcedureName(procedureName)))
+                ?? throw new DbException(procedureName, dbParameters, new InvalidOperationException("Could not find stored procedure '" + procedureName + "'."), true);
+            var passed = (dbParameters ?? new DbParameter[0]).ToList();
+            foreach (Match m in Regex.Matches(procedure["Parameters"].ToString(), @"@\w+"))
+                if (!passed.Any(p => string.Equals(p.Name.TrimStart('@'), m.Value.Substring(1), StringComparison.OrdinalIgnoreCase)))
+                    passed.Add(new DbParameter(m.Value, DBNull.Value));
+            return Run(procedure["Body"].ToString(), passed.ToArray(), action);
+        }
 
         public QueryResult<T> MapQuery<T>(string sql, Func<IDataReader, T> mapper = null, params DbParameter[] dbParameters)
         {
@@ -159,7 +211,18 @@ namespace Lanlero.Stubs.LanleroDb
                 {
                     cmd.CommandText = ToSqlite(sql);
                     foreach (DbParameter p in dbParameters)
-                        cmd.Parameters.AddWithValue(p.Name.StartsWith("@") ? p.Name : "@" + p.Name, p.Value ?? DBNull.Value);
+                    {
+                        string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
+                        object value = p.Value ?? DBNull.Value;
+                        // A list (SQL Server's table type dbo.IdListTableType or GuidListTableType)
+                        // is a JSON array read as a table with the column Id.
+                        if ((p.DataType == Data.DbType.IdList || p.DataType == Data.DbType.GuidList) && value is System.Collections.IEnumerable list)
+                        {
+                            cmd.CommandText = Regex.Replace(cmd.CommandText, @"\b(FROM|JOIN)\s+" + name + @"\b", "$1 (SELECT value AS Id FROM json_each(" + name + "))", RegexOptions.IgnoreCase);
+                            value = "[" + string.Join(",", list.Cast<object>().Select(v => v is Guid ? "\"" + v.ToString().ToUpperInvariant() + "\"" : v.ToString())) + "]";
+                        }
+                        cmd.Parameters.AddWithValue(name, value);
+                    }
                     try
                     {
                         return action(cmd);
@@ -172,12 +235,14 @@ namespace Lanlero.Stubs.LanleroDb
         }
 
         /// <summary>
-        /// The T-SQL forms of the project's SQL that SQLite lacks: SET options, the dbo schema,
-        /// N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left, + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* (to
-        /// RETURNING *). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
+        /// The T-SQL forms of the project's SQL that SQLite lacks: statements of a batch without ';',
+        /// SET options, the dbo schema, N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left,
+        /// + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* or .column (to
+        /// RETURNING). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
         /// </summary>
         public static string ToSqlite(string sql)
         {
+            sql = SplitBatch(sql);
             sql = Regex.Replace(sql, @"\bSET\s+(ARITHABORT|NOCOUNT)\s+ON\s*;?", string.Empty, RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\[?\bdbo\]?\.", string.Empty, RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
@@ -188,8 +253,57 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"\bLeft\s*\(([^(),]*),", "substr($1, 1,", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\+(?=\s*Cast\s*\([^()]*\bAs\s+n?varchar)", "||", RegexOptions.IgnoreCase);
             sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT ", m => " LIMIT " + m.Groups[1].Value);
-            sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+INSERTED\.\*", m => string.Empty, m => " RETURNING *");
+            sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+(INSERTED\.(\*|[\w\[\]]+)(\s*,\s*INSERTED\.(\*|[\w\[\]]+))*)", m => string.Empty,
+                m => " RETURNING " + Regex.Replace(m.Groups[1].Value, @"INSERTED\.", string.Empty, RegexOptions.IgnoreCase));
             return sql;
+        }
+
+        private static readonly Regex StatementStart = new Regex(@"\G(SELECT|INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// T-SQL runs a batch whose statements stand on lines of their own without ';'. A line that
+        /// starts with SELECT, INSERT, UPDATE or DELETE outside brackets, strings and comments gets
+        /// a ';' before it when the statement before it is whole: one starting with SELECT,
+        /// INSERT, UPDATE or DELETE, not ending in UNION, ALL, EXCEPT or INTERSECT, and for an
+        /// INSERT, holding its VALUES or SELECT already.
+        /// </summary>
+        private static string SplitBatch(string sql)
+        {
+            var result = new StringBuilder();
+            int depth = 0, start = 0;
+            bool lineStart = true;
+            for (int i = 0; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                int skip = c == '\'' ? sql.IndexOf('\'', i + 1) : c == '[' ? sql.IndexOf(']', i + 1)
+                    : c == '-' && i + 1 < sql.Length && sql[i + 1] == '-' ? sql.IndexOf('\n', i) - 1 : i;
+                if (skip < 0) skip = sql.Length - 1;
+                if (skip > i)
+                {
+                    result.Append(sql, i, skip - i + 1);
+                    i = skip;
+                    lineStart = false;
+                    continue;
+                }
+                if (c == '(') depth++;
+                else if (c == ')') depth--;
+                else if (c == ';' && depth == 0) start = result.Length + 1;
+                else if (lineStart && depth == 0 && StatementStart.IsMatch(sql, i))
+                {
+                    string statement = result.ToString(start, result.Length - start).Trim();
+                    if (Regex.IsMatch(statement, @"^(SELECT|INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase)
+                        && !Regex.IsMatch(statement, @"\b(UNION|ALL|EXCEPT|INTERSECT)$", RegexOptions.IgnoreCase)
+                        && (!Regex.IsMatch(statement, @"^INSERT\b", RegexOptions.IgnoreCase) || Regex.IsMatch(statement, @"\b(VALUES|SELECT)\b", RegexOptions.IgnoreCase)))
+                    {
+                        result.Append(';');
+                        start = result.Length;
+                    }
+                }
+                if (c == '\n') lineStart = true;
+                else if (!char.IsWhiteSpace(c)) lineStart = false;
+                result.Append(c);
+            }
+            return result.ToString();
         }
 
         private static string MoveToStatementEnd(string sql, string pattern, Func<Match, string> replacement, Func<Match, string> tail)
@@ -197,8 +311,12 @@ namespace Lanlero.Stubs.LanleroDb
             Match m;
             while ((m = Regex.Match(sql, pattern, RegexOptions.IgnoreCase)).Success)
             {
-                int end = sql.IndexOf(';', m.Index + m.Length);
-                if (end < 0) end = sql.TrimEnd().Length;
+                // The statement ends at ';' or at the bracket closing the subquery it stands in.
+                int end = m.Index + m.Length, depth = 0;
+                for (; end < sql.Length && !(depth == 0 && (sql[end] == ';' || sql[end] == ')')); end++)
+                    if (sql[end] == '\'') end = Math.Max(sql.IndexOf('\'', end + 1), end);
+                    else depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
+                if (end == sql.Length) end = sql.TrimEnd().Length;
                 sql = sql.Substring(0, m.Index) + replacement(m) + sql.Substring(m.Index + m.Length, end - m.Index - m.Length).TrimEnd() + tail(m) + sql.Substring(end);
             }
             return sql;

@@ -62,11 +62,10 @@ namespace Lanlero.Tests
         [Fact]
         public void QueryString_Restored()
         {
-            Sql("CREATE TABLE AppQueryString (QueryStringId integer PRIMARY KEY AUTOINCREMENT, QueryStringValue nvarchar(500), SysKey nvarchar(40), Inserted datetime DEFAULT CURRENT_TIMESTAMP)");
+            Sql("CREATE TABLE AppQueryString (QueryStringId integer PRIMARY KEY AUTOINCREMENT, QueryStringValue nvarchar(500), SysKey nvarchar(40) DEFAULT (hex(randomblob(16))), Inserted datetime DEFAULT CURRENT_TIMESTAMP)");
 
-            // QueryStringModel.Save's batch (INSERT, then SELECT without ';') is T-SQL the stand-in can't split; the row is stored directly.
-            Sql("INSERT INTO AppQueryString (QueryStringValue, SysKey) VALUES ('state=1,2&q=abc', 'k1')");
-            var model = QueryStringModel.Load("k1", true);
+            string sysKey = QueryStringModel.Save(new Dictionary<string, IEnumerable<string>> { ["state"] = new[] { "1", "2" }, ["q"] = new[] { "abc" } });
+            var model = QueryStringModel.Load(sysKey, true);
             Assert.Equal("state=1,2&q=abc", QueryStringModel.GetQueryString(model.Id));
             Assert.Equal(new[] { "1", "2" }, model.Params["state"]);
         }

@@ -25,13 +25,19 @@ namespace Lanlero.Tests
         {
             Sql("CREATE TABLE PortalNastaveni (PnKey nvarchar(50), PnValue nvarchar(200))");
             Sql("INSERT INTO PortalNastaveni VALUES (' PartId ', '42'), ('Item-3', 'x'), ('Limit', 'abc'), ('Obchod-ObchodniPripady-Povoleno', '1')");
-            // SetValue is left out: its (int) cast of COUNT(*) needs SQL Server's int, the stand-in gives long.
             Portal.Nastaveni.Init();
             Assert.Equal(42, Portal.Nastaveni.PartId);
             Assert.Equal("x", Portal.Nastaveni.GetValue("Item-{0}", 3));
             Assert.Equal(7, Portal.Nastaveni.GetValueInt("Limit", 7));
             Assert.True(Portal.Nastaveni.Obchod_ObchodniPripady_Povoleno);
             Assert.Equal("", Portal.Nastaveni.Klient);
+
+            // An existing key is updated, a new one inserted; a reload reads both back.
+            Portal.Nastaveni.SetValue("Limit", 12);
+            Portal.Nastaveni.SetValue("Klient", "Acme");
+            Portal.Nastaveni.Init();
+            Assert.Equal(12, Portal.Nastaveni.GetValueInt("Limit", 7));
+            Assert.Equal("Acme", Portal.Nastaveni.Klient);
         }
 
         [Fact]

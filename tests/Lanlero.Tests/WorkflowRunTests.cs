@@ -69,5 +69,57 @@ namespace Lanlero.Tests
             Assert.Equal("Start", row["DokStavPopis"]);
             Assert.Equal(par.CurrentDokStavId, App.Db.GetDataRow("SELECT * FROM JobVacancy")["DokStavId"]);
         }
+
+        [Fact]
+        public void ParallelSolvers_ChainedPerBranchAndEvaluated()
+        {
+            var recId = Guid.NewGuid();
+            CreateTables(recId);
+            Guid registrar = Guid.NewGuid(), lastSolver = Guid.NewGuid(), chosen = Guid.NewGuid(), rule = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                "DROP TABLE WorkflowTransitionTarget",
+                "CREATE TABLE WorkflowTransitionTarget (WfTransTargetId integer PRIMARY KEY, StavPoradiId int, WfTargetId nvarchar(50), WfTargetData nvarchar(500), WfTransTargetIdParent int, RecIdData uniqueidentifier, RecId uniqueidentifier)",
+                "CREATE TABLE WorkflowTarget (WfTargetId nvarchar(50), WfTargetName nvarchar(50), IsActive bit, Position int)",
+                "CREATE TABLE WorkflowCondition (WfConditionId integer PRIMARY KEY, RecIdRef uniqueidentifier)",
+                "CREATE TABLE WorkflowData (WfDataId integer PRIMARY KEY AUTOINCREMENT, RecIdRef uniqueidentifier, SubjId uniqueidentifier, StavPoradiId int, DokStavId int, WfTransTargetId int, WfActionId int, WfDataDesc nvarchar(500), WfDataDate datetime, IsComplete bit NOT NULL DEFAULT 0, WfDataBranchId uniqueidentifier, WfDataIdParent int, WfDataNotifSend bit NOT NULL DEFAULT 0, UsrId int)",
+                "CREATE TABLE WorkflowEvaluation (WfEvalId integer PRIMARY KEY, WfEvalType nvarchar(20), WfActionId int, StateId int, Position int, RecIdRef uniqueidentifier, WfEvalAllCompleted bit)",
+                "CREATE TABLE DocRadaStavySeznam (DokRadaStavId int, StavId int)",
+                "CREATE TABLE vUser (UsrId int, SubjId uniqueidentifier, IsActive bit)",
+                "ALTER TABLE DocStavPoradi ADD RecId uniqueidentifier",
+                "INSERT INTO DocStavPoradi (StavId, StavIdNasled) VALUES (1, 3)",
+                "CREATE TABLE Agenda (AgendaId int, ModuleId nvarchar(50))",
+                "CREATE TABLE DocRada (DokRadaId int, DokRadaStavId int)",
+                "INSERT INTO Agenda VALUES (6, 'NotSet')",
+                "INSERT INTO DocRada VALUES (6, 7)",
+                "INSERT INTO DocRadaStavySeznam VALUES (7, 2), (7, 3)",
+                "INSERT INTO WorkflowTarget VALUES ('Registrar', 'Registrar', 1, 1), ('LastSolver', 'Last solver', 1, 2)",
+                "INSERT INTO WorkflowTransitionTarget (WfTransTargetId, StavPoradiId, WfTargetId, WfTransTargetIdParent) VALUES (1, 1, 'Registrar', NULL), (2, 1, 'LastSolver', 1)",
+                // No solver has refused (action 9) yet, so the document moves on to state 3.
+                "INSERT INTO WorkflowEvaluation VALUES (1, 'AllMatch', 8, 4, 1, @Rule, 1), (2, 'NoneMatch', 9, 3, 2, @Rule, 0)",
+                "UPDATE DocStavPoradi SET RecId = @Rule WHERE StavPoradiId = 1",
+                "UPDATE Record SET InsertedBy = 5",
+                "INSERT INTO vUser VALUES (5, @Registrar, 1)",
+                "INSERT INTO DocDokladyStav (StavId, UsrId, RecId, SubjIdSolver) VALUES (1, 5, @RecId, @LastSolver)",
+                "UPDATE JobVacancy SET DokStavId = 1, AgendaId = 6",
+                // From its caller: the procedure gives the DokStavId to evaluate, here the document's current one.
+                "CREATE PROCEDURE S_Workflow_AfterSolverInitialize @RecId uniqueidentifier, @DokStavId int AS SELECT DokStavId FROM JobVacancy WHERE RecId = @RecId",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@Rule", rule), new DbParameter("@RecId", recId),
+                    new DbParameter("@Registrar", registrar), new DbParameter("@LastSolver", lastSolver));
+
+            // The registrar is chosen in the form too: he heads the evaluated branch already, so only the other gets one.
+            Workflow.ParallelWorkflowService.Inititialize(1, recId, 1, new[] { registrar, chosen });
+
+            var rows = App.Db.GetDataTable("SELECT * FROM WorkflowData ORDER BY WfDataId").Rows;
+            Assert.Equal(3, rows.Count);
+            Assert.Equal(new object[] { registrar, lastSolver, chosen }, new[] { rows[0]["SubjId"], rows[1]["SubjId"], rows[2]["SubjId"] });
+            Assert.Equal(DBNull.Value, rows[0]["WfDataIdParent"]);
+            Assert.Equal(rows[0]["WfDataId"], rows[1]["WfDataIdParent"]);
+            Assert.Equal(rows[0]["WfDataBranchId"], rows[1]["WfDataBranchId"]);
+            Assert.Equal(DBNull.Value, rows[2]["WfDataIdParent"]);
+            Assert.NotEqual(rows[0]["WfDataBranchId"], rows[2]["WfDataBranchId"]);
+            Assert.Equal(3, App.Db.GetDataRow("SELECT * FROM JobVacancy")["StateId"]);
+        }
     }
 }
