@@ -215,11 +215,11 @@ namespace Lanlero.Stubs.LanleroDb
                         string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
                         object value = p.Value ?? DBNull.Value;
                         // A list (SQL Server's table type dbo.IdListTableType or GuidListTableType)
-                        // is a JSON array read as a table with the column Id.
-                        if ((p.DataType == Data.DbType.IdList || p.DataType == Data.DbType.GuidList) && value is System.Collections.IEnumerable list)
+                        // is a JSON array read as a table with the column Id; NULL is an empty one.
+                        if (p.DataType == Data.DbType.IdList || p.DataType == Data.DbType.GuidList)
                         {
                             cmd.CommandText = Regex.Replace(cmd.CommandText, @"\b(FROM|JOIN)\s+" + name + @"\b", "$1 (SELECT value AS Id FROM json_each(" + name + "))", RegexOptions.IgnoreCase);
-                            value = "[" + string.Join(",", list.Cast<object>().Select(v => v is Guid ? "\"" + v.ToString().ToUpperInvariant() + "\"" : v.ToString())) + "]";
+                            value = "[" + string.Join(",", ((value as System.Collections.IEnumerable) ?? new object[0]).Cast<object>().Select(v => v is Guid ? "\"" + v.ToString().ToUpperInvariant() + "\"" : v.ToString())) + "]";
                         }
                         cmd.Parameters.AddWithValue(name, value);
                     }
