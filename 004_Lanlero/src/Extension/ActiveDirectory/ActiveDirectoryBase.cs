@@ -13,7 +13,7 @@ namespace Lanlero.Extension.ActiveDirectory
         {
             get
             {
-                if (App.Configuration.ConnectionStrings[@"ADConnectionString"] == null)
+                if (!App.Configuration.ConnectionStrings.ContainsKey(@"ADConnectionString"))
                     return string.Empty;
                 else
                     return App.Configuration.ConnectionStrings[@"ADConnectionString"].Value;

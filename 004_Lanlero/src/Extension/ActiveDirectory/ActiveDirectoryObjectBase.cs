@@ -36,6 +36,9 @@ namespace Lanlero.Extension.ActiveDirectory
             if (_entry.Properties[propertyName].Count > 0)
             {
                 object value = _entry.Properties[propertyName][0];
+                // Mono's directory classes give every value as a string.
+                int number;
+                if (value is string && int.TryParse((string)value, out number)) value = number;
                 if (value != null && value.GetType() == typeof(int))
                     ret = Convert.ToInt32(value);
             }
@@ -52,6 +55,9 @@ namespace Lanlero.Extension.ActiveDirectory
             if (_entry.Properties[propertyName].Count > 0)
             {
                 object value = _entry.Properties[propertyName][0];
+                // Mono gives directory times as generalized-time strings.
+                DateTime time;
+                if (value is string && DateTime.TryParseExact((string)value, new[] { "yyyyMMddHHmmss'Z'", "yyyyMMddHHmmss'.0Z'" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AdjustToUniversal | System.Globalization.DateTimeStyles.AssumeUniversal, out time)) value = time;
                 if (value != null && value.GetType() == typeof(DateTime))
                     ret = (DateTime)value;
             }

@@ -119,8 +119,9 @@ namespace Lanlero.Extension.ActiveDirectory
             DirectoryEntry entry = new DirectoryEntry(ConnectionString, username, password);
             try
             {
-                // Reading NativeObject forces the bind, so wrong credentials throw here.
-                object nativeObject = entry.NativeObject;
+                // Loading the entry forces the bind, so wrong credentials throw here (Mono has no
+                // NativeObject).
+                entry.RefreshCache();
                 DirectorySearcher searcher = new DirectorySearcher(entry);
                 searcher.Filter = @"(sAMAccountName=" + EscapeLdapFilter(username) + @")";
                 SearchResult result = searcher.FindOne();

@@ -51,7 +51,7 @@ namespace Lanlero.Extension.ActiveDirectory
         {
             StringBuilder filter = new StringBuilder();
             filter.Append(@"(&");
-            filter.Append(@" (objectCategory=user)");
+            filter.Append(@"(objectCategory=user)");
 
             if (onlyChanged)
             {
@@ -59,7 +59,7 @@ namespace Lanlero.Extension.ActiveDirectory
                 // With no stored sync time the filter falls back to all users even when
                 // onlyChanged is set.
                 if (!string.IsNullOrEmpty(lastSync))
-                    filter.Append(@" (|(whenChanged>=" + lastSync + ")(whenCreated>=" + lastSync + "))");
+                    filter.Append(@"(|(whenChanged>=" + lastSync + ")(whenCreated>=" + lastSync + "))");
             }
             filter.Append(@")");
 

@@ -76,7 +76,9 @@ namespace Lanlero.Extension.ActiveDirectory
         private void LoadValues()
         {
             // The computed control attribute is only returned when asked for by name, so it is
-            // loaded explicitly before reading.
+            // loaded explicitly before reading; Mono's named load keeps only the names, so all the
+            // others are loaded first.
+            _entry.RefreshCache();
             _entry.RefreshCache(new string[] { @"msDS-User-Account-Control-Computed", @"userAccountControl" });
 
             FirstName = GetStringProperty(@"givenName");

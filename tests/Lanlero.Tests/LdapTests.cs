@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using Lanlero.Core.XmlConfiguration;
+using Lanlero.Extension.ActiveDirectory;
+using Lanlero.Stubs.Ldap;
+using Lanlero.Stubs.LanleroDb;
+using Xunit;
+
+namespace Lanlero.Tests
+{
+    /// <summary>
+    /// LDAP login and user import (job 21) on Mono's System.DirectoryServices against Debian's slapd
+    /// (stubs/Ldap, seeded from Ldap/users.ldif), reached through the ADConnectionString setting.
+    /// </summary>
+    [Collection("App.MockDb")]
+    public class LdapTests : IDisposable
+    {
+        private readonly SlapdDirectory _ldap = new SlapdDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ldap"), "dc=lanlero,dc=test", "cn=admin,dc=lanlero,dc=test", "admin");
+
+        public LdapTests()
+        {
+            App.MockDb = new CountAsIntDb();
+            // App keeps its own read of the <lanlero> section; Mono's GetSection gives a new one each time.
+            var config = (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            config.ConnectionStrings["ADConnectionString"] = new ConnectionString("ADConnectionString", _ldap.Url);
+        }
+
+        public void Dispose()
+        {
+            App.MockDb = null;
+            _ldap.Dispose();
+        }
+
+        [Fact]
+        public void LoginByAccountNamePasses()
+        {
+            Assert.Equal(LoginStatus.LoginSuccessful, new LDAPAuthentication().IsAuthenticated("ann", "Ann-pass1").Data);
+        }
+
+        [Fact]
+        public void LoginFails()
+        {
+            var ldap = new LDAPAuthentication();
+            var ret = ldap.IsAuthenticated("ann", "wrong");
+            Assert.Equal(LoginStatus.Error, ret.Data);
+            Assert.True(ret.IsFault);
+            // The principal name binds, but the search is by account name only.
+            Assert.Equal(LoginStatus.LoginFailed, ldap.IsAuthenticated("ann@lanlero.test", "Ann-pass1").Data);
+        }
+
+        /// <summary>
+        /// Ann is imported as user and staff; Bob's account is disabled and skipped.
+        /// </summary>
+        [Fact]
+        public void UsersImported()
+        {
+            foreach (string sql in new[] {
+                "CREATE TABLE PortalNastaveni (PnKey nvarchar(50), PnValue nvarchar(200))",
+                "CREATE TABLE Uzivatel (UsrId integer PRIMARY KEY, UsrName nvarchar(50), UsrPrijmeni nvarchar(50), UsrJmeno nvarchar(50), UsrEmail nvarchar(100), UsrWindowsLoginName nvarchar(100), UsrPassChange bit, SysKey uniqueidentifier, PracId int)",
+                "CREATE TABLE Pracovnici (PracId integer PRIMARY KEY, PracPrijmeni nvarchar(50), PracJmeno nvarchar(50), PracTitul nvarchar(20), PracMesto nvarchar(50), PracPSC nvarchar(10), PracAdresa nvarchar(100), PracTelefon nvarchar(30), PracMobil nvarchar(30), PracFax nvarchar(30), PracEmail nvarchar(100), PracSpolecnost nvarchar(100), PracOddeleni nvarchar(100), PracPoznamka nvarchar(200), PracKancelar nvarchar(50), PracOkres nvarchar(50), PracDatZapsani datetime, PracDatZmeny datetime, SysKey uniqueidentifier, PracParam1 nvarchar(50), PracParam2 nvarchar(50))" })
+                App.Db.ExecuteNonQuery(sql);
+            Portal.Nastaveni.Init();
+
+            var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");
+            var ret = services.SaveUsers();
+
+            Assert.False(ret.IsFault, ret.Message);
+            Assert.Equal(1, ret.AffectedRows);
+            DataRow user = App.Db.GetDataRow("SELECT * FROM Uzivatel u JOIN Pracovnici p ON p.PracId = u.PracId");
+            Assert.Equal(new object[] { "ann", "Ann", "Novak", "ann@lanlero.test", "+420 100 200", "Sales", new DateTime(2024, 3, 5, 9, 41, 0) },
+                new[] { user["UsrName"], user["UsrJmeno"], user["PracPrijmeni"], user["UsrWindowsLoginName"], user["PracTelefon"], user["PracOddeleni"], user["PracDatZapsani"] });
+            Assert.Equal(1, App.Db.GetDataTable("SELECT * FROM Pracovnici").Rows.Count);
+            // The stored sync time leaves no user changed since.
+            Assert.Matches(@"^\d{10}0000\.0Z$", Portal.Nastaveni.GetValue("Portal-ActiveDirectory-LastSync"));
+            Assert.Empty(services.GetUsers(true));
+        }
+
+        /// <summary>
+        /// The stand-in's ExecuteScalar gives SQLite's long for COUNT(*); Nastaveni.SetValue casts it
+        /// to SQL Server's int.
+        /// </summary>
+        private class CountAsIntDb : SqliteDbFactory, IDbFactory
+        {
+            public new object ExecuteScalar(string sql, params DbParameter[] dbParameters)
+            {
+                object value = base.ExecuteScalar(sql, dbParameters);
+                return value is long number ? (int)number : value;
+            }
+        }
+    }
+}
