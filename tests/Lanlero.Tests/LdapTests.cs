@@ -21,7 +21,7 @@ namespace Lanlero.Tests
 
         public LdapTests()
         {
-            App.MockDb = new CountAsIntDb();
+            App.MockDb = new SqliteDbFactory();
             // App keeps its own read of the <lanlero> section; Mono's GetSection gives a new one each time.
             var config = (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             config.ConnectionStrings["ADConnectionString"] = new ConnectionString("ADConnectionString", _ldap.Url);
@@ -75,19 +75,6 @@ namespace Lanlero.Tests
             // The stored sync time leaves no user changed since.
             Assert.Matches(@"^\d{10}0000\.0Z$", Portal.Nastaveni.GetValue("Portal-ActiveDirectory-LastSync"));
             Assert.Empty(services.GetUsers(true));
-        }
-
-        /// <summary>
-        /// The stand-in's ExecuteScalar gives SQLite's long for COUNT(*); Nastaveni.SetValue casts it
-        /// to SQL Server's int.
-        /// </summary>
-        private class CountAsIntDb : SqliteDbFactory, IDbFactory
-        {
-            public new object ExecuteScalar(string sql, params DbParameter[] dbParameters)
-            {
-                object value = base.ExecuteScalar(sql, dbParameters);
-                return value is long number ? (int)number : value;
-            }
         }
     }
 }
