@@ -180,6 +180,8 @@ namespace Lanlero
         public static string JoinToString<T>(this IEnumerable<T> source, Func<T, string> selector, string separator = ",", string nullValue = "")
             => source == null ? string.Empty : string.Join(separator, source.Select(x => selector(x) ?? nullValue));
 
+        public static HashSet<T> ToSet<T>(this IEnumerable<T> source) => new HashSet<T>(source);
+
         #endregion
 
         #region DataRow

@@ -28,7 +28,7 @@ namespace Lanlero.Core
 
         private DatabaseTableObserver()
         {
-            string t = typeof(TEntity).ToString();
+            string t = typeof(TEntity).Name;
             DatabaseWatchman.Instance.Register(this, t);
         }
         public void DataChanged()
@@ -39,6 +39,7 @@ namespace Lanlero.Core
         {
             lock (_locker)
             {
+                _data = Repo.SqlMany<TEntity>();
             }
 
         }

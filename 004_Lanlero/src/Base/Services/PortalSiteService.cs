@@ -27,6 +27,8 @@ namespace Lanlero.Base.Services
             {
                 PortalSite s = null;
 
+                if (HttpContext.Current != null)
+                    s = Instance.GetSite(HttpContext.Current.Request.Url.Host);
                 return s;
             }
         }

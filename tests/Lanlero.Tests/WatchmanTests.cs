@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using System.Web;
+using Lanlero.Base.Services;
+using Lanlero.Core;
+using Lanlero.Data;
+using Lanlero.Entities;
+using Lanlero.Stubs.LanleroDb;
+using Xunit;
+
+namespace Lanlero.Tests
+{
+    /// <summary>
+    /// Change watching (job 18) and the portal site service (job 37) on the database stand-in.
+    /// </summary>
+    [Collection("App.MockDb")]
+    public class WatchmanTests : IDisposable
+    {
+        public WatchmanTests() => App.MockDb = new SqliteDbFactory();
+
+        public void Dispose() => App.MockDb = null;
+
+        static void Sql(string sql) => App.Db.ExecuteNonQuery(sql);
+
+        // Check asks SQL Server's sys.dm_db_index_usage_stats (with OBJECT_NAME, DB_ID) for the tables
+        // written since the last check; the SQLite stand-in has no per-table last write yet.
+        [Fact(Skip = "Stand-in gap: no sys.dm_db_index_usage_stats, OBJECT_NAME or DB_ID in the SQLite stand-in")]
+        public void ObservedTable_ReloadedAfterChangeAndCheck()
+        {
+            Sql("CREATE TABLE PortalThemes (ThemeId int PRIMARY KEY, ThemeCode nvarchar(50), ThemeName nvarchar(50))");
+            Sql("INSERT INTO PortalThemes VALUES (1, 'light', 'Light')");
+            var repo = new ObservedMemoryRepository<PortalThemes>();
+            Assert.Single(repo.GetAll());
+
+            Sql("INSERT INTO PortalThemes VALUES (2, 'dark', 'Dark')");
+            DatabaseWatchman.Instance.Check();
+            Assert.Equal(new[] { "light", "dark" }, repo.GetAll().Select(t => t.ThemeCode));
+        }
+
+        [Fact]
+        public void PortalSite_FoundByAnyHostOfItsList()
+        {
+            Sql("CREATE TABLE PortalSite (SiteId int PRIMARY KEY, SiteUrl nvarchar(200), ThemeCode nvarchar(50))");
+            Sql("INSERT INTO PortalSite VALUES (1, 'a.test', NULL), (2, 'b.test; localhost', 'blue')");
+            Assert.Equal(2, PortalSiteService.Instance.GetSite("b.test").SiteId);
+            Assert.Null(PortalSiteService.Instance.GetSite("c.test"));
+            // The current site comes from the request's host; "localdev" is read as "localhost".
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://localdev/desk", ""), new HttpResponse(null));
+            try { Assert.Equal("blue", PortalSiteService.Current.ThemeCode); }
+            finally { HttpContext.Current = null; }
+        }
+    }
+}
