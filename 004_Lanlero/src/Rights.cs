@@ -15,7 +15,15 @@ namespace Lanlero
         public static readonly Rights SysWidgetAdmin = new Rights("SysWidgetAdmin");
         public static readonly Rights HdAccessOnlyOnObject = new Rights("HdAccessOnlyOnObject", isNegativeRight: true);
 
-        private static readonly Rights[] _known = { NoRights, SysAdmin, AllTechnologies, SysWidgetAdmin, HdAccessOnlyOnObject };
+        private static readonly Rights[] _known = { NoRights, SysAdmin, AllTechnologies, SysWidgetAdmin, HdAccessOnlyOnObject, Helpdesk.ReadJustMyTickets };
+
+        /// <summary>
+        /// Helpdesk rights, with ids in the dotted form of the newer action names (see Akce).
+        /// </summary>
+        public static class Helpdesk
+        {
+            public static readonly Rights ReadJustMyTickets = new Rights("Helpdesk.ReadJustMyTickets", isNegativeRight: true);
+        }
 
         public string Id { get; }
 
@@ -35,6 +43,11 @@ namespace Lanlero
         /// </summary>
         public static Rights FromName(string id)
             => Array.Find(_known, r => string.Equals(r.Id, id, StringComparison.OrdinalIgnoreCase)) ?? new Rights(id);
+
+        /// <summary>
+        /// Whether the current user holds this right.
+        /// </summary>
+        public bool IsAllowed() => App.User.HasRights(this);
 
         public override string ToString() => Id;
     }

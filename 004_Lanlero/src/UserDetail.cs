@@ -480,11 +480,6 @@ namespace Lanlero
             Person person = new Person();
             person.LoadById(PerId);
             PartId = person.PartId;
-            // AllAllowed reads _rightsAllowed, so this line must stay after the rights lists are
-            // filled. As placed, those lists are still null here and this term is always false.
-            IsInternal = person.PerType == "I" || AllAllowed;
-            // The system admin (UsrId 1) is never external, whatever the person type.
-            IsExternal = !IsInternal && !IsSystemAdmin;
             Name = person.PerName;
             RecId = person.RecId;
             SubjId = person.SubjId;
@@ -516,6 +511,11 @@ namespace Lanlero
             var rightList = Repo.SqlMany<UserRightModel>("Select * From PermissionRight Where UsrId=@UsrId", new DbParameter("@UsrId", UsrId));
             _rightsAllowed = rightList.Where(x => !x.IsDenny).Select(x => x.AkceId).ToList();
             _rightsDenied = rightList.Where(x => x.IsDenny).Select(x => x.AkceId).ToList();
+            // AllAllowed reads _rightsAllowed, so this line must stay after the rights lists are
+            // filled.
+            IsInternal = person.PerType == "I" || AllAllowed;
+            // The system admin (UsrId 1) is never external, whatever the person type.
+            IsExternal = !IsInternal && !IsSystemAdmin;
 
             // nová práva
             Rights = new ActionList();

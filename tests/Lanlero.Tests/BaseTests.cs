@@ -37,6 +37,19 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void SettingReadFromTableTypedThroughItsKey()
+        {
+            Sql("CREATE TABLE AppSettings (SettId integer PRIMARY KEY AUTOINCREMENT, SettIdParent int, SettTypeId int, SettKey nvarchar(50), SettKeyParam1 nvarchar(50), SettKeyParam2 nvarchar(50), SettKeyParam3 nvarchar(50), SettValue nvarchar(4000), UsrId int, ProfileId int, PortalSouborId int, AgendaId int, LinkId int, SiteId int, ViewId int, Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int)",
+                "INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
+            AppSettings.Instance.UpdateCache();
+
+            Assert.True(SettingsKey.Project.Global.AvailabilityCheckEnabled.GetValue());
+            Assert.True(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(3));
+            Assert.False(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(4));
+            Assert.Equal(250, App.Settings.GetInt(SettingsKey.Application.Config.SqlDuration.Name));
+        }
+
+        [Fact]
         public void PlainPasswordAcceptedThenStoredAsHash()
         {
             Sql("CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrPassword nvarchar(200), UsrPassExpire datetime, UsrPassChange bit DEFAULT 0, UsrPassResetToken nvarchar(100), SiteIdDefault int)",
@@ -99,6 +112,15 @@ namespace Lanlero.Tests
             Assert.Equal(181.5m, gross.Amount);
             Assert.Equal(czk, gross.Currency);
             Assert.Equal(1, Dph.GetVatId(21m));
+        }
+
+        [Fact]
+        public void ConversionReadsCzechNumbersAndDatesAndFallsBackToDefault()
+        {
+            Assert.Equal(1234.5m, MyConvert.Str2Dec("1 234,5"));
+            Assert.Equal(new DateTime(2026, 12, 3), MyConvert.ToDateTime("3.12.2026"));
+            Assert.Equal(7, MyConvert.ChangeType("", typeof(int?), 7));
+            Assert.Equal(12, MyConvert.ChangeType("12", typeof(int?)));
         }
 
         [Fact]

@@ -85,5 +85,38 @@ namespace Lanlero.Tests
             Assert.Equal(Environment.NewLine, adapters.GetAdapter("Product").GetSqlCondition());
             Assert.Equal("", adapters.GetAdapter("nothing").GetSqlCondition());
         }
+
+        /// <summary>
+        /// A tree source handed in by the library's caller: ListItems rows under their parents.
+        /// </summary>
+        public class ListItemTreeAdapter : Base.Tree.ITreeSourceAdapter
+        {
+            public string GetAdapterName() => "ListItemTree";
+
+            public object GetItemList(Base.Tree.ITreeParams paramList) => Children(paramList.ParentId);
+
+            System.Collections.Generic.IEnumerable<Base.Tree.ITreeItem> Children(int? parentId) => App.Db.GetDataTable("SELECT ItemId, ItemName, ItemIdParent FROM ListItems").Rows.Cast<System.Data.DataRow>()
+                .Where(r => r.GetIntN("ItemIdParent") == parentId)
+                .Select(r => new Base.Tree.TreeItem { Id = r.GetInt("ItemId"), Name = r.GetString("ItemName"), ParentId = parentId, Children = Children(r.GetInt("ItemId")).ToList() }).ToList();
+
+            public System.Collections.Generic.IEnumerable<int> GetItemTreePath(int itemId) => throw new NotSupportedException();
+            public System.Collections.Generic.IEnumerable<Base.Tree.ITreeItem> Search(string query, int? page = null, int? count = null) => throw new NotSupportedException();
+            public bool Deactivate(int itemId) => throw new NotSupportedException();
+            public bool ChangeActivity(int itemId) => throw new NotSupportedException();
+            public bool Delete(int itemId) => throw new NotSupportedException();
+        }
+
+        [Fact]
+        public void Tree_BuiltThroughAdapterFoundByName()
+        {
+            Sql("CREATE TABLE ListItems (ItemId int PRIMARY KEY, ItemName nvarchar(300), ItemIdParent int)");
+            Sql("INSERT INTO ListItems VALUES (1, 'Root', NULL), (2, 'A', 1), (3, 'B', 1), (4, 'A1', 2)");
+            var adapters = Base.Tree.TreeAdapters.Instance();
+
+            var root = Assert.Single((System.Collections.Generic.IEnumerable<Base.Tree.ITreeItem>)adapters.GetAdapter("listItemTree").GetItemList(new Base.Tree.TreeParamList()));
+            Assert.Equal(new[] { "A", "B" }, root.Children.Select(x => x.Name));
+            Assert.Equal("A1", root.Children.First().Children.Single().Name);
+            Assert.Throws<ConfigurationException>(() => adapters.GetAdapter("nothing"));
+        }
     }
 }
