@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using Lanlero.Base.AppBase;
 using Lanlero.Core.Translating;
@@ -9,7 +10,7 @@ using Xunit;
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// Lanlero.Base jobs 14-16, 18, 34, 35 and 39 on the database stand-in (SQLite through App.MockDb).
+    /// Lanlero.Base jobs 11, 14-16, 18, 34, 35 and 39 on the database stand-in (SQLite through App.MockDb).
     /// Job 17 (Log) is covered by BaseStartTests.
     /// </summary>
     [Collection("App.MockDb")]
@@ -76,6 +77,32 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+        }
+
+        [Fact]
+        public void TranslatorFallsBackToAlternativeLanguageAndRecordsSource()
+        {
+            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime)",
+                "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
+                "CREATE TABLE Lang (LangId nvarchar(5) PRIMARY KEY, LangName nvarchar(50), LangIdAlternative nvarchar(5))",
+                "INSERT INTO Lang VALUES ('sk', 'Slovenčina', 'en')",
+                "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save')");
+            // The switch is read once from the configuration, where the tests keep it off.
+            var enabled = typeof(App.Configuration).GetField("_enableTranslator", BindingFlags.NonPublic | BindingFlags.Static);
+            enabled.SetValue(null, (bool?)true);
+            try
+            {
+                Translator.ClearCache();
+                Assert.Equal("Save", new Translator().Get("Uložit", "sk", source: "Orders"));
+                Assert.Equal("Orders", App.Db.ExecuteScalar("SELECT DictSrcName FROM DictionarySource"));
+                // Outside a request the language is cs, the language of the source texts.
+                Assert.Equal("Uložit", Translator.Get("Uložit"));
+            }
+            finally
+            {
+                enabled.SetValue(null, null);
+                Translator.ClearCache();
+            }
         }
 
         [Fact]
