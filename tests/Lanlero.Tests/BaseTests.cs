@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using Lanlero.Base.AppBase;
 using Lanlero.Core.Translating;
@@ -9,7 +10,7 @@ using Xunit;
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// Lanlero.Base jobs 14-16, 18, 34, 35 and 39 on the database stand-in (SQLite through App.MockDb).
+    /// Lanlero.Base jobs 11, 14-16, 18, 34, 35 and 39 on the database stand-in (SQLite through App.MockDb).
     /// Job 17 (Log) is covered by BaseStartTests.
     /// </summary>
     [Collection("App.MockDb")]
@@ -34,6 +35,19 @@ namespace Lanlero.Tests
             Assert.Equal(1, units.PrevedKodNaId("ks"));
             Assert.Equal(2, units.PrevedKodNaId("kg"));
             Assert.Equal(2, units.PrevedKodNaId("kg"));
+        }
+
+        [Fact]
+        public void SettingReadFromTableTypedThroughItsKey()
+        {
+            Sql("CREATE TABLE AppSettings (SettId integer PRIMARY KEY AUTOINCREMENT, SettIdParent int, SettTypeId int, SettKey nvarchar(50), SettKeyParam1 nvarchar(50), SettKeyParam2 nvarchar(50), SettKeyParam3 nvarchar(50), SettValue nvarchar(4000), UsrId int, ProfileId int, PortalSouborId int, AgendaId int, LinkId int, SiteId int, ViewId int, Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int)",
+                "INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
+            AppSettings.Instance.UpdateCache();
+
+            Assert.True(SettingsKey.Project.Global.AvailabilityCheckEnabled.GetValue());
+            Assert.True(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(3));
+            Assert.False(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(4));
+            Assert.Equal(250, App.Settings.GetInt(SettingsKey.Application.Config.SqlDuration.Name));
         }
 
         [Fact]
@@ -63,6 +77,32 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+        }
+
+        [Fact]
+        public void TranslatorFallsBackToAlternativeLanguageAndRecordsSource()
+        {
+            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime)",
+                "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
+                "CREATE TABLE Lang (LangId nvarchar(5) PRIMARY KEY, LangName nvarchar(50), LangIdAlternative nvarchar(5))",
+                "INSERT INTO Lang VALUES ('sk', 'Slovenčina', 'en')",
+                "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save')");
+            // The switch is read once from the configuration, where the tests keep it off.
+            var enabled = typeof(App.Configuration).GetField("_enableTranslator", BindingFlags.NonPublic | BindingFlags.Static);
+            enabled.SetValue(null, (bool?)true);
+            try
+            {
+                Translator.ClearCache();
+                Assert.Equal("Save", new Translator().Get("Uložit", "sk", source: "Orders"));
+                Assert.Equal("Orders", App.Db.ExecuteScalar("SELECT DictSrcName FROM DictionarySource"));
+                // Outside a request the language is cs, the language of the source texts.
+                Assert.Equal("Uložit", Translator.Get("Uložit"));
+            }
+            finally
+            {
+                enabled.SetValue(null, null);
+                Translator.ClearCache();
+            }
         }
 
         [Fact]
@@ -99,6 +139,15 @@ namespace Lanlero.Tests
             Assert.Equal(181.5m, gross.Amount);
             Assert.Equal(czk, gross.Currency);
             Assert.Equal(1, Dph.GetVatId(21m));
+        }
+
+        [Fact]
+        public void ConversionReadsCzechNumbersAndDatesAndFallsBackToDefault()
+        {
+            Assert.Equal(1234.5m, MyConvert.Str2Dec("1 234,5"));
+            Assert.Equal(new DateTime(2026, 12, 3), MyConvert.ToDateTime("3.12.2026"));
+            Assert.Equal(7, MyConvert.ChangeType("", typeof(int?), 7));
+            Assert.Equal(12, MyConvert.ChangeType("12", typeof(int?)));
         }
 
         [Fact]
