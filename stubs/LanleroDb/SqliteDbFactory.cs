@@ -4,7 +4,8 @@
 // come from the types declared in the schema (int, bit, uniqueidentifier, datetime, decimal ...), so
 // the DataTables carry the same .NET types as SQL Server's. A stored procedure is made by sending
 // "CREATE PROCEDURE name [@params] AS body" and kept in the stand-in's table StandInProcedure; a call
-// runs its body with the parameters bound.
+// runs its body with the parameters bound. A function (CREATE FUNCTION, see StoreFunction) is kept
+// in StandInFunction; a call is inlined as a subquery of its body with the call's arguments.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -86,6 +87,8 @@ namespace Lanlero.Stubs.LanleroDb
 
         public int ExecuteNonQuery(string sql, params DbParameter[] dbParameters)
         {
+            Match function = CreateFunction.Match(sql);
+            if (function.Success) return StoreFunction(function, sql, dbParameters);
             Match procedure = CreateProcedure.Match(sql);
             if (!procedure.Success) return Run(sql, dbParameters, cmd => cmd.ExecuteNonQuery());
             Match block = Regex.Match(procedure.Groups[3].Value, @"^\s*BEGIN\b(.*)\bEND\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
@@ -131,7 +134,7 @@ namespace Lanlero.Stubs.LanleroDb
             var set = new DataSet();
             using (SqliteDataReader reader = cmd.ExecuteReader())
                 do
-                    if (reader.FieldCount > 0) set.Tables.Add(Load(reader));
+                    if (reader.FieldCount > 0) set.Tables.Add(Load(reader, cmd.CommandText));
                 while (reader.NextResult());
             return set;
         }
@@ -173,6 +176,70 @@ namespace Lanlero.Stubs.LanleroDb
             return Run(procedure["Body"].ToString(), passed.ToArray(), action);
         }
 
+        private static readonly Regex CreateFunction = new Regex(@"^\s*(?:CREATE(?:\s+OR\s+ALTER)?|ALTER)\s+FUNCTION\s+([\w.\[\]]+)\s*\((.*?)\)\s*RETURNS\b.*?\bAS\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+        /// <summary>
+        /// Keeps a function returning one query or value, "CREATE FUNCTION name(@a type, …) RETURNS
+        /// TABLE AS RETURN (select …)" or "… RETURNS type AS BEGIN RETURN (…) END", in the table
+        /// StandInFunction: its parameter names and what it returns.
+        /// </summary>
+        private int StoreFunction(Match function, string sql, DbParameter[] dbParameters)
+        {
+            Match body = Regex.Match(function.Groups[3].Value, @"^\s*(?:BEGIN\s+RETURN\b(.*)\bEND|RETURN\b(.*?))[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!body.Success)
+                throw new DbException(sql, dbParameters, new NotSupportedException("The stand-in keeps only a function returning one query or value."), false);
+            Run("CREATE TABLE IF NOT EXISTS StandInFunction (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000))", null, cmd => cmd.ExecuteNonQuery());
+            return Run("INSERT OR REPLACE INTO StandInFunction (Name, Parameters, Body) VALUES (@Name, @Parameters, @Body)",
+                new[] { new DbParameter("@Name", ProcedureName(function.Groups[1].Value)),
+                    new DbParameter("@Parameters", string.Join(",", Regex.Matches(function.Groups[2].Value, @"@\w+").Cast<Match>().Select(m => m.Value))),
+                    new DbParameter("@Body", body.Groups[1].Success ? body.Groups[1].Value : body.Groups[2].Value) }, cmd => cmd.ExecuteNonQuery());
+        }
+
+        /// <summary>
+        /// A call of a kept function, [dbo.]name(arguments) in FROM/JOIN or in an expression, becomes
+        /// the subquery (body) with the function's parameters replaced by the call's arguments as text.
+        /// </summary>
+        private string InlineFunctions(string sql)
+        {
+            var functions = new List<string[]>();
+            using (SqliteCommand cmd = Connection.CreateCommand())
+            {
+                cmd.CommandText = "SELECT count(*) FROM sqlite_master WHERE name = 'StandInFunction'";
+                if ((long)cmd.ExecuteScalar() == 0) return sql;
+                cmd.CommandText = "SELECT Name, Parameters, Body FROM StandInFunction";
+                using (SqliteDataReader reader = cmd.ExecuteReader())
+                    while (reader.Read()) functions.Add(new[] { reader.GetString(0), reader.GetString(1), reader.GetString(2) });
+            }
+            if (functions.Count == 0) return sql;
+            var call = new Regex(@"(?<![\w.@#])(?:\[?dbo\]?\.)?\[?(" + string.Join("|", functions.Select(f => Regex.Escape(f[0]))) + @")\]?\s*\(", RegexOptions.IgnoreCase);
+            Match m;
+            while ((m = call.Match(sql)).Success)
+            {
+                string[] function = functions.First(f => string.Equals(f[0], m.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                var arguments = new List<string>();
+                int depth = 0, start = m.Index + m.Length, i = start;
+                for (; depth >= 0 && i < sql.Length; i++)
+                {
+                    char c = sql[i];
+                    if (c == '\'') i = Math.Max(sql.IndexOf('\'', i + 1), i);
+                    else if (c == '(') depth++;
+                    else if (c == ')' && --depth < 0 || c == ',' && depth == 0)
+                    {
+                        arguments.Add("(" + sql.Substring(start, i - start).Trim() + ")");
+                        start = i + 1;
+                    }
+                }
+                string[] parameters = function[1].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string body = Regex.Replace(function[2], @"@\w+", p =>
+                {
+                    int k = Array.FindIndex(parameters, x => string.Equals(x, p.Value, StringComparison.OrdinalIgnoreCase));
+                    return k >= 0 && k < arguments.Count ? arguments[k] : p.Value;
+                });
+                sql = sql.Substring(0, m.Index) + "(" + body + ")" + sql.Substring(i);
+            }
+            return sql;
+        }
+
         public QueryResult<T> MapQuery<T>(string sql, Func<IDataReader, T> mapper = null, params DbParameter[] dbParameters)
         {
             Dictionary<string, object> aggregationData = null;
@@ -209,7 +276,7 @@ namespace Lanlero.Stubs.LanleroDb
             lock (_lock)
                 using (SqliteCommand cmd = Connection.CreateCommand())
                 {
-                    cmd.CommandText = ToSqlite(sql);
+                    cmd.CommandText = ToSqlite(InlineFunctions(sql));
                     foreach (DbParameter p in dbParameters)
                     {
                         string name = p.Name.StartsWith("@") ? p.Name : "@" + p.Name;
@@ -324,14 +391,14 @@ namespace Lanlero.Stubs.LanleroDb
 
         /// <summary>
         /// Reads the result into a DataTable whose column types follow the declared SQL types; an
-        /// expression column gets the type of its values.
+        /// expression column gets the type of its values, or bool when cast as bit.
         /// </summary>
-        private static DataTable Load(SqliteDataReader reader)
+        private static DataTable Load(SqliteDataReader reader, string sql)
         {
             var table = new DataTable();
             var types = new Type[reader.FieldCount];
             for (int i = 0; i < reader.FieldCount; i++)
-                types[i] = DeclaredType(reader.GetDataTypeName(i));
+                types[i] = IsBitCast(sql, reader.GetName(i)) ? typeof(bool) : DeclaredType(reader.GetDataTypeName(i));
             var rows = new List<object[]>();
             while (reader.Read())
             {
@@ -364,6 +431,12 @@ namespace Lanlero.Stubs.LanleroDb
             foreach (object[] values in rows) table.Rows.Add(values);
             return table;
         }
+
+        /// <summary>
+        /// A column given as CAST(… AS bit) is a bit on SQL Server; SQLite gives an expression no declared type.
+        /// </summary>
+        private static bool IsBitCast(string sql, string column)
+            => Regex.IsMatch(sql, @"\bAS\s+bit\s*\)\s*(?:AS\s+)?\[?" + Regex.Escape(column) + @"\b", RegexOptions.IgnoreCase);
 
         private static Type DeclaredType(string declared)
         {

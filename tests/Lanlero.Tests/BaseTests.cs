@@ -157,5 +157,41 @@ namespace Lanlero.Tests
             Assert.Equal(new DateTime(2026, 12, 7), new RelativeDateTime("+0w").Evaluate(new DateTime(2026, 12, 13)));
             Assert.Equal(53, DateEx.ISOWeekNumber(new DateTime(2026, 12, 31)));
         }
+
+        [Fact]
+        public void UserRightsLoadedGrantedDeniedAndThroughGroupAndDelegate()
+        {
+            const string g = "'00000000-0000-0000-0000-00000000000";
+            Sql("CREATE FUNCTION dbo.fn_GetDelegateIdListByUsrId(@UsrId int) RETURNS TABLE AS RETURN (Select UsrIdDelegate From UserDelegate Where UsrId=@UsrId)",
+                "CREATE FUNCTION dbo.fn_GetGroupIdListByUsrId(@UsrId int, @Delegated bit) RETURNS TABLE AS RETURN (Select GroupId, Cast(0 As bit) IsDelegated From UserGroupInheritance Where UsrId=@UsrId"
+                    + " Union All Select GroupId, 1 From UserGroupInheritance Where @Delegated=1 And UsrId In (Select UsrIdDelegate From fn_GetDelegateIdListByUsrId(@UsrId)))",
+                "CREATE FUNCTION dbo.fn_GetDelGroupId(@DelId int, @UsrId int) RETURNS int AS BEGIN RETURN (Select DelGroupId From DelegationGroup"
+                    + " Where RecIdSource=(Select RecId From [User] Where UsrId=@DelId) And RecIdTarget=(Select RecId From [User] Where UsrId=@UsrId)) END",
+                "CREATE TABLE Uzivatel (UsrId int, UsrDmsStav nvarchar(50), SiteIdDefault int)", "CREATE TABLE [User] (UsrId int, PerId int, RecId uniqueidentifier)",
+                "CREATE TABLE Person (PerId int)", "CREATE TABLE vUser (UsrId int, SubjId uniqueidentifier, PerId int, IsActive bit)",
+                "CREATE TABLE Pracovnici (PracId int, PerId int, PracAktivni bit)", "CREATE TABLE Contact (ContGroupId nvarchar(10), IsDeleted bit, RecIdRef uniqueidentifier)",
+                "CREATE TABLE [Group] (GroupId int, SubjId uniqueidentifier, RecId uniqueidentifier, IsActive bit)", "CREATE TABLE UserGroupInheritance (UsrId int, GroupId int, GroupCode nvarchar(20))",
+                "CREATE TABLE PermissionRight (UsrId int, AkceId nvarchar(50), IsDenny bit)", "CREATE TABLE RoleAkce (RoleKod nvarchar(20), AkceId nvarchar(50), PermissionPartner int)",
+                "CREATE TABLE vUserPartnerAllowed (UsrId int, AkceId nvarchar(50), PartId int)", "CREATE TABLE [Role] (RoleId int, RoleKod nvarchar(20), RoleDmsStav nvarchar(50))",
+                "CREATE TABLE UserDelegate (UsrId int, UsrIdDelegate int)", "CREATE TABLE DelegationGroup (DelGroupId int, RecIdSource uniqueidentifier, RecIdTarget uniqueidentifier)",
+                "CREATE TABLE DelegationGroupLink (DelGroupId int, RecIdRef uniqueidentifier)", "CREATE TABLE PermissionAgenda (UsrId int, AgendaId int)",
+                "CREATE TABLE PermissionCenter (UsrId int, CenterId int)", "CREATE TABLE PermissionObject (UsrId int, ObjId int, UsrIdDelegatedFrom int)",
+                "CREATE TABLE PermissionPartner (UsrId int, PartId int, UsrIdDelegatedFrom int)", "CREATE TABLE PermissionRecordType (UsrId int, UsrIdDelegatedFrom int)",
+                "CREATE TABLE PortalSites (SiteId int)", "CREATE TABLE UserPortalSites (SiteId int, UsrId int)",
+                "INSERT INTO Uzivatel VALUES (5, '1', NULL), (6, '3,4', NULL)", "INSERT INTO [User] VALUES (5, 50, " + g + "5'), (6, 60, " + g + "6')",
+                "INSERT INTO PermissionRight VALUES (5, 'DocEdit', 0), (5, 'DocDelete', 1)",
+                "INSERT INTO [Group] VALUES (7, NULL, " + g + "7', 1), (8, NULL, " + g + "8', 1)", "INSERT INTO [Role] VALUES (7, 'MGR', '2'), (8, 'DEL', '3')",
+                "INSERT INTO UserGroupInheritance VALUES (5, 7, 'MGR')", "INSERT INTO RoleAkce VALUES ('MGR', 'Approve', 2)",
+                // User 6 has delegated to user 5, whose delegation group (role 8) lets state 3 of user 6 through, not 4.
+                "INSERT INTO UserDelegate VALUES (5, 6)", "INSERT INTO DelegationGroup VALUES (1, " + g + "6', " + g + "5')", "INSERT INTO DelegationGroupLink VALUES (1, " + g + "8')");
+
+            var user = new UserDetail(5);
+
+            Assert.True(user.HasRights(Rights.FromName("DocEdit")));
+            Assert.False(user.HasRights(Rights.FromName("DocDelete")));
+            Assert.True(user.Rights[Rights.FromName("Approve")].IsAllowedByPartner(1));
+            Assert.True(user.IsInGroup("MGR"));
+            Assert.Equal("1,2,3", user.DmsStavIdList);
+        }
     }
 }
