@@ -180,6 +180,13 @@ namespace Lanlero
         public static string JoinToString<T>(this IEnumerable<T> source, Func<T, string> selector, string separator = ",", string nullValue = "")
             => source == null ? string.Empty : string.Join(separator, source.Select(x => selector(x) ?? nullValue));
 
+        /// <summary>
+        /// Joins the items with separator. With quote, as for an SQL IN list, each item is written
+        /// as a text literal in apostrophes (inner apostrophes doubled), with unicode as N'...'.
+        /// </summary>
+        public static string ToSeparatedString<T>(this IEnumerable<T> source, string separator, bool quote, bool unicode = false)
+            => source.JoinToString(x => quote ? (unicode ? "N'" : "'") + Convert.ToString(x, CultureInfo.InvariantCulture)?.Replace("'", "''") + "'" : x?.ToString(), separator);
+
         #endregion
 
         #region DataRow
