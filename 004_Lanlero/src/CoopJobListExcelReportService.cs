@@ -45,7 +45,7 @@ namespace Lanlero
             workSheet.Cells[5, 1].Value = employeeCaption + " " + config.Employee;
 
             // The label is translated, while the code value is written as it is.
-            workSheet.Cells[5, 5].Value = Translator.Get("Kód úkolového listu") + ": " + config.ProvJobList.JobListCode;
+            workSheet.Cells[5, 5].Value = Translator.Get("Kód úkolového listu") + ": " + config.ProvJobList?.JobListCode;
 
             return excelPackage;
         }
