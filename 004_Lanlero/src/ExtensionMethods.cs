@@ -187,6 +187,8 @@ namespace Lanlero
         public static string ToSeparatedString<T>(this IEnumerable<T> source, string separator, bool quote, bool unicode = false)
             => source.JoinToString(x => quote ? (unicode ? "N'" : "'") + Convert.ToString(x, CultureInfo.InvariantCulture)?.Replace("'", "''") + "'" : x?.ToString(), separator);
 
+        public static HashSet<T> ToSet<T>(this IEnumerable<T> source) => new HashSet<T>(source);
+
         #endregion
 
         #region DataRow
