@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Lanlero.Stubs.LanleroDb;
 using Xunit;
 
@@ -28,6 +29,30 @@ namespace Lanlero.Tests
                 App.Db.ExecuteNonQuery(sql);
             App.Db.ExecuteNonQuery("INSERT INTO Record (RecId, TableName) VALUES (@RecId, 'JobVacancy')", new DbParameter("@RecId", recId));
             App.Db.ExecuteNonQuery("INSERT INTO JobVacancy (VacancyTitle, StateId, IsActive, RecId) VALUES ('Welder', 1, 1, @RecId)", new DbParameter("@RecId", recId));
+        }
+
+        // The tables of the transition targets (the solvers of a state); the document's agenda 6 has the states 2 and 3.
+        internal static void CreateTargetTables()
+        {
+            foreach (var sql in new[]
+            {
+                "DROP TABLE WorkflowTransitionTarget",
+                "CREATE TABLE WorkflowTransitionTarget (WfTransTargetId integer PRIMARY KEY, StavPoradiId int, WfTargetId nvarchar(50), WfTargetData nvarchar(500), WfTransTargetIdParent int, RecIdData uniqueidentifier, RecId uniqueidentifier)",
+                "CREATE TABLE WorkflowTarget (WfTargetId nvarchar(50), WfTargetName nvarchar(50), IsActive bit, Position int)",
+                "CREATE TABLE WorkflowCondition (WfConditionId integer PRIMARY KEY, RecIdRef uniqueidentifier)",
+                "CREATE TABLE WorkflowData (WfDataId integer PRIMARY KEY AUTOINCREMENT, RecIdRef uniqueidentifier, SubjId uniqueidentifier, StavPoradiId int, DokStavId int, WfTransTargetId int, WfActionId int, WfDataDesc nvarchar(500), WfDataDate datetime, IsComplete bit NOT NULL DEFAULT 0, WfDataBranchId uniqueidentifier, WfDataIdParent int, WfDataNotifSend bit NOT NULL DEFAULT 0, UsrId int)",
+                "CREATE TABLE WorkflowEvaluation (WfEvalId integer PRIMARY KEY, WfEvalType nvarchar(20), WfActionId int, StateId int, Position int, RecIdRef uniqueidentifier, WfEvalAllCompleted bit)",
+                "CREATE TABLE DocRadaStavySeznam (DokRadaStavId int, StavId int)",
+                "CREATE TABLE vUser (UsrId int, SubjId uniqueidentifier, IsActive bit)",
+                "ALTER TABLE DocStavPoradi ADD RecId uniqueidentifier",
+                "CREATE TABLE Agenda (AgendaId int, ModuleId nvarchar(50))",
+                "CREATE TABLE DocRada (DokRadaId int, DokRadaStavId int)",
+                "INSERT INTO Agenda VALUES (6, 'NotSet')",
+                "INSERT INTO DocRada VALUES (6, 7)",
+                "INSERT INTO DocRadaStavySeznam VALUES (7, 2), (7, 3)",
+                "UPDATE JobVacancy SET AgendaId = 6",
+            })
+                App.Db.ExecuteNonQuery(sql);
         }
 
         public void Dispose() => App.MockDb = null;
@@ -75,24 +100,11 @@ namespace Lanlero.Tests
         {
             var recId = Guid.NewGuid();
             CreateTables(recId);
+            CreateTargetTables();
             Guid registrar = Guid.NewGuid(), lastSolver = Guid.NewGuid(), chosen = Guid.NewGuid(), rule = Guid.NewGuid();
             foreach (var sql in new[]
             {
-                "DROP TABLE WorkflowTransitionTarget",
-                "CREATE TABLE WorkflowTransitionTarget (WfTransTargetId integer PRIMARY KEY, StavPoradiId int, WfTargetId nvarchar(50), WfTargetData nvarchar(500), WfTransTargetIdParent int, RecIdData uniqueidentifier, RecId uniqueidentifier)",
-                "CREATE TABLE WorkflowTarget (WfTargetId nvarchar(50), WfTargetName nvarchar(50), IsActive bit, Position int)",
-                "CREATE TABLE WorkflowCondition (WfConditionId integer PRIMARY KEY, RecIdRef uniqueidentifier)",
-                "CREATE TABLE WorkflowData (WfDataId integer PRIMARY KEY AUTOINCREMENT, RecIdRef uniqueidentifier, SubjId uniqueidentifier, StavPoradiId int, DokStavId int, WfTransTargetId int, WfActionId int, WfDataDesc nvarchar(500), WfDataDate datetime, IsComplete bit NOT NULL DEFAULT 0, WfDataBranchId uniqueidentifier, WfDataIdParent int, WfDataNotifSend bit NOT NULL DEFAULT 0, UsrId int)",
-                "CREATE TABLE WorkflowEvaluation (WfEvalId integer PRIMARY KEY, WfEvalType nvarchar(20), WfActionId int, StateId int, Position int, RecIdRef uniqueidentifier, WfEvalAllCompleted bit)",
-                "CREATE TABLE DocRadaStavySeznam (DokRadaStavId int, StavId int)",
-                "CREATE TABLE vUser (UsrId int, SubjId uniqueidentifier, IsActive bit)",
-                "ALTER TABLE DocStavPoradi ADD RecId uniqueidentifier",
                 "INSERT INTO DocStavPoradi (StavId, StavIdNasled) VALUES (1, 3)",
-                "CREATE TABLE Agenda (AgendaId int, ModuleId nvarchar(50))",
-                "CREATE TABLE DocRada (DokRadaId int, DokRadaStavId int)",
-                "INSERT INTO Agenda VALUES (6, 'NotSet')",
-                "INSERT INTO DocRada VALUES (6, 7)",
-                "INSERT INTO DocRadaStavySeznam VALUES (7, 2), (7, 3)",
                 "INSERT INTO WorkflowTarget VALUES ('Registrar', 'Registrar', 1, 1), ('LastSolver', 'Last solver', 1, 2)",
                 "INSERT INTO WorkflowTransitionTarget (WfTransTargetId, StavPoradiId, WfTargetId, WfTransTargetIdParent) VALUES (1, 1, 'Registrar', NULL), (2, 1, 'LastSolver', 1)",
                 // No solver has refused (action 9) yet, so the document moves on to state 3.
@@ -101,7 +113,7 @@ namespace Lanlero.Tests
                 "UPDATE Record SET InsertedBy = 5",
                 "INSERT INTO vUser VALUES (5, @Registrar, 1)",
                 "INSERT INTO DocDokladyStav (StavId, UsrId, RecId, SubjIdSolver) VALUES (1, 5, @RecId, @LastSolver)",
-                "UPDATE JobVacancy SET DokStavId = 1, AgendaId = 6",
+                "UPDATE JobVacancy SET DokStavId = 1",
                 // From its caller: the procedure gives the DokStavId to evaluate, here the document's current one.
                 "CREATE PROCEDURE S_Workflow_AfterSolverInitialize @RecId uniqueidentifier, @DokStavId int AS SELECT DokStavId FROM JobVacancy WHERE RecId = @RecId",
             })
@@ -120,6 +132,65 @@ namespace Lanlero.Tests
             Assert.Equal(DBNull.Value, rows[2]["WfDataIdParent"]);
             Assert.NotEqual(rows[0]["WfDataBranchId"], rows[2]["WfDataBranchId"]);
             Assert.Equal(3, App.Db.GetDataRow("SELECT * FROM JobVacancy")["StateId"]);
+        }
+
+        [Fact]
+        public void GetSolverList_ActionSolversFromTargetEvaluator()
+        {
+            var recId = Guid.NewGuid();
+            CreateTables(recId);
+            CreateTargetTables();
+            Guid group = Guid.NewGuid(), anna = Guid.NewGuid(), bob = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                "CREATE TABLE [Group] (GroupId int, RecId uniqueidentifier)",
+                "CREATE TABLE UserGroupInheritance (UsrId int, GroupId int, IsDelegated bit)",
+                "CREATE TABLE vSubject (SubjId uniqueidentifier, Name nvarchar(50), Source nvarchar(20))",
+                "INSERT INTO [Group] VALUES (3, @Group)",
+                // User 7 is only delegated to the group, user 8 inactive: neither solves.
+                "INSERT INTO UserGroupInheritance VALUES (5, 3, 0), (6, 3, 0), (7, 3, 1), (8, 3, 0)",
+                "INSERT INTO vUser VALUES (5, @Anna, 1), (6, @Bob, 1), (7, @Other, 1), (8, @Other, 0)",
+                "INSERT INTO vSubject VALUES (@Anna, 'Anna', 'User'), (@Bob, 'Bob', 'User')",
+                "INSERT INTO WorkflowTarget VALUES ('Group', 'Group', 1, 1)",
+                "INSERT INTO WorkflowTransitionTarget (WfTransTargetId, StavPoradiId, WfTargetId, RecIdData) VALUES (1, 1, 'Group', @Group)",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@Group", group), new DbParameter("@Anna", anna), new DbParameter("@Bob", bob), new DbParameter("@Other", Guid.NewGuid()));
+
+            // Transition 2 leads into state 1: its solvers are those the targets of the transitions leaving state 1 name.
+            var list = new WorkflowServiceMA().GetSolverList(recId, 2, new Workflow.WorkflowSolverConfigDTO { ActionSolvers = true });
+
+            Assert.Equal(new[] { anna, bob }, list.Select(s => s.Id));
+            Assert.Equal(new[] { "Anna User 0", "Bob User 0" }, list.Select(s => $"{s.Name} {s.Type} {s.Indent}"));
+        }
+
+        [Fact]
+        public void AddAction_RunsStoredProcedureActivityOfAction()
+        {
+            var recId = Guid.NewGuid();
+            CreateTables(recId);
+            CreateTargetTables();
+            var action = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                "CREATE TABLE WorkflowAction (WfActionId integer PRIMARY KEY, RecId uniqueidentifier)",
+                "CREATE TABLE WorkflowActivity (WfActivityId nvarchar(100), WfActivityName nvarchar(100), IsActive bit, Position int)",
+                "CREATE TABLE WorkflowActivityLink (WfActivityLinkId integer PRIMARY KEY, WfActivityId nvarchar(100), RecIdRef uniqueidentifier, WfActivityData nvarchar(4000))",
+                "CREATE TABLE WorkflowActivitySP (WfActivitySPId integer PRIMARY KEY, WfActivitySPName nvarchar(100))",
+                "INSERT INTO WorkflowAction VALUES (8, @Action)",
+                "INSERT INTO WorkflowActivity VALUES ('StoredProcedure', 'Procedure', 1, 30)",
+                "INSERT INTO WorkflowActivityLink VALUES (1, 'StoredProcedure', @Action, '{\"Items\":[{\"Key\":\"SPName\",\"Value\":2}]}')",
+                "INSERT INTO WorkflowActivitySP VALUES (2, 'S_CloseVacancy')",
+                "CREATE PROCEDURE S_CloseVacancy @RecId uniqueidentifier, @DokStavId int AS UPDATE JobVacancy SET IsActive = 0, DokStavId = @DokStavId WHERE RecId = @RecId",
+                // From its caller: without a row the step evaluated stays the one of the action.
+                "CREATE PROCEDURE S_Workflow_AfterAction AS SELECT 1 WHERE 0",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@Action", action));
+
+            new Workflow.WorkflowActionService().AddAction(8, recId, 4, 1, null, "ok");
+
+            // The action's activity, the procedure of WorkflowActivitySP 2, has closed the vacancy.
+            var doc = App.Db.GetDataRow("SELECT * FROM JobVacancy");
+            Assert.Equal(new object[] { false, 4 }, new[] { doc["IsActive"], doc["DokStavId"] });
         }
     }
 }
