@@ -45,6 +45,33 @@ namespace Lanlero.Tests
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
         }
 
+        static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);
+
+        [Fact]
+        public void Dashboard_WidgetsForPerson()
+        {
+            Sql("CREATE TABLE PortalDashboard (DashId int PRIMARY KEY, DashName nvarchar(50))");
+            Sql("CREATE TABLE PortalDashboardWidget (WidgetId int PRIMARY KEY, WidgetIdParent int, DashId int, UsrId int, WidgetName nvarchar(50), WidgetType nvarchar(20), WidgetIcon nvarchar(20), WidgetSettings nvarchar(200), "
+                + "WidgetColumn int, WidgetRow int, WidgetWidth int, WidgetHeight int, WidgetChangeSettings bit, WidgetMove bit, WidgetDelete bit)");
+            Sql("INSERT INTO PortalDashboard VALUES (1, 'Home'), (2, 'Sales')");
+            // 1 a template, 2 its global instance on dashboard 1, 3 user 5's copy of 2 (may not move it), 4 user 7's, 5 on another dashboard.
+            Sql("INSERT INTO PortalDashboardWidget VALUES (1, NULL, NULL, NULL, 'Tasks', 'list', NULL, NULL, NULL, NULL, NULL, NULL, 1, 1, 1), "
+                + "(2, 1, 1, NULL, NULL, 'list', NULL, '{\"n\":3}', 1, 2, 3, 4, 1, 1, 1), (3, 2, 1, 5, NULL, 'list', NULL, '{\"n\":9}', 9, 9, 9, 9, 1, 0, 1), "
+                + "(4, NULL, 1, 7, 'Mine', 'chart', NULL, NULL, 1, 1, 1, 1, 1, 1, 1), (5, NULL, 2, NULL, 'Other', 'chart', NULL, NULL, 1, 1, 1, 1, 1, 1, 1)");
+
+            var dash = new AppDashboard(1);
+            Assert.Equal(new[] { 2, 3, 4 }, dash.Widgets.Value.Select(w => w.WidgetId));
+            // User 5's copy replaces the global instance; another user keeps it.
+            Assert.Equal(new[] { 1, 3 }, dash.GetWidgetsForPerson(5).Select(w => w.WidgetId));
+            Assert.Equal(new[] { 1, 2, 4 }, dash.GetWidgetsForPerson(7).Select(w => w.WidgetId));
+
+            var own = dash.GetWidgetsForPerson(5).Last().ToDynamic();
+            // An unnamed widget takes its parent's name; without the right to move it, the instance's layout.
+            Assert.Equal("Tasks", Prop(own, "Name"));
+            Assert.Equal(new object[] { 1, 2, 3, 4 }, new[] { "WidgetColumn", "WidgetRow", "WidgetWidth", "WidgetHeight" }.Select(n => Prop(own, n)));
+            Assert.False((bool)Prop(own, "Global"));
+        }
+
         [Fact]
         public void BusinessHours_ForDate()
         {

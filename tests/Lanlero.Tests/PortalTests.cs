@@ -63,6 +63,50 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void AppList_ByCodeAndByTableName()
+        {
+            Sql("CREATE TABLE AppList (ListId int PRIMARY KEY, ListCode nvarchar(50), ListName nvarchar(200), ListTableName nvarchar(200), ListPageDetail nvarchar(50), ListPageList nvarchar(100), ListNumbering bit)");
+            Sql("CREATE TABLE PortalSoubory (PortalSouborId int PRIMARY KEY, PortalFileName nvarchar(100))");
+            Sql("INSERT INTO PortalSoubory VALUES (4, 'stroj.aspx'), (5, 'stroje.aspx')");
+            Sql("INSERT INTO AppList VALUES (1, 'StrojSeznam', 'Stroje', 'PtStroj', 'stroj.aspx', 'stroje.aspx', 0), (2, 'StrojJiny', 'Jiny', 'PtStroj', 'stroj.aspx', NULL, 0), "
+                + "(3, 'PtStroj', 'Stroj', 'PtStroj', NULL, NULL, 1), (4, 'PtDil', 'Dil', 'PtDilX', NULL, NULL, 0), (5, 'DilDetail', 'Dil', 'PtDilX', 'stroj.aspx', NULL, 0)");
+
+            var list = AppListService.GetListByCode("StrojSeznam");
+            Assert.Equal(new int?[] { 4, 5 }, new[] { list.PortalSouborIdDetail, list.PortalSouborIdList });
+            // By table: the list coded as the table first, else the one with a detail page.
+            Assert.True(AppListService.GetListByTableName("PtStroj").ListNumbering);
+            Assert.Equal(5, AppListService.GetListByTableName("PtDilX").ListId);
+            Assert.Null(AppListService.GetListByCode("PtNic"));
+        }
+
+        [Fact]
+        public void Dimension_NamesValuesAndRecordData()
+        {
+            Sql("CREATE TABLE ParametryPolozky (ParPolId int PRIMARY KEY, ParPolNazev nvarchar(100), ParPolDimension int)");
+            Sql("CREATE TABLE ParametryVyber (ParVybId int PRIMARY KEY, ParVybKod nvarchar(20), ParVybNazev nvarchar(100))");
+            Sql("CREATE TABLE ParametryPolozkyVyber (ParPolId int, ParVybId int)");
+            Sql("CREATE TABLE DimensionLink (RecIdRef uniqueidentifier, DimId int)");
+            Sql("CREATE TABLE DimensionData (DimId int, Dim1 nvarchar(100), Dim2 nvarchar(100), Dim3 nvarchar(100), Dim4 nvarchar(100), Dim5 nvarchar(100))");
+            Sql("INSERT INTO ParametryPolozky VALUES (1, 'Stredisko', 1), (2, 'Zakazka', 2), (3, 'Barva', NULL)");
+            Sql("INSERT INTO ParametryVyber VALUES (10, 'S1', 'Praha'), (11, 'Z1', 'Alfa'), (12, 'B1', 'Cervena')");
+            Sql("INSERT INTO ParametryPolozkyVyber VALUES (1, 10), (2, 11), (3, 12)");
+            var recId = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("INSERT INTO DimensionLink VALUES (@RecId, 7)", new DbParameter("@RecId", recId, false));
+            Sql("INSERT INTO DimensionData VALUES (7, 'Praha', 'Alfa', NULL, NULL, NULL)");
+
+            Base.DimensionService.RefreshCache();
+            Assert.Equal("Zakazka", Base.DimensionService.GetDimensionName(2));
+            Assert.Equal("Dimenze 3", Base.DimensionService.GetDimensionName(3));
+            Assert.Equal(-1, Base.DimensionService.GetDimensionId(3));
+            // Only values of dimension parameters are cached.
+            Assert.Equal("Alfa", Base.DimensionService.GetDimensionValueById(11));
+            Assert.Null(Base.DimensionService.GetDimensionValueById(12));
+
+            var data = new Base.DimensionService().GetDimensionDataAsync(recId).Result;
+            Assert.Equal(new[] { recId.ToString(), "Praha", "Alfa" }, new[] { data.RecIdRef.ToString(), data.Dim1, data.Dim2 });
+        }
+
+        [Fact]
         public void ControlAction_NegatedAndAsJson()
         {
             Sql("CREATE TABLE AppControlAction (ActionId int PRIMARY KEY, ActionType nvarchar(20), CtlIdTarget int, ActionTargetValue nvarchar(50))");

@@ -27,7 +27,7 @@ namespace Lanlero.AppModel
         /// The name of the widget if not translation for WidgetId exists in Translator
         /// [Mapped: WidgetName]
         /// </summary>
-        public string Name { get { return (Translator.Get(Row.GetString("WidgetName")) ?? (HasParent ? Parent.Value.Name : null)); } }
+        public string Name { get { return (Row.IsNull("WidgetName") ? (HasParent ? Parent.Value.Name : null) : Translator.Get(Row.GetString("WidgetName"))); } }
         /// <summary>
         /// Reference to Parent Widget. If null, this widget is Master Widget.
         /// [Mapped: WidgetIdParent]
