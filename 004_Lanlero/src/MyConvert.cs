@@ -869,7 +869,7 @@ public static class MyConvert
 
     public static string GetCodeName<TEntity>(object pkValue)
     {
-        var list = AppListService.GetListByTableName(nameof(TEntity));
+        var list = AppListService.GetListByTableName(typeof(TEntity).Name);
         if (list != null && list.ListTextFormat.HasValue())
         {
             var entity = Activator.CreateInstance(typeof(TEntity)) as EntityItem;
