@@ -4,7 +4,7 @@
 // come from the types declared in the schema (int, bit, uniqueidentifier, datetime, decimal ...), so
 // the DataTables carry the same .NET types as SQL Server's. A stored procedure is made by sending
 // "CREATE PROCEDURE name [@params] AS body" and kept in the stand-in's table StandInProcedure; a call
-// runs its body with the parameters bound.
+// runs its body with the parameters bound. sys.dm_db_index_usage_stats is its table StandInIndexUsage.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -34,6 +34,8 @@ namespace Lanlero.Stubs.LanleroDb
 
         private SqliteConnection _connection;
         private readonly object _lock = new object();
+        private const string IndexUsage = "StandInIndexUsage";
+        private readonly Dictionary<string, DateTime> _written = new Dictionary<string, DateTime>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// The connection stays open, so an in-memory database ("Data Source=:memory:") lives as
@@ -52,6 +54,21 @@ namespace Lanlero.Stubs.LanleroDb
                 {
                     _connection = new SqliteConnection(GetConnectionString());
                     _connection.Open();
+                    // Rows written (also by batches and procedures) are noted by table; after each call
+                    // the times go to the index usage table, as SQL Server's last_user_update. A DELETE
+                    // without WHERE (SQLite's truncate) passes by the hook; the authorizer sees its table.
+                    void Note(string table) { if (!table.StartsWith("StandIn") && !table.StartsWith("sqlite_")) _written[table] = DateTime.Now; }
+                    SQLitePCL.raw.sqlite3_update_hook(_connection.Handle, (_, type, database, table, rowid) => Note(table), null);
+                    SQLitePCL.raw.sqlite3_set_authorizer(_connection.Handle, (_, action, table, column, database, trigger) =>
+                    {
+                        if (action == SQLitePCL.raw.SQLITE_DELETE) Note(table);
+                        return SQLitePCL.raw.SQLITE_OK;
+                    }, null);
+                    using (SqliteCommand cmd = _connection.CreateCommand())
+                    {
+                        cmd.CommandText = "CREATE TABLE IF NOT EXISTS " + IndexUsage + " (object_id nvarchar(128) PRIMARY KEY COLLATE NOCASE, database_id int, last_user_update datetime)";
+                        cmd.ExecuteNonQuery();
+                    }
                 }
                 return _connection;
             }
@@ -231,14 +248,32 @@ namespace Lanlero.Stubs.LanleroDb
                     {
                         throw new DbException(sql, dbParameters, ex, false);
                     }
+                    finally
+                    {
+                        NoteWrites();
+                    }
                 }
+        }
+
+        private void NoteWrites()
+        {
+            foreach (KeyValuePair<string, DateTime> write in _written)
+                using (SqliteCommand cmd = Connection.CreateCommand())
+                {
+                    cmd.CommandText = "INSERT OR REPLACE INTO " + IndexUsage + " VALUES (@Table, 1, @Time)";
+                    cmd.Parameters.AddWithValue("@Table", write.Key);
+                    cmd.Parameters.AddWithValue("@Time", write.Value);
+                    cmd.ExecuteNonQuery();
+                }
+            _written.Clear();
         }
 
         /// <summary>
         /// The T-SQL forms of the project's SQL that SQLite lacks: statements of a batch without ';',
         /// SET options, the dbo schema, N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left,
         /// + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* or .column (to
-        /// RETURNING). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
+        /// RETURNING), sys.dm_db_index_usage_stats (to StandInIndexUsage), OBJECT_NAME (its object_id is
+        /// the name) and DB_ID() (1). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
         /// </summary>
         public static string ToSqlite(string sql)
         {
@@ -248,6 +283,9 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bsys\.dm_db_index_usage_stats\b", IndexUsage, RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bOBJECT_NAME\s*\(", "(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bDB_ID\s*\(\s*\)", "1", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "CURRENT_TIMESTAMP", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bYear\s*\(([^()]*)\)", "CAST(strftime('%Y', $1) AS INTEGER)", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bLeft\s*\(([^(),]*),", "substr($1, 1,", RegexOptions.IgnoreCase);

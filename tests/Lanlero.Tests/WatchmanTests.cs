@@ -22,9 +22,7 @@ namespace Lanlero.Tests
 
         static void Sql(string sql) => App.Db.ExecuteNonQuery(sql);
 
-        // Check asks SQL Server's sys.dm_db_index_usage_stats (with OBJECT_NAME, DB_ID) for the tables
-        // written since the last check; the SQLite stand-in has no per-table last write yet.
-        [Fact(Skip = "Stand-in gap: no sys.dm_db_index_usage_stats, OBJECT_NAME or DB_ID in the SQLite stand-in")]
+        [Fact]
         public void ObservedTable_ReloadedAfterChangeAndCheck()
         {
             Sql("CREATE TABLE PortalThemes (ThemeId int PRIMARY KEY, ThemeCode nvarchar(50), ThemeName nvarchar(50))");
