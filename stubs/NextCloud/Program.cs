@@ -2,7 +2,8 @@
 // NextCloudStorage (004 DataStorage) makes: WebDAV under /remote.php/dav/files/<account>/ (PROPFIND,
 // GET, PUT, MKCOL, COPY, DELETE), file versions under /remote.php/dav/versions/<account>/versions/<fileid>
 // and the OCS share API /ocs/v2.php/apps/files_sharing/api/v1/shares. Files live in a folder on disk,
-// one sub folder per account; shares and file ids are kept in memory. Errors come back as NextCloud's
+// one sub folder per account; shares and file ids are kept in memory. As in NextCloud, an item shared
+// with an account shows in that account's root under the item's name. Errors come back as NextCloud's
 // Sabre XML. Start: Lanlero.Stubs.NextCloud.exe <data folder> [port]; it listens on 127.0.0.1 only.
 using System;
 using System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace Lanlero.Stubs.NextCloud
         static readonly List<Share> _shares = new List<Share>();
         static readonly object _lock = new object();
 
-        class Share { public int Id; public string Path, ShareWith; public int ShareType, Permissions; }
+        class Share { public int Id; public string Owner, Path, ShareWith; public int ShareType, Permissions; }
 
         public static int Main(string[] args)
         {
@@ -72,7 +73,7 @@ namespace Lanlero.Stubs.NextCloud
         /// <summary>relative is "account/dir/file".</summary>
         static void Files(HttpListenerRequest request, HttpListenerResponse response, string relative)
         {
-            var local = Local(relative);
+            var local = Local(Shared(relative));
             bool isDir = Directory.Exists(local), isFile = File.Exists(local);
             var parentExists = Directory.Exists(Path.GetDirectoryName(local));
             switch (request.HttpMethod)
@@ -148,7 +149,7 @@ namespace Lanlero.Stubs.NextCloud
             {
                 case "GET":
                     var sharePath = "/" + (request.QueryString["path"] ?? string.Empty).Trim('/');
-                    Ocs(response, 200, "OK", _shares.Where(s => s.Path == sharePath).Select(s => new XElement("element",
+                    Ocs(response, 200, "OK", _shares.Where(s => s.Owner == Account(request) && s.Path == sharePath).Select(s => new XElement("element",
                         new XElement("id", s.Id), new XElement("share_type", s.ShareType), new XElement("share_with", s.ShareWith),
                         new XElement("permissions", s.Permissions), new XElement("path", s.Path))));
                     return;
@@ -156,7 +157,7 @@ namespace Lanlero.Stubs.NextCloud
                     var account = Account(request);
                     var newPath = "/" + form["path"].Trim('/');
                     if (!Directory.Exists(Local(account + newPath)) && !File.Exists(Local(account + newPath))) { Ocs(response, 404, "Wrong path, file/folder doesn't exist"); return; }
-                    share = new Share { Id = _shares.Count == 0 ? 1 : _shares.Max(s => s.Id) + 1, Path = newPath, ShareWith = form["shareWith"], ShareType = int.Parse(form["shareType"] ?? "0"), Permissions = int.Parse(form["permissions"] ?? "31") };
+                    share = new Share { Id = _shares.Count == 0 ? 1 : _shares.Max(s => s.Id) + 1, Owner = account, Path = newPath, ShareWith = form["shareWith"], ShareType = int.Parse(form["shareType"] ?? "0"), Permissions = int.Parse(form["permissions"] ?? "31") };
                     _shares.Add(share);
                     Ocs(response, 200, "OK", new XElement("id", share.Id));
                     return;
@@ -250,6 +251,16 @@ namespace Lanlero.Stubs.NextCloud
             if (!local.StartsWith(_root) || relative.Split('/').Contains(".versions"))
                 throw new InvalidOperationException("Path outside the data folder: " + relative);
             return local;
+        }
+
+        /// <summary>"account/name/rest" of an item shared with the account as "name" gives "owner/path/rest".</summary>
+        static string Shared(string relative)
+        {
+            var parts = relative.Split(new[] { '/' }, 3);
+            var local = Local(relative);
+            var share = parts.Length < 2 || File.Exists(local) || Directory.Exists(local) ? null
+                : _shares.FirstOrDefault(s => s.ShareWith == parts[0] && s.Path.Split('/').Last() == parts[1]);
+            return share == null ? relative : share.Owner + share.Path + (parts.Length > 2 ? "/" + parts[2] : string.Empty);
         }
 
         static string Relative(string local) => local.Substring(_root.Length).TrimStart(Path.DirectorySeparatorChar).Replace(Path.DirectorySeparatorChar, '/');

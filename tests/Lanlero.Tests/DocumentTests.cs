@@ -4,10 +4,14 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml.Packaging;
+using Lanlero.Base.Resolver;
 using Lanlero.Base.Services.FileParsers;
 using Lanlero.DataStorage;
 using Lanlero.DocTemplate;
+using Lanlero.Documents;
 using Lanlero.PDF;
+using Lanlero.Services;
+using Lanlero.Stubs.LanleroDb;
 using iTextSharp.text.pdf;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Generators;
@@ -31,6 +35,14 @@ public class DocumentTests
         document.Open();
         document.Add(new iTextSharp.text.Paragraph(text));
         document.Close();
+        return ms.ToArray();
+    }
+
+    private static byte[] Docx(string text)
+    {
+        using var ms = new MemoryStream();
+        using (var doc = WordprocessingDocument.Create(ms, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+            doc.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph(new W.Run(new W.Text(text)))));
         return ms.ToArray();
     }
 
@@ -64,9 +76,10 @@ public class DocumentTests
     }
 
     [Fact]
-    public void PdfFileParser_ExtractsText()
+    public void FileParsers_ExtractText()
     {
         Assert.Contains("Hello Lanlero", new PdfFileParser().ExtractText(Pdf("Hello Lanlero")));
+        Assert.Contains("Dobrý den", new DocxFileParser().ExtractText(Docx("Dobrý den")));
     }
 
     [Fact]
@@ -91,6 +104,40 @@ public class DocumentTests
 
         using var result = WordprocessingDocument.Open(new MemoryStream(filled), false);
         Assert.Equal("Vážený pane Nováku", result.MainDocumentPart.Document.Body.InnerText);
+    }
+
+    /// <summary>The template's file as the file service gives it.</summary>
+    class TemplateFile : IFileService
+    {
+        public FileModelOld Load(int id, FileSource source) => new FileModelOld { Name = "Objednávka.docx", Content = Docx("Objednávka {{Order.Number}}") };
+        public FileModelOld Load(Guid key, FileSource source) => throw new NotSupportedException();
+        public FileModelOld Store(string name, byte[] content, string recIdParent, string mimeType) => throw new NotSupportedException();
+        public void Delete(int id) => throw new NotSupportedException();
+    }
+
+    /// <summary>
+    /// A DOCX template filled from the record's order and turned into PDF, on the database stand-in.
+    /// </summary>
+    [Fact]
+    public void DocXTemplateProvider_FillsFromRecordIntoPdf()
+    {
+        App.MockDb = new SqliteDbFactory();
+        try
+        {
+            var recId = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("CREATE TABLE Template (RecordId int, FileId int); CREATE TABLE Record (RecId uniqueidentifier, TableName nvarchar(50)); CREATE TABLE ObchObjednavky (ObjedId int, ObjedCislo nvarchar(50), RecId uniqueidentifier)");
+            App.Db.ExecuteNonQuery("CREATE TABLE AppList (ListId int, ListCode nvarchar(50), ListTableName nvarchar(50), ListPageDetail nvarchar(50), ListTextFormat nvarchar(50)); CREATE TABLE PortalSoubory (PortalSouborId int, PortalFileName nvarchar(50)); CREATE TABLE Agenda (AgendaId int)");
+            App.Db.ExecuteNonQuery("INSERT INTO Template VALUES (1, 5); INSERT INTO Record VALUES (@RecId, 'ObchObjednavky'); INSERT INTO ObchObjednavky VALUES (3, 'OBJ-7', @RecId)", new DbParameter("@RecId", recId));
+
+            var document = new DocXTemplateProvider(1, new Resolver(), new TemplateFile(), new DocXToPdfConversion()).CreateDocument(recId);
+
+            Assert.Equal(("Objednavka.pdf", 3), (document.Name, document.KeyId));
+            Assert.Contains("Objednávka OBJ-7", new PdfFileParser().ExtractText(document.Content));
+        }
+        finally
+        {
+            App.MockDb = null;
+        }
     }
 
     /// <summary>
@@ -144,6 +191,11 @@ public class DocumentTests
             var file = Assert.Single(storage.GetContentInfoAsync("Zakazky/Z1").Result, c => !c.IsFolder);
             Assert.Equal(("Zakazky/Z1/a.txt", 2L), (file.Path, file.Length));
             Assert.Equal(1, Assert.Single(storage.GetVersionsAsync("Zakazky/Z1/a.txt").Result).Length);
+            storage.SetShare(new List<string> { "petr" }, "Zakazky/Z1", 0, 1);
+            var petr = new NextCloudStorage($"http://127.0.0.1:{port}", "petr", "heslo");
+            Assert.Equal(new byte[] { 1, 2 }, petr.DownloadFile("Z1/a.txt"));
+            storage.DeleteShare("petr", "Zakazky/Z1");
+            Assert.Throws<FileNotFoundException>(() => petr.DownloadFile("Z1/a.txt"));
             storage.DeleteContent("Zakazky").Wait();
             Assert.False(storage.DirectoryExists("Zakazky/Z1"));
         }
@@ -163,5 +215,7 @@ public class DocumentTests
 
         Assert.Equal(40, name.Length);
         Assert.Equal(content, FSBlobStorage.Instance.Load(name, true, root));
+        File.WriteAllBytes(FSBlobStorage.Instance.GetPath(name, root), new byte[] { 1, 2, 3, 5 });
+        Assert.Throws<BlobNotValid>(() => FSBlobStorage.Instance.Load(name, true, root));
     }
 }

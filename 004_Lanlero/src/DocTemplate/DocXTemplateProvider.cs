@@ -94,7 +94,7 @@ namespace Lanlero.DocTemplate
                 // Matches double braces with no brace inside, e.g. "{{Name}}". Each distinct field
                 // is resolved once and then all its occurrences are replaced.
                 List<string> fields = document.FindUniqueByPattern(@"(\{{2}[^\{\}]*\}{2})", System.Text.RegularExpressions.RegexOptions.Multiline);
-                Resolver resolver = new Resolver();
+                IResolver resolver = _resolver;
                 foreach (string field in fields)
                 {
                     // The braces are removed so the resolver gets the bare field name.
