@@ -101,7 +101,7 @@ namespace Lanlero.Stubs.LanleroDb
             => Task.FromResult(GetDataRow(sql, dbParameters));
 
         public DataRow GetDataRowById(string tableName, string keyName, object keyValue)
-            => GetDataRow($"SELECT * FROM [{tableName}] WHERE [{keyName}] = @KeyValue", new DbParameter("@KeyValue", keyValue));
+            => GetDataRow($"SELECT * FROM [{tableName.Trim('[', ']')}] WHERE [{keyName}] = @KeyValue", new DbParameter("@KeyValue", keyValue));
 
         public int ExecuteNonQuery(string sql, params DbParameter[] dbParameters)
         {

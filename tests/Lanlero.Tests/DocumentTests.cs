@@ -106,15 +106,6 @@ public class DocumentTests
         Assert.Equal("Vážený pane Nováku", result.MainDocumentPart.Document.Body.InnerText);
     }
 
-    /// <summary>The template's file as the file service gives it.</summary>
-    class TemplateFile : IFileService
-    {
-        public FileModelOld Load(int id, FileSource source) => new FileModelOld { Name = "Objednávka.docx", Content = Docx("Objednávka {{Order.Number}}") };
-        public FileModelOld Load(Guid key, FileSource source) => throw new NotSupportedException();
-        public FileModelOld Store(string name, byte[] content, string recIdParent, string mimeType) => throw new NotSupportedException();
-        public void Delete(int id) => throw new NotSupportedException();
-    }
-
     /// <summary>
     /// A DOCX template filled from the record's order and turned into PDF, on the database stand-in.
     /// </summary>
@@ -127,9 +118,11 @@ public class DocumentTests
             var recId = Guid.NewGuid();
             App.Db.ExecuteNonQuery("CREATE TABLE Template (RecordId int, FileId int); CREATE TABLE Record (RecId uniqueidentifier, TableName nvarchar(50)); CREATE TABLE ObchObjednavky (ObjedId int, ObjedCislo nvarchar(50), RecId uniqueidentifier)");
             App.Db.ExecuteNonQuery("CREATE TABLE AppList (ListId int, ListCode nvarchar(50), ListTableName nvarchar(50), ListPageDetail nvarchar(50), ListTextFormat nvarchar(50)); CREATE TABLE PortalSoubory (PortalSouborId int, PortalFileName nvarchar(50)); CREATE TABLE Agenda (AgendaId int)");
-            App.Db.ExecuteNonQuery("INSERT INTO Template VALUES (1, 5); INSERT INTO Record VALUES (@RecId, 'ObchObjednavky'); INSERT INTO ObchObjednavky VALUES (3, 'OBJ-7', @RecId)", new DbParameter("@RecId", recId));
+            App.Db.ExecuteNonQuery("CREATE TABLE [File] (FileId integer PRIMARY KEY, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int, RecId uniqueidentifier, FileFulltextContent ntext, FileInvalid bit); CREATE TABLE FileRevision (FileRevId integer PRIMARY KEY, FileId int, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int)");
+            var fileId = new FileService().Store("Objednávka.docx", Docx("Objednávka {{Order.Number}}"), null).Id;
+            App.Db.ExecuteNonQuery("INSERT INTO Template VALUES (1, @FileId); INSERT INTO Record VALUES (@RecId, 'ObchObjednavky'); INSERT INTO ObchObjednavky VALUES (3, 'OBJ-7', @RecId)", new DbParameter("@FileId", fileId), new DbParameter("@RecId", recId));
 
-            var document = new DocXTemplateProvider(1, new Resolver(), new TemplateFile(), new DocXToPdfConversion()).CreateDocument(recId);
+            var document = new DocXTemplateProvider(1, new Resolver(), new FileService(), new DocXToPdfConversion()).CreateDocument(recId);
 
             Assert.Equal(("Objednavka.pdf", 3), (document.Name, document.KeyId));
             Assert.Contains("Objednávka OBJ-7", new PdfFileParser().ExtractText(document.Content));

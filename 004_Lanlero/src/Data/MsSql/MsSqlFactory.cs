@@ -46,7 +46,7 @@ namespace Lanlero
             => (await GetDataTableAsync(sql, dbParameters)).Rows.Cast<DataRow>().FirstOrDefault();
 
         public DataRow GetDataRowById(string tableName, string keyName, object keyValue)
-            => GetDataRow($"SELECT * FROM [{tableName}] WHERE [{keyName}] = @KeyValue", new DbParameter("KeyValue", keyValue));
+            => GetDataRow($"SELECT * FROM [{tableName.Trim('[', ']')}] WHERE [{keyName}] = @KeyValue", new DbParameter("KeyValue", keyValue));
 
         public int ExecuteNonQuery(string sql, params DbParameter[] dbParameters)
             => Run(sql, dbParameters, CommandType.Text, cmd => cmd.ExecuteNonQuery());
