@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
 using System.Threading.Tasks;
 using File = System.IO.File;
 using Lanlero.Automail;
+using Lanlero.Core.XmlConfiguration;
 using Lanlero.Entities;
 using Lanlero.Mail;
 using Lanlero.Stubs.LanleroDb;
@@ -114,6 +117,55 @@ namespace Lanlero.Tests
             Assert.True(server.Wait(5000));
             listener.Stop();
             Assert.Contains("DELE 1", commands);
+        }
+
+        /// <summary>
+        /// Protocol E logs in to EWS with an OAuth token; a GoogleOAuth credential gets it from the
+        /// token endpoint MailGoogleTokenServerUrl (here a server on 127.0.0.1; the private key is
+        /// stored with literal "\n"). The Exchange credential's MSAL needs an https authority.
+        /// </summary>
+        [Fact]
+        public void EwsAccountFetchesMessageWithAttachmentByOAuthToken()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string tokenUrl = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/token";
+            probe.Stop();
+            var http = new HttpListener();
+            http.Prefixes.Add(tokenUrl.Replace("token", ""));
+            http.Start();
+            var tokenServer = Task.Run(() =>
+            {
+                var context = http.GetContext();
+                string form = new StreamReader(context.Request.InputStream).ReadToEnd();
+                byte[] json = Encoding.UTF8.GetBytes("{\"access_token\":\"t1\",\"token_type\":\"Bearer\",\"expires_in\":3600}");
+                context.Response.ContentType = "application/json";
+                context.Response.OutputStream.Write(json, 0, json.Length);
+                context.Response.Close();
+                return form;
+            });
+            var config = (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            config.Settings["MailGoogleTokenServerUrl"] = tokenUrl;
+            Sql("CREATE TABLE MailAccountCredential (AccCredId int PRIMARY KEY, AccCredName nvarchar(100), AccCredDesc nvarchar(4000), AccCredType nvarchar(20), Deleted datetime, DeletedBy int, IsActive bit, AccCredClientId nvarchar(100), AccCredTenantId nvarchar(100), AccCredSecret nvarchar(100), AccCredSAEmail nvarchar(200), AccCredPrivateKey nvarchar(4000))",
+                "INSERT INTO MailAccountCredential (AccCredId, AccCredName, AccCredType, IsActive, AccCredSAEmail, AccCredPrivateKey) VALUES (1, 'G', 'GoogleOAuth', 1, 'sa@x.test', '-----BEGIN PRIVATE KEY-----\\n" +
+                "MIIBVAIBADANBgkqhkiG9w0BAQEFAASCAT4wggE6AgEAAkEAweGDpK8xkn8rINnDVwaT0U65Dy21F1LStXstWMoU/htSIwLJmXwkmIKuaRV8/O5hsDO4uDgFjb03lRV2O0ot0wIDAQABAkBOaG1cxJ0/qb4/YtHk9/v/wd6FjO6XqB8e1dnY9qDWwnCdFDxs" +
+                "5jcuRpye89s8VPU4Br0EuuYFTrBR4dwrj/UBAiEA92dvbou/DUM3zYR4018kzoB+azBmshGYxEXOvsRr+VECIQDIngLX/ZA7/mIvu7sWGoBiTX8qB4xL1USeRFwjvxOr4wIgflTSANfZKfON9iLT89Mcn1nbs+5WMk1r/aVLyfvQytECIQCL3n6lEEgLS+Qw" +
+                "23YohvmTj+xk5TZPeLWKkqaa1ZFleQIgTPlpyHrz4RDPA5nMqg7FFU/UUKPT446MOtQM/qrYAak=\\n-----END PRIVATE KEY-----')");
+            string address = Guid.NewGuid().ToString("N") + "@x.test";
+            string inbox = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lanlero-mailboxes", address, "Inbox")).FullName;
+            File.WriteAllText(Path.Combine(inbox, "1.eml"), "Subject: Scan\r\nMIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=b\r\n\r\n--b\r\nContent-Type: text/plain\r\n\r\nSee file\r\n" +
+                "--b\r\nContent-Type: text/plain\r\nContent-Disposition: attachment; filename=a.txt\r\n\r\nabc\r\n--b--\r\n");
+
+            var client = new OutgoingMailClient(new MailAccount { AccConnectProtocolUse = "E", AccEmail = address, AccCredIdIn = 1 });
+            client.Connect();
+            var message = Assert.Single(client.ExtendedMailMessageCollection).Message;
+            client.Disconnect();
+            http.Stop();
+
+            Assert.Equal("a.txt", Assert.Single(message.Attachments).FileName);
+            Assert.Contains("assertion=", tokenServer.Result);
+            Assert.Empty(Directory.GetFiles(inbox));
+            Directory.Delete(Path.GetDirectoryName(inbox), true);
         }
 
         [Fact]
