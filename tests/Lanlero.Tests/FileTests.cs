@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using Lanlero.Base.DbModels.Models;
+using Lanlero.Base.Services.FileParsers;
+using Lanlero.Base.Services.IVirtualFS;
+using Lanlero.Stubs.LanleroDb;
+using Xunit;
+using W = DocumentFormat.OpenXml.Wordprocessing;
+
+namespace Lanlero.Tests;
+
+public class FileTests
+{
+    [Fact]
+    public void DocxFileParser_ExportsHtml_PdfFileParser_ConvertsIt()
+    {
+        using var ms = new MemoryStream();
+        using (var doc = WordprocessingDocument.Create(ms, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+        {
+            doc.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph(
+                new W.Run(new W.RunProperties(new W.Bold()), new W.Text("Dobrý den")))));
+            doc.PackageProperties.Title = "Dopis";
+        }
+
+        var html = new DocxFileParser().ExportToHtml(ms.ToArray(), null);
+
+        Assert.DoesNotContain("<body", html);
+        Assert.Contains("Dobrý den", html);
+        Assert.Contains("font-weight", html);
+        var pdf = new PdfFileParser().ExportToPdf(html, new List<string>(), new List<string>());
+        Assert.Contains("Dobrý den", new PdfFileParser().ExtractText(pdf));
+    }
+
+    [Fact]
+    public void FileManager_SavesTempFileAndTellsItsLock()
+    {
+        var sub = Guid.NewGuid().ToString("N");
+
+        var saved = FileManager.SaveTempFile("a.txt", new byte[] { 1, 2 }, sub);
+
+        var file = FileManager.GetTempFile(saved.Name, sub);
+        Assert.Equal(new byte[] { 1, 2 }, File.ReadAllBytes(file.FullName));
+        Assert.False(FileManager.IsFileLocked(file));
+        using (file.Open(FileMode.Open, FileAccess.Read, FileShare.None))
+            Assert.True(FileManager.IsFileLocked(file));
+    }
+
+    [Fact]
+    public void ImageUtilities_SavesJpegFittedIntoTheBox()
+    {
+        using var ms = new MemoryStream();
+        using (var bitmap = new Bitmap(400, 200))
+            bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+        var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "thumb.jpg");
+
+        ImageUtilities.SaveJpeg(path, ms.ToArray(), 100, 100);
+
+        using var image = Image.FromFile(path);
+        Assert.Equal((100, 50), (image.Width, image.Height));
+        Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg, image.RawFormat);
+    }
+
+    /// <summary>Nothing in the library implements IPathResolver; the program hands its own in.</summary>
+    class BlobResolver : IPathResolver
+    {
+        public static readonly byte[] Content = { 7, 8, 9 };
+        public VirtualFSPath RootPath => new VirtualFSPath("/Prilohy");
+        public IEnumerable<VirtualFSNode> ListDirectories(VirtualFSPath path) => Enumerable.Empty<VirtualFSNode>();
+        public IEnumerable<VirtualFSNode> ListFiles(VirtualFSPath path) =>
+            new[] { new VirtualFSNode(VirtualFSNodeType.File, "a.txt", path.FullPath + "/a.txt", App.BlobStorage.Store(Content), 1) };
+    }
+
+    class OtherResolver : BlobResolver { }
+
+    [Fact]
+    public void VirtualFS_ReadsThroughTheRegisteredResolver()
+    {
+        App.VirtualFS.RegisterPath(new BlobResolver());
+
+        Assert.Throws<RootAlreadyRegistered>(() => App.VirtualFS.RegisterPath(new OtherResolver()));
+        Assert.Equal(BlobResolver.Content, App.VirtualFS.ResolvePath("/Prilohy/a.txt").FileContent.Value);
+        Assert.Throws<PathNotFound>(() => App.VirtualFS.ResolvePath("/Jine/a.txt"));
+    }
+
+    [Fact]
+    public void FileDataDbModel_AddsRevisionAndEradicates()
+    {
+        App.MockDb = new SqliteDbFactory();
+        try
+        {
+            App.Db.ExecuteNonQuery("CREATE TABLE [File] (FileId integer PRIMARY KEY, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int, RecId uniqueidentifier, FileInvalid bit); CREATE TABLE FileRevision (FileRevId integer PRIMARY KEY, FileId int, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int); CREATE TABLE FileLink (FileId int, RecId uniqueidentifier)");
+            var file = FileDataDbModel.AddFile("a.txt", new byte[] { 1 }, null, usrId: 5);
+
+            var revision = file.AddRevision(new byte[] { 1, 2 }, "b.txt");
+
+            Assert.Equal(("b.txt", (long?)2), (revision.Entity.FileName, revision.Entity.FileSize));
+            Assert.Equal(new long?[] { 1, 2 }, file.Revisions.Value.Select(r => r.Entity.FileSize));
+            file.Eradicate();
+            Assert.Equal(0L, Convert.ToInt64(App.Db.ExecuteScalar("SELECT (SELECT COUNT(*) FROM [File]) + (SELECT COUNT(*) FROM FileRevision)")));
+        }
+        finally
+        {
+            App.MockDb = null;
+        }
+    }
+}
