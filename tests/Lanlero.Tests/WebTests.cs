@@ -126,7 +126,7 @@ namespace Lanlero.Tests
             File.Copy(typeof(AspNetHost).Assembly.Location, Path.Combine(root, "bin", "Lanlero.Tests.dll"));
             var config = XDocument.Load(Path.Combine(root, "web.config"));
             config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", "true");
-            // No stand-in database in this AppDomain: the native SQLite serves one AppDomain per process.
+            // No stand-in database in this AppDomain: the bin's copy of the native SQLite would be a second one in the process, which fails.
             config.Descendants("appSettings").Elements("add").Single(e => (string)e.Attribute("key") == "StandInDbFile").SetAttributeValue("value", "");
             config.Save(Path.Combine(root, "web.config"));
             return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root);
