@@ -5,9 +5,12 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using System.Web;
 using File = System.IO.File;
 using Lanlero.Automail;
+using Lanlero.Base;
 using Lanlero.Core.XmlConfiguration;
 using Lanlero.Entities;
 using Lanlero.Mail;
@@ -32,22 +35,28 @@ namespace Lanlero.Tests
             foreach (var sql in statements) App.Db.ExecuteNonQuery(sql);
         }
 
-        [Fact]
-        public void TemplateFilledAndQueuedAsMailBoxRow()
+        /// <summary>The reset mail template (USR type, cs and en), user 5 and the outgoing MailBox queue.</summary>
+        private static void ResetTemplateAndQueue()
         {
             Sql("CREATE TABLE AutomailSablony (AmsId integer PRIMARY KEY, AmsNazev nvarchar(100), AmsFormat nvarchar(10), AmsTypId nvarchar(20), AmsCode nvarchar(20), AmsSystem bit, RecId uniqueidentifier, AmsIsEmailTemplate bit)",
                 "CREATE TABLE AutomailSablonyText (AmsTextId integer PRIMARY KEY, AmsId int, AmsTextSubject nvarchar(200), AmsTextBody nvarchar(4000), LangId nvarchar(5))",
                 "CREATE TABLE AutomailSablonyTyp (AmsTypId nvarchar(20) PRIMARY KEY, AmsTypNazev nvarchar(100), AmsTypView nvarchar(50), AmsTypKey nvarchar(50), ModuleId nvarchar(50), AmsTypCode nvarchar(2))",
                 "CREATE TABLE AutomailSablonyParametry (AmsParId integer PRIMARY KEY, AmsParNazev nvarchar(20), AmsParColumn nvarchar(100), AmsParDefault nvarchar(50), AmsTypId nvarchar(20))",
-                "CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrName nvarchar(50))",
+                "CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrName nvarchar(50), UsrEmail nvarchar(100), SiteIdDefault int, JazykId nvarchar(5), UsrPassResetToken nvarchar(100), UsrPassResetTokenCreated datetime)",
                 "CREATE TABLE MailAccount (AccId int PRIMARY KEY, AccEmail nvarchar(200), AccActive bit, AccCode nvarchar(50))",
                 "CREATE TABLE MailBox (MailId integer PRIMARY KEY AUTOINCREMENT, MailIdParent int, AccId int, MailIncoming bit, MailFrom nvarchar(200), MailTo nvarchar(2000), MailCc nvarchar(2000), MailBcc nvarchar(2000), MailSubject nvarchar(1000), MailBody nvarchar(4000), MailIsSent bit DEFAULT 0, MailIsError bit DEFAULT 0, MailErrorText nvarchar(4000), Created datetime, MailReply nvarchar(1000), RecId uniqueidentifier, MailMessageId nvarchar(200), MailAttachmentCount int DEFAULT 0, MailSendDateTime datetime, MailReceivedDateTime datetime, UsrId int, MailDeliveryInfo bit DEFAULT 0, MailToVendor bit DEFAULT 0, MailComId int, NotifId int, RecIdRef uniqueidentifier, DokStavId int, WfDataId int, AmsId int)",
                 "INSERT INTO AutomailSablony VALUES (1, 'Reset', 'html', 'USR', 'UsrResetPassword', 1, NULL, 1)",
                 "INSERT INTO AutomailSablonyText VALUES (1, 1, 'Heslo {{UsrName}}', 'cs', 'cs'), (2, 1, 'Password {{UsrName}}', '<a href=\"{{PassResetLink}}\">{{Missing}}</a>', 'en')",
                 "INSERT INTO AutomailSablonyTyp VALUES ('USR', 'User', 'Uzivatel', 'UsrId', 'Users', NULL)",
                 "INSERT INTO AutomailSablonyParametry VALUES (1, 'UsrName', 'UsrName', NULL, 'USR')",
-                "INSERT INTO Uzivatel VALUES (5, 'ann')",
+                "INSERT INTO Uzivatel (UsrId, UsrName, UsrEmail, JazykId) VALUES (5, 'ann', 'ann@example.test', 'en')",
                 "INSERT INTO MailAccount VALUES (0, 'noreply@lanlero.test', 1, 'DEFAULT')");
+        }
+
+        [Fact]
+        public void TemplateFilledAndQueuedAsMailBoxRow()
+        {
+            ResetTemplateAndQueue();
 
             var mail = new Sablony().NactiSablonu("UsrResetPassword", 5, new Dictionary<string, Func<string>> { { "PassResetLink", () => "http://portal/reset?token=x" } }, "en").Data;
             App.Mail.Send("ann@example.test", mail.Subject, mail.Body, mail.IsBodyHtml);
@@ -59,6 +68,42 @@ namespace Lanlero.Tests
             Assert.Equal("noreply@lanlero.test", row["MailFrom"]);
             Assert.Equal(false, row["MailIncoming"]);
             Assert.Null(new Sablony().NactiSablonu("Other", 5, null, "cs").Data);
+        }
+
+        /// <summary>
+        /// The reset notice goes to the user's stored address with a link of the current portal's
+        /// strict URL and a new token; the token is accepted until SiteTokenExpiration hours have
+        /// passed, then cleared.
+        /// </summary>
+        [Fact]
+        public void ResetNoticeQueuesLinkWithTokenValidUntilExpiry()
+        {
+            ResetTemplateAndQueue();
+            Sql("CREATE TABLE PortalSites (SiteId int, SiteCode, SiteName nvarchar(50), SiteUrl nvarchar(100), ThemeId int, JazykId, ProfileId, SiteLogo, SiteLogo2, SiteLogo3, SiteLogo2Style, SiteAuthenticationType, SiteADConnString, SiteAADAPUserPrincipalHeader, SiteAADAPUserIdHeader, " +
+                "SiteAADOIDCTenantId, SiteAADOIDCClientId, SiteAADOIDCClientSecret, SiteAADOIDCRedirectUrl, SiteOpenLDAP_ConnectionType, SiteOpenLDAP_Hostname, SiteOpenLDAP_BaseDN, SiteOpenLDAP_Port, SiteMsgUsrAccDisabled, SiteAutoAuth bit, SiteAuthServer, SiteWebTitle, SiteLoginTitle, " +
+                "SiteAppTitle, SiteAppTitleStyle, SiteShopHeurekaCode, SiteTokenExpiration int, SiteUrlStrict nvarchar(100), SiteHTTPSRedirect bit, MenuIdHelp, SiteAllowASP bit, SiteLoginType int, SiteStaySignIn bit, SiteSearchEnabled bit, SitePortalVersion int, SiteLeftPanelState int)",
+                "CREATE TABLE PortalThemes (ThemeId int, ThemeCode nvarchar(20))",
+                "CREATE TABLE UserPortalSites (SiteId int, UsrId int)",
+                "INSERT INTO PortalSites (SiteId, SiteName, SiteUrl, SiteAutoAuth, SiteTokenExpiration, SiteUrlStrict, SiteAllowASP, SiteLoginType, SiteStaySignIn) VALUES (1, 'Portal', 'reset.portal.test', 0, 24, 'https://reset.portal.test/', 0, 0, 0)");
+            // Its initializer logs a missing otel-config.yaml; under an HttpContext Mono's configuration reads web.config and fails.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(OTELUtils).TypeHandle);
+            HttpContext.Current = new HttpContext(new HttpRequest("", "http://reset.portal.test/login", ""), new HttpResponse(null));
+            try
+            {
+                // The site lookup's T-SQL "LIKE '%' + @Url + '%'" is not read as text concatenation by
+                // the SQLite stand-in, so the request's site cache is given the row the lookup would find.
+                RequestCache.GetOrAdd("PortalSitesByUrl", "reset.portal.test", url => new PortalSite(App.Db.GetDataRow("SELECT * FROM PortalSites ps LEFT OUTER JOIN PortalThemes pt ON pt.ThemeId=ps.ThemeId")));
+
+                PasswordMailer.SendResetNotice("ann", "/reset");
+
+                string body = (string)App.Db.ExecuteScalar("SELECT MailBody FROM MailBox WHERE MailTo='ann@example.test'");
+                string token = Regex.Match(body, @"https://reset\.portal\.test/reset\?token=([a-z]{32})").Groups[1].Value;
+                Assert.Equal(5, PasswordManager.CheckResetToken(token));
+                Assert.Null(PasswordManager.CheckResetToken(new string('q', 32)));
+                Assert.Null(PasswordManager.CheckResetToken(token, DateTime.Now.AddHours(25)));
+                Assert.Null(PasswordManager.CheckResetToken(token));
+            }
+            finally { HttpContext.Current = null; }
         }
 
         [Fact]
