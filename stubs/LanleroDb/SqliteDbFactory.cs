@@ -6,6 +6,7 @@
 // "CREATE PROCEDURE name [@params] AS body" and kept in the stand-in's table StandInProcedure; a call
 // runs its body with the parameters bound. A function (CREATE FUNCTION, see StoreFunction) is kept
 // in StandInFunction; a call is inlined as a subquery of its body with the call's arguments.
+// A batch "IF condition BEGIN … END [ELSE BEGIN … END]" runs the branch the condition picks.
 // sys.dm_db_index_usage_stats is its table StandInIndexUsage.
 using System;
 using System.Collections.Generic;
@@ -290,6 +291,12 @@ namespace Lanlero.Stubs.LanleroDb
         private T Run<T>(string sql, DbParameter[] dbParameters, Func<SqliteCommand, T> action)
         {
             dbParameters = dbParameters ?? new DbParameter[0];
+            // T-SQL's IF condition BEGIN … END [ELSE BEGIN … END]: the condition is evaluated first,
+            // then the branch it picks runs (a missing ELSE runs a query giving no row).
+            Match branch = Regex.Match(sql, @"^\s*IF\b(.*?)\bBEGIN\b(.*?)\bEND\s*(?:ELSE\s+BEGIN\b(.*)\bEND)?[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (branch.Success)
+                return Run(Convert.ToInt32(Run("SELECT CASE WHEN " + branch.Groups[1].Value + " THEN 1 ELSE 0 END", dbParameters, cmd => cmd.ExecuteScalar())) == 1
+                    ? branch.Groups[2].Value : branch.Groups[3].Success ? branch.Groups[3].Value : "SELECT 1 WHERE 0", dbParameters, action);
             CheckDataParameters(dbParameters);
             lock (_lock)
                 using (SqliteCommand cmd = Connection.CreateCommand())
@@ -341,7 +348,9 @@ namespace Lanlero.Stubs.LanleroDb
         /// SET options, the dbo schema, N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left,
         /// + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* or .column (to
         /// RETURNING), sys.dm_db_index_usage_stats (to StandInIndexUsage), OBJECT_NAME (its object_id is
-        /// the name) and DB_ID() (1). Brackets, double quotes and ROW_NUMBER() OVER are SQLite's own.
+        /// the name), DB_ID() (1), DATEADD (to datetime with a modifier), UPDATE alias … FROM (see
+        /// UpdateFrom) and uniqueidentifier columns (compared regardless of case). Brackets, double
+        /// quotes and ROW_NUMBER() OVER are SQLite's own.
         /// </summary>
         public static string ToSqlite(string sql)
         {
@@ -355,13 +364,86 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"\bOBJECT_NAME\s*\(", "(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bDB_ID\s*\(\s*\)", "1", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "CURRENT_TIMESTAMP", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bDATEADD\s*\(\s*(\w+)\s*,\s*([^,]+?)\s*,\s*([^()]*(?:\([^()]*\)[^()]*)*)\)", m =>
+            {
+                string unit = new[] { "year yy yyyy", "month mm m", "day dd d", "hour hh", "minute mi n", "second ss s" }
+                    .FirstOrDefault(u => u.Split(' ').Contains(m.Groups[1].Value.ToLowerInvariant()))?.Split(' ')[0];
+                return unit == null ? m.Value : "datetime(" + m.Groups[3].Value + ", (" + m.Groups[2].Value + ") || ' " + unit + "s')";
+            }, RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bYear\s*\(([^()]*)\)", "CAST(strftime('%Y', $1) AS INTEGER)", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bLeft\s*\(([^(),]*),", "substr($1, 1,", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\+(?=\s*Cast\s*\([^()]*\bAs\s+n?varchar)", "||", RegexOptions.IgnoreCase);
+            // SQL Server compares uniqueidentifier values regardless of letter case (the library writes
+            // Guids into its SQL in lower case, SQLite's parameters bind them in upper case).
+            sql = Regex.Replace(sql, @"\b(?:CREATE|ALTER)\s+TABLE\b[^;]*", t => Regex.Replace(t.Value,
+                @"(?<!\bAS\s+)\[?\buniqueidentifier\b\]?(?!\s+COLLATE)", "$0 COLLATE NOCASE", RegexOptions.IgnoreCase), RegexOptions.IgnoreCase);
+            sql = UpdateFrom(sql);
             sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT ", m => " LIMIT " + m.Groups[1].Value);
             sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+(INSERTED\.(\*|[\w\[\]]+)(\s*,\s*INSERTED\.(\*|[\w\[\]]+))*)", m => string.Empty,
                 m => " RETURNING " + Regex.Replace(m.Groups[1].Value, @"INSERTED\.", string.Empty, RegexOptions.IgnoreCase));
             return sql;
+        }
+
+        private const string Join = @"\b(?:(?:INNER|LEFT|RIGHT|FULL|CROSS)(?:\s+OUTER)?\s+)?JOIN\b";
+
+        /// <summary>
+        /// T-SQL's "UPDATE alias SET alias.col = … FROM … JOIN table alias ON cond … [WHERE …]"
+        /// becomes SQLite's "UPDATE table AS alias SET col = … FROM … WHERE (cond) AND (…)": the
+        /// target leaves FROM, its join condition goes to WHERE. A target standing first in FROM
+        /// leaves its place to the table joined next, whose condition goes to WHERE the same way.
+        /// </summary>
+        private static string UpdateFrom(string sql)
+        {
+            string masked = Mask(sql);
+            foreach (Match m in Regex.Matches(masked, @"\bUPDATE\s+(\w+)\s+SET\b", RegexOptions.IgnoreCase).Cast<Match>().Reverse())
+            {
+                int end = masked.IndexOf(';', m.Index);
+                string alias = m.Groups[1].Value, statement = masked.Substring(m.Index, (end < 0 ? sql.Length : end) - m.Index);
+                string text = sql.Substring(m.Index, statement.Length), item = @"\s+(?:([\w\[\]]+)\s+(?:AS\s+)?)?" + alias + @"\s+";
+                Match from = Regex.Match(statement, @"\bFROM\b", RegexOptions.IgnoreCase), where = Regex.Match(statement, @"\bWHERE\b", RegexOptions.IgnoreCase);
+                int whereAt = where.Success ? where.Index : statement.Length;
+                if (!from.Success || from.Index > whereAt) continue;
+                string head = statement.Substring(0, whereAt);
+                Match target = new Regex(Join + item + "ON\\b", RegexOptions.IgnoreCase).Match(head, from.Index), on = target;
+                var edits = new List<Tuple<int, int, string>>();
+                if (!target.Success)
+                {
+                    target = new Regex(@"\GFROM" + item + @"(?:INNER\s+)?JOIN\b", RegexOptions.IgnoreCase).Match(head, from.Index);
+                    if (!target.Success) continue;
+                    on = new Regex(@"\bON\b", RegexOptions.IgnoreCase).Match(head, target.Index + target.Length);
+                    edits.Add(Tuple.Create(from.Index + 4, target.Length - 4, " "));
+                }
+                Match next = new Regex(Join, RegexOptions.IgnoreCase).Match(head, on.Index + on.Length);
+                int condEnd = next.Success ? next.Index : whereAt, condStart = on.Index + on.Length;
+                string cond = text.Substring(condStart, condEnd - condStart).Trim();
+                edits.Add(Tuple.Create(on == target ? target.Index : on.Index, condEnd - (on == target ? target.Index : on.Index), " "));
+                edits.Add(where.Success ? Tuple.Create(whereAt, 5, "WHERE (" + cond + ") AND (") : Tuple.Create(text.Length, 0, " WHERE " + cond));
+                if (where.Success) edits.Add(Tuple.Create(text.Length, 0, ")"));
+                foreach (Match column in Regex.Matches(statement.Substring(0, from.Index), @"(?<=\bSET\s+|,\s*)" + alias + @"\s*\.", RegexOptions.IgnoreCase))
+                    edits.Add(Tuple.Create(column.Index, column.Length, string.Empty));
+                edits.Add(Tuple.Create(m.Groups[1].Index - m.Index, alias.Length, (target.Groups[1].Success ? target.Groups[1].Value : alias) + " AS " + alias));
+                foreach (var edit in edits.OrderByDescending(e => e.Item1))
+                    text = text.Substring(0, edit.Item1) + edit.Item3 + text.Substring(edit.Item1 + edit.Item2);
+                sql = sql.Substring(0, m.Index) + text + sql.Substring(m.Index + statement.Length);
+            }
+            return sql;
+        }
+
+        /// <summary>
+        /// The SQL with strings and what stands in parentheses blanked out, so that what is left is
+        /// the top level of its statements.
+        /// </summary>
+        private static string Mask(string sql)
+        {
+            var masked = new StringBuilder(sql);
+            bool quoted = false;
+            for (int i = 0, depth = 0; i < sql.Length; i++)
+            {
+                if (sql[i] == '\'') quoted = !quoted;
+                else if (!quoted) depth += sql[i] == '(' ? 1 : sql[i] == ')' ? -1 : 0;
+                if (quoted || depth > 0) masked[i] = ' ';
+            }
+            return masked.ToString();
         }
 
         private static readonly Regex StatementStart = new Regex(@"\G(SELECT|INSERT|UPDATE|DELETE)\b", RegexOptions.IgnoreCase);

@@ -168,5 +168,27 @@ namespace Lanlero.Tests
             Assert.Equal("A1", root.Children.First().Children.Single().Name);
             Assert.Throws<ConfigurationException>(() => adapters.GetAdapter("nothing"));
         }
+
+        [Fact]
+        public void Dimension_UpdateValuesOfRecordsWithParameter()
+        {
+            var keys = new[] { "ProvHelpdesk HdId", "ObchObjednavky ObjedId", "ObchPripad OpId", "ProvZarizeni ZarId", "Smlouvy SmlId", "Zpravy ZprId", "PostaDorucena PostaId",
+                "PostaOdeslana PostaId", "ProvUkon UkonId", "Qms QmsId", "ObchFaktury FaktId", "Partner PartId", "Object ObjId", "InvoiceIssued InvId" }.Select(k => k.Split(' '));
+            foreach (var k in keys) Sql($"CREATE TABLE [{k[0]}] ({k[1]} int, RecId uniqueidentifier)");
+            Sql("CREATE TABLE ParametryHodnoty (ParPolId int, ParVybId int, " + string.Join(", ", keys.Select(k => k[1]).Distinct().Select(c => c + " int")) + ")");
+            Sql("CREATE TABLE ParametryPolozky (ParPolId int, ParPolDimension int)");
+            Sql("CREATE TABLE ParametryVyber (ParVybId int, ParVybNazev nvarchar(100))");
+            Sql("CREATE TABLE DimensionLink (RecIdRef uniqueidentifier, DimId int)");
+            Sql("CREATE TABLE DimensionData (DimId int, Dim1 nvarchar(100), Dim2 nvarchar(100), Dim3 nvarchar(100), Dim4 nvarchar(100), Dim5 nvarchar(100))");
+            Sql("INSERT INTO ParametryPolozky VALUES (2, 2); INSERT INTO ParametryVyber VALUES (11, 'Alfa'); INSERT INTO ParametryHodnoty (ParPolId, ParVybId, PartId) VALUES (2, 11, 3)");
+            App.Db.ExecuteNonQuery("INSERT INTO Partner VALUES (3, @RecId); INSERT INTO DimensionLink VALUES (@RecId, 7), (@Other, 8)", new DbParameter("@RecId", Guid.NewGuid()), new DbParameter("@Other", Guid.NewGuid()));
+            Sql("INSERT INTO DimensionData VALUES (7, 'Praha', 'Beta', NULL, NULL, NULL), (8, 'Brno', 'Beta', NULL, NULL, NULL)");
+
+            Base.DimensionService.UpdateDimensionValues(11);
+
+            // Only the partner's dimension 2 takes the value's name.
+            var rows = App.Db.GetDataTable("SELECT Dim1, Dim2 FROM DimensionData ORDER BY DimId").Rows;
+            Assert.Equal(new object[] { "Praha", "Alfa", "Brno", "Beta" }, new[] { rows[0][0], rows[0][1], rows[1][0], rows[1][1] });
+        }
     }
 }

@@ -192,5 +192,32 @@ namespace Lanlero.Tests
             var doc = App.Db.GetDataRow("SELECT * FROM JobVacancy");
             Assert.Equal(new object[] { false, 4 }, new[] { doc["IsActive"], doc["DokStavId"] });
         }
+
+        [Fact]
+        public void AddAction_CompletesSolversRowWhateverGuidCase()
+        {
+            var recId = Guid.NewGuid();
+            CreateTables(recId);
+            CreateTargetTables();
+            var solver = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                "CREATE TABLE WorkflowAction (WfActionId integer PRIMARY KEY, RecId uniqueidentifier)",
+                "CREATE TABLE WorkflowActivity (WfActivityId nvarchar(100), WfActivityName nvarchar(100), IsActive bit, Position int)",
+                "CREATE TABLE WorkflowActivityLink (WfActivityLinkId integer PRIMARY KEY, WfActivityId nvarchar(100), RecIdRef uniqueidentifier)",
+                "INSERT INTO WorkflowAction (WfActionId) VALUES (8)",
+                "INSERT INTO WorkflowData (SubjId, StavPoradiId, DokStavId) VALUES (@Solver, 1, 4)",
+                "CREATE PROCEDURE S_Workflow_AfterAction AS SELECT 1 WHERE 0",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@Solver", solver));
+
+            // The library writes the solver into its SQL in lower case, the parameter bound it in upper case.
+            new Workflow.WorkflowActionService().AddAction(8, recId, 4, 1, new System.Collections.Generic.List<Guid> { solver }, "ok");
+
+            var row = App.Db.GetDataRow("SELECT * FROM WorkflowData");
+            Assert.Equal(new object[] { 8, true }, new[] { row["WfActionId"], row["IsComplete"] });
+            // All decided: the document moves on to the transition's next state.
+            Assert.Equal(2, App.Db.GetDataRow("SELECT * FROM JobVacancy")["StateId"]);
+        }
     }
 }
