@@ -373,6 +373,7 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"\bYear\s*\(([^()]*)\)", "CAST(strftime('%Y', $1) AS INTEGER)", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bLeft\s*\(([^(),]*),", "substr($1, 1,", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\+(?=\s*Cast\s*\([^()]*\bAs\s+n?varchar)", "||", RegexOptions.IgnoreCase);
+            sql = JoinText(sql);
             // SQL Server compares uniqueidentifier values regardless of letter case (the library writes
             // Guids into its SQL in lower case, SQLite's parameters bind them in upper case).
             sql = Regex.Replace(sql, @"\b(?:CREATE|ALTER)\s+TABLE\b[^;]*", t => Regex.Replace(t.Value,
@@ -433,6 +434,25 @@ namespace Lanlero.Stubs.LanleroDb
         /// The SQL with strings and what stands in parentheses blanked out, so that what is left is
         /// the top level of its statements.
         /// </summary>
+        /// <summary>
+        /// T-SQL joins text with '+'; next to a text literal it becomes SQLite's '||'.
+        /// </summary>
+        private static string JoinText(string sql)
+        {
+            var joined = new StringBuilder(sql.Length);
+            bool quoted = false;
+            for (int i = 0; i < sql.Length; i++)
+            {
+                if (sql[i] == '\'') quoted = !quoted;
+                int before = i - 1, after = i + 1;
+                while (before >= 0 && char.IsWhiteSpace(sql[before])) before--;
+                while (after < sql.Length && char.IsWhiteSpace(sql[after])) after++;
+                bool text = !quoted && sql[i] == '+' && ((before >= 0 && sql[before] == '\'') || (after < sql.Length && sql[after] == '\''));
+                joined.Append(text ? "||" : sql[i].ToString());
+            }
+            return joined.ToString();
+        }
+
         private static string Mask(string sql)
         {
             var masked = new StringBuilder(sql);

@@ -90,10 +90,6 @@ namespace Lanlero.Tests
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://reset.portal.test/login", ""), new HttpResponse(null));
             try
             {
-                // The site lookup's T-SQL "LIKE '%' + @Url + '%'" is not read as text concatenation by
-                // the SQLite stand-in, so the request's site cache is given the row the lookup would find.
-                RequestCache.GetOrAdd("PortalSitesByUrl", "reset.portal.test", url => new PortalSite(App.Db.GetDataRow("SELECT * FROM PortalSites ps LEFT OUTER JOIN PortalThemes pt ON pt.ThemeId=ps.ThemeId")));
-
                 PasswordMailer.SendResetNotice("ann", "/reset");
 
                 string body = (string)App.Db.ExecuteScalar("SELECT MailBody FROM MailBox WHERE MailTo='ann@example.test'");
