@@ -55,6 +55,28 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
+        /// Save with the change log on: the insert logs a new record, the update each written
+        /// column with its old value from the loaded row and its new value, under the RecId.
+        /// </summary>
+        [Fact]
+        public void SaveWritesChangeLogOfRecord()
+        {
+            App.Db.ExecuteNonQuery("CREATE TABLE RecordLog (RecLogId integer PRIMARY KEY AUTOINCREMENT, RecIdRef uniqueidentifier NOT NULL, RecLogDate datetime NOT NULL DEFAULT CURRENT_TIMESTAMP, UsrId int NOT NULL, RecLogType nvarchar(1000), RecLogValue nvarchar NOT NULL)");
+            var item = new CostElement { CostElCode = "A1", CostElName = "Material" };
+            Assert.False(item.Save().IsFault);
+            var loaded = new CostElement();
+            loaded.LoadByRecId(item.RecId);
+            loaded.CostElName = "Services";
+            Assert.False(loaded.Save().IsFault);
+
+            var log = App.Db.GetDataTable("SELECT RecIdRef, RecLogValue FROM RecordLog ORDER BY RecLogId");
+            Assert.Equal(2, log.Rows.Count);
+            Assert.Equal(item.RecId, new Guid(log.Rows[1]["RecIdRef"].ToString()));
+            Assert.Equal("[{\"Title\":\"[NewRecord]\"}]", log.Rows[0]["RecLogValue"]);
+            Assert.Equal("[{\"Title\":\"CostElName\",\"OldValue\":\"Material\",\"NewValue\":\"Services\",\"FormatOutput\":\"\"}]", log.Rows[1]["RecLogValue"]);
+        }
+
+        /// <summary>
         /// A key given by the caller: a record not loaded before is inserted when its key is new
         /// and updated when it exists; SqlDelete removes it.
         /// </summary>
