@@ -431,10 +431,6 @@ namespace Lanlero.Stubs.LanleroDb
         }
 
         /// <summary>
-        /// The SQL with strings and what stands in parentheses blanked out, so that what is left is
-        /// the top level of its statements.
-        /// </summary>
-        /// <summary>
         /// T-SQL joins text with '+'; next to a text literal it becomes SQLite's '||'.
         /// </summary>
         private static string JoinText(string sql)
@@ -453,6 +449,10 @@ namespace Lanlero.Stubs.LanleroDb
             return joined.ToString();
         }
 
+        /// <summary>
+        /// The SQL with strings and what stands in parentheses blanked out, so that what is left is
+        /// the top level of its statements.
+        /// </summary>
         private static string Mask(string sql)
         {
             var masked = new StringBuilder(sql);
