@@ -39,6 +39,8 @@ namespace Lanlero.Stubs.LanleroDb
         private readonly object _lock = new object();
         private const string IndexUsage = "StandInIndexUsage";
         private readonly Dictionary<string, DateTime> _written = new Dictionary<string, DateTime>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The rows of StandInFunction by name: its parameter names and its body.</summary>
+        private readonly Dictionary<string, string[]> _functions = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
         /// The connection stays open, so an in-memory database ("Data Source=:memory:") lives as
@@ -69,8 +71,13 @@ namespace Lanlero.Stubs.LanleroDb
                     }, null);
                     using (SqliteCommand cmd = _connection.CreateCommand())
                     {
-                        cmd.CommandText = "CREATE TABLE IF NOT EXISTS " + IndexUsage + " (object_id nvarchar(128) PRIMARY KEY COLLATE NOCASE, database_id int, last_user_update datetime)";
+                        cmd.CommandText = "CREATE TABLE IF NOT EXISTS " + IndexUsage + " (object_id nvarchar(128) PRIMARY KEY COLLATE NOCASE, database_id int, last_user_update datetime);"
+                            + "CREATE TABLE IF NOT EXISTS StandInProcedure (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000));"
+                            + "CREATE TABLE IF NOT EXISTS StandInFunction (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000))";
                         cmd.ExecuteNonQuery();
+                        cmd.CommandText = "SELECT Name, Parameters, Body FROM StandInFunction";
+                        using (SqliteDataReader reader = cmd.ExecuteReader())
+                            while (reader.Read()) _functions[reader.GetString(0)] = new[] { reader.GetString(1), reader.GetString(2) };
                     }
                 }
                 return _connection;
@@ -111,11 +118,15 @@ namespace Lanlero.Stubs.LanleroDb
             Match procedure = CreateProcedure.Match(sql);
             if (!procedure.Success) return Run(sql, dbParameters, cmd => cmd.ExecuteNonQuery());
             Match block = Regex.Match(procedure.Groups[3].Value, @"^\s*BEGIN\b(.*)\bEND\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            CreateProcedureTable();
-            return Run("INSERT OR REPLACE INTO StandInProcedure (Name, Parameters, Body) VALUES (@Name, @Parameters, @Body)",
-                new[] { new DbParameter("@Name", ProcedureName(procedure.Groups[1].Value)), new DbParameter("@Parameters", procedure.Groups[2].Value),
-                    new DbParameter("@Body", block.Success ? block.Groups[1].Value : procedure.Groups[3].Value) }, cmd => cmd.ExecuteNonQuery());
+            return Keep("StandInProcedure", procedure.Groups[1].Value, procedure.Groups[2].Value, block.Success ? block.Groups[1].Value : procedure.Groups[3].Value);
         }
+
+        /// <summary>
+        /// Keeps a procedure or function by its name (without dbo and brackets) in its stand-in table.
+        /// </summary>
+        private int Keep(string table, string name, string parameters, string body)
+            => Run("INSERT OR REPLACE INTO " + table + " (Name, Parameters, Body) VALUES (@Name, @Parameters, @Body)",
+                new[] { new DbParameter("@Name", ProcedureName(name)), new DbParameter("@Parameters", parameters), new DbParameter("@Body", body) }, cmd => cmd.ExecuteNonQuery());
 
         public Task<int> ExecuteNonQueryAsync(string sql, params DbParameter[] dbParameters)
             => Task.FromResult(ExecuteNonQuery(sql, dbParameters));
@@ -175,9 +186,6 @@ namespace Lanlero.Stubs.LanleroDb
 
         private static readonly Regex CreateProcedure = new Regex(@"^\s*(?:CREATE(?:\s+OR\s+ALTER)?|ALTER)\s+PROC(?:EDURE)?\s+([\w.\[\]]+)(.*?)\bAS\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
-        private void CreateProcedureTable()
-            => Run("CREATE TABLE IF NOT EXISTS StandInProcedure (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000))", null, cmd => cmd.ExecuteNonQuery());
-
         private static string ProcedureName(string name) => Regex.Replace(name, @"^\[?dbo\]?\.|[\[\]]", string.Empty, RegexOptions.IgnoreCase);
 
         /// <summary>
@@ -185,7 +193,6 @@ namespace Lanlero.Stubs.LanleroDb
         /// </summary>
         private T RunProcedure<T>(string procedureName, DbParameter[] dbParameters, Func<SqliteCommand, T> action)
         {
-            CreateProcedureTable();
             DataRow procedure = GetDataRow("SELECT * FROM StandInProcedure WHERE Name = @Name", new DbParameter("@Name", ProcedureName(procedureName)))
                 ?? throw new DbException(procedureName, dbParameters, new InvalidOperationException("Could not find stored procedure '" + procedureName + "'."), true);
             var passed = (dbParameters ?? new DbParameter[0]).ToList();
@@ -207,11 +214,11 @@ namespace Lanlero.Stubs.LanleroDb
             Match body = Regex.Match(function.Groups[3].Value, @"^\s*(?:BEGIN\s+RETURN\b(.*)\bEND|RETURN\b(.*?))[\s;]*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (!body.Success)
                 throw new DbException(sql, dbParameters, new NotSupportedException("The stand-in keeps only a function returning one query or value."), false);
-            Run("CREATE TABLE IF NOT EXISTS StandInFunction (Name nvarchar(128) PRIMARY KEY COLLATE NOCASE, Parameters nvarchar(4000), Body nvarchar(4000))", null, cmd => cmd.ExecuteNonQuery());
-            return Run("INSERT OR REPLACE INTO StandInFunction (Name, Parameters, Body) VALUES (@Name, @Parameters, @Body)",
-                new[] { new DbParameter("@Name", ProcedureName(function.Groups[1].Value)),
-                    new DbParameter("@Parameters", string.Join(",", Regex.Matches(function.Groups[2].Value, @"@\w+").Cast<Match>().Select(m => m.Value))),
-                    new DbParameter("@Body", body.Groups[1].Success ? body.Groups[1].Value : body.Groups[2].Value) }, cmd => cmd.ExecuteNonQuery());
+            string parameters = string.Join(",", Regex.Matches(function.Groups[2].Value, @"@\w+").Cast<Match>().Select(m => m.Value));
+            string returned = body.Groups[1].Success ? body.Groups[1].Value : body.Groups[2].Value;
+            int kept = Keep("StandInFunction", function.Groups[1].Value, parameters, returned);
+            _functions[ProcedureName(function.Groups[1].Value)] = new[] { parameters, returned };
+            return kept;
         }
 
         /// <summary>
@@ -220,21 +227,12 @@ namespace Lanlero.Stubs.LanleroDb
         /// </summary>
         private string InlineFunctions(string sql)
         {
-            var functions = new List<string[]>();
-            using (SqliteCommand cmd = Connection.CreateCommand())
-            {
-                cmd.CommandText = "SELECT count(*) FROM sqlite_master WHERE name = 'StandInFunction'";
-                if ((long)cmd.ExecuteScalar() == 0) return sql;
-                cmd.CommandText = "SELECT Name, Parameters, Body FROM StandInFunction";
-                using (SqliteDataReader reader = cmd.ExecuteReader())
-                    while (reader.Read()) functions.Add(new[] { reader.GetString(0), reader.GetString(1), reader.GetString(2) });
-            }
-            if (functions.Count == 0) return sql;
-            var call = new Regex(@"(?<![\w.@#])(?:\[?dbo\]?\.)?\[?(" + string.Join("|", functions.Select(f => Regex.Escape(f[0]))) + @")\]?\s*\(", RegexOptions.IgnoreCase);
+            if (_functions.Count == 0) return sql;
+            var call = new Regex(@"(?<![\w.@#])(?:\[?dbo\]?\.)?\[?(" + string.Join("|", _functions.Keys.Select(Regex.Escape)) + @")\]?\s*\(", RegexOptions.IgnoreCase);
             Match m;
             while ((m = call.Match(sql)).Success)
             {
-                string[] function = functions.First(f => string.Equals(f[0], m.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                string[] function = _functions[m.Groups[1].Value];
                 var arguments = new List<string>();
                 int depth = 0, start = m.Index + m.Length, i = start;
                 for (; depth >= 0 && i < sql.Length; i++)
@@ -248,8 +246,8 @@ namespace Lanlero.Stubs.LanleroDb
                         start = i + 1;
                     }
                 }
-                string[] parameters = function[1].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                string body = Regex.Replace(function[2], @"@\w+", p =>
+                string[] parameters = function[0].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                string body = Regex.Replace(function[1], @"@\w+", p =>
                 {
                     int k = Array.FindIndex(parameters, x => string.Equals(x, p.Value, StringComparison.OrdinalIgnoreCase));
                     return k >= 0 && k < arguments.Count ? arguments[k] : p.Value;
@@ -440,11 +438,11 @@ namespace Lanlero.Stubs.LanleroDb
             for (int i = 0; i < sql.Length; i++)
             {
                 if (sql[i] == '\'') quoted = !quoted;
+                if (quoted || sql[i] != '+') { joined.Append(sql[i]); continue; }
                 int before = i - 1, after = i + 1;
                 while (before >= 0 && char.IsWhiteSpace(sql[before])) before--;
                 while (after < sql.Length && char.IsWhiteSpace(sql[after])) after++;
-                bool text = !quoted && sql[i] == '+' && ((before >= 0 && sql[before] == '\'') || (after < sql.Length && sql[after] == '\''));
-                joined.Append(text ? "||" : sql[i].ToString());
+                joined.Append((before >= 0 && sql[before] == '\'') || (after < sql.Length && sql[after] == '\'') ? "||" : "+");
             }
             return joined.ToString();
         }
