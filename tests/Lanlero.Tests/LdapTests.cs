@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using Lanlero.Core.XmlConfiguration;
 using Lanlero.Extension.ActiveDirectory;
 using Lanlero.Stubs.Ldap;
@@ -22,8 +21,7 @@ namespace Lanlero.Tests
         public LdapTests()
         {
             App.MockDb = new SqliteDbFactory();
-            // App keeps its own read of the <lanlero> section; Mono's GetSection gives a new one each time.
-            var config = (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            var config = TestConfig.Lanlero;
             config.ConnectionStrings["ADConnectionString"] = new ConnectionString("ADConnectionString", _ldap.Url);
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -11,7 +10,6 @@ using System.Web;
 using File = System.IO.File;
 using Lanlero.Automail;
 using Lanlero.Base;
-using Lanlero.Core.XmlConfiguration;
 using Lanlero.Entities;
 using Lanlero.Mail;
 using Lanlero.Stubs.LanleroDb;
@@ -185,7 +183,7 @@ namespace Lanlero.Tests
                 context.Response.Close();
                 return form;
             });
-            var config = (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            var config = TestConfig.Lanlero;
             config.Settings["MailGoogleTokenServerUrl"] = tokenUrl;
             Sql("CREATE TABLE MailAccountCredential (AccCredId int PRIMARY KEY, AccCredName nvarchar(100), AccCredDesc nvarchar(4000), AccCredType nvarchar(20), Deleted datetime, DeletedBy int, IsActive bit, AccCredClientId nvarchar(100), AccCredTenantId nvarchar(100), AccCredSecret nvarchar(100), AccCredSAEmail nvarchar(200), AccCredPrivateKey nvarchar(4000))",
                 "INSERT INTO MailAccountCredential (AccCredId, AccCredName, AccCredType, IsActive, AccCredSAEmail, AccCredPrivateKey) VALUES (1, 'G', 'GoogleOAuth', 1, 'sa@x.test', '-----BEGIN PRIVATE KEY-----\\n" +
