@@ -194,11 +194,13 @@ namespace Lanlero
         #region DataRow
 
         /// <summary>
-        /// Reads a column by name or index and converts it; DBNull gives defaultValue. A missing
+        /// Reads a column by name or index and converts it; a null row or DBNull gives defaultValue. A missing
         /// column throws unless returnNullWithException is set, when it gives defaultValue.
         /// </summary>
         private static T Get<T>(DataRow row, object column, T defaultValue, bool returnNullWithException)
         {
+            if (row == null)
+                return defaultValue;
             object value;
             try
             {

@@ -9,6 +9,7 @@ using Lanlero.Integration.Providers;
 using Lanlero.Integration.Services;
 using Lanlero.Stubs.HeliosDb;
 using Lanlero.Stubs.LanleroApi;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Lanlero.Tests;
@@ -30,7 +31,15 @@ public class HeliosTests
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
-        using var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+        // A second issued invoice of the same partner, without a bank account.
+        var data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
+        var invoice = (JObject)data["Invoices"][1].DeepClone();
+        (invoice["Id"], invoice["RecId"], invoice["VariableSymbol"], invoice["BankAccNumber"]) = (4, Guid.NewGuid(), "20260102", null);
+        ((JArray)data["Invoices"]).Add(invoice);
+        string dataFile = Path.GetTempFileName();
+        File.WriteAllText(dataFile, data.ToString());
+        using var server = new LanleroApiServer(port, dataFile);
+        File.Delete(dataFile);
         server.Start();
         string url = server.BaseUrl, key = "helios-demo-key";
         // The payment mapping names the Helios TabFormaUhrady id.
@@ -50,6 +59,7 @@ public class HeliosTests
         Assert.Equal("Brno", db.GetDataRow("Select Misto From TabCisOrg Where ICO='87654321'")["Misto"]);
         Assert.Contains(await new BankAccountService(url, key).GetAccountListAsync(2, partId: 2), a => a.AccountNumber == "19-123457");
         Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
+        Assert.Equal(DBNull.Value, db.GetDataRow("Select IDBankSpoj From TabDokladyZbozi Where DodFak='20260102'")?["IDBankSpoj"]);
         Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));
     }
 

@@ -66,6 +66,10 @@ namespace Lanlero.Tests
             Assert.Equal("noreply@lanlero.test", row["MailFrom"]);
             Assert.Equal(false, row["MailIncoming"]);
             Assert.Null(new Sablony().NactiSablonu("Other", 5, null, "cs").Data);
+            // Without an active default account the mail is queued with no sender.
+            Sql("UPDATE MailAccount SET AccActive=0");
+            App.Mail.Send("bob@example.test", "Bez odesílatele", "");
+            Assert.Equal(DBNull.Value, App.Db.GetDataRow("SELECT MailFrom FROM MailBox WHERE MailTo='bob@example.test'")?["MailFrom"]);
         }
 
         /// <summary>
