@@ -603,7 +603,7 @@ namespace Lanlero.Integration.Services {
                         Message($"({index}/{count}) Synchronizace bankovního účtu {account.AccountNumber}/{account.BankCode}");
                         DTO.BankAccountDTO itsAccount = itsAccountList.FirstOrDefault(s => s.IntLinkExtId == account.Id.ToString());
                         //Až podle IBAN a BankCode. Pokud partner nemá IBAN (nebylo načteno), párovat podle AccountNumber a BankCode
-                        itsAccount ??= itsAccountList.FirstOrDefault(s => s.Iban == account.Iban);
+                        itsAccount ??= itsAccountList.FirstOrDefault(s => s.Iban.HasValue() && account.Iban.HasValue() && s.Iban == account.Iban);
                         itsAccount ??= itsAccountList.FirstOrDefault(s => s.AccountNumber == account.AccountNumber && s.BankCode == account.BankCode);
 
                         //Pokud účet nexistuje, založím nový

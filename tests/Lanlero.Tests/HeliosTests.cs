@@ -44,8 +44,12 @@ public class HeliosTests
         string url = server.BaseUrl, key = "helios-demo-key";
         // The payment mapping names the Helios TabFormaUhrady id.
         await new IntegrationService(url, key).SaveIntegrationSettingsAsync(2, "PaymentMapping", "{\"1\":\"1\"}");
+        // Accounts without IBAN: one of partner 2 here, one of a Helios firm that is not imported (Stav 1).
+        await new BankAccountService(url, key).CreateAccount(new Lanlero.DTO.BankAccountDTO { PartId = 2, AccountNumber = "2501234567", BankCode = "2010", IsApproved = true });
 
         HeliosDbFactory db = UseHeliosDb();
+        db.ExecuteNonQuery("INSERT INTO TabCisOrg (Id, CisloOrg, Nazev, Stav) VALUES (1050, 1600, 'Neaktivní a.s.', 1)");
+        db.ExecuteNonQuery("INSERT INTO TabBankSpojeni (ID, IDOrg, IDUstavu, Blokovano, CisloUctu, Mena, DatPorizeni) VALUES (3, 1050, 2, 0, '777777777', 'CZK', '2026-12-01 10:00:00')");
         HeliosService service;
         try { service = new HeliosService(new HeliosConfiguration { IntegrationId = 2, IntegrationUrl = url, IntegrationApiKey = key, DbServerName = "helios", DbName = "Helios001" }); }
         finally { App.MockDb = null; }
@@ -57,7 +61,7 @@ public class HeliosTests
         Assert.NotNull(db.GetDataRow("Select Id From TabZakazka Where CisloZakazky='ZAK-001'"));
         Assert.Contains(await new PartnerService(url, key).GetPartnerListAsync(2, false), p => p.Name == "Strojírny Dvořák s.r.o." && p.Address.City == "Plzeň");
         Assert.Equal("Brno", db.GetDataRow("Select Misto From TabCisOrg Where ICO='87654321'")["Misto"]);
-        Assert.Contains(await new BankAccountService(url, key).GetAccountListAsync(2, partId: 2), a => a.AccountNumber == "19-123457");
+        Assert.Equal(new[] { "19-123457", "2501234567" }, (await new BankAccountService(url, key).GetAccountListAsync(2, partId: 2)).Select(a => a.AccountNumber).OrderBy(n => n));
         Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
         Assert.Equal(DBNull.Value, db.GetDataRow("Select IDBankSpoj From TabDokladyZbozi Where DodFak='20260102'")?["IDBankSpoj"]);
         Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));

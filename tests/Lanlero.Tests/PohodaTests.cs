@@ -1,24 +1,32 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
+using Lanlero.DTO;
 using Lanlero.Integration.Providers;
+using Lanlero.Integration.Services;
+using Lanlero.Stubs.LanleroApi;
 using Xunit;
 
 namespace Lanlero.Tests;
 
 /// <summary>
-/// PohodaProvider against the Pohoda stand-in program (stubs/Pohoda), started as Pohoda is.
+/// PohodaProvider and the Pohoda sync against the Pohoda stand-in program (stubs/Pohoda), started as Pohoda is,
+/// and the Lanlero API stand-in.
 /// </summary>
 public class PohodaTests
 {
-    static PohodaProvider NewProvider() => new PohodaProvider(new PohodaConfiguration
+    static PohodaProvider NewProvider() => new PohodaProvider(NewConfig());
+
+    static PohodaConfiguration NewConfig() => new PohodaConfiguration
     {
         PohodaPath = Path.Combine(Path.GetDirectoryName(new Uri(typeof(PohodaTests).Assembly.CodeBase).LocalPath), "Lanlero.Stubs.Pohoda.exe"),
         PohodaTempDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pohoda-" + Guid.NewGuid().ToString("N"))).FullName,
         DbName = "Test_" + Guid.NewGuid().ToString("N"),
         EntityRegNumber = "12345678"
-    });
+    };
 
     [Fact]
     public async Task CreatedProjectIsListed()
@@ -44,5 +52,28 @@ public class PohodaTests
         Assert.Equal((partner.Code, "Dlouhá", "12", "3a"), (listed.Id, listed.Street, listed.Number, listed.StreetNumber));
         var account = (await provider.GetBankAccountListAsync(new BankAccountFilter())).Single();
         Assert.Equal((partner.Code, "19-123456789"), (account.PartId, account.AccountNumber));
+    }
+    [Fact]
+    public async Task SyncMatchesAccountsWithoutIbanByNumberAndBankCode()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        using var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
+        server.Start();
+        var config = NewConfig();
+        (config.IntegrationId, config.IntegrationUrl, config.IntegrationApiKey) = (1, server.BaseUrl, "pohoda-demo-key");
+        var accounts = new BankAccountService(server.BaseUrl, "pohoda-demo-key");
+        // Partner 1 (Pohoda 15) has an account without IBAN here; another firm has one in Pohoda.
+        await accounts.CreateAccount(new BankAccountDTO { PartId = 1, AccountNumber = "2501234567", BankCode = "2010", IsApproved = true });
+        var provider = new PohodaProvider(config);
+        var partner = await provider.SavePartnerAsync(new PartnerModel { Name = "Druhá firma", RegNumber = "44556677" });
+        await provider.SaveBankAccountAsync(new BankAccountModel { PartId = partner.Code, AccountNumber = "123456789", BankCode = "0300" });
+
+        await new PohodaService(config).SyncAsync();
+
+        Assert.Equal(new[] { ("123456789", 3), ("2000145399", 1), ("2501234567", 1) },
+            (await accounts.GetAccountListAsync(1)).Select(a => (a.AccountNumber, a.PartId.Value)).OrderBy(a => a.AccountNumber));
     }
 }
