@@ -118,16 +118,12 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// Protocol P reads over POP3 (a minimal server on 127.0.0.1) and deletes the fetched
-        /// message on Disconnect.
+        /// A minimal POP3 server on 127.0.0.1 for one session with one message; with endAfterRetr it
+        /// ends the session after sending the message, as a server does on an idle timeout.
         /// </summary>
-        [Fact]
-        public void Pop3AccountFetchesAndDeletesOnDisconnect()
+        private static Task Pop3Server(TcpListener listener, List<string> commands, bool endAfterRetr)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var commands = new List<string>();
-            var server = Task.Run(() =>
+            return Task.Run(() =>
             {
                 using (var tcp = listener.AcceptTcpClient())
                 {
@@ -142,20 +138,55 @@ namespace Lanlero.Tests
                         if (cmd == "CAPA") writer.Write("+OK\r\nUSER\r\n.\r\n");
                         else if (cmd == "UIDL") writer.WriteLine("-ERR");
                         else if (cmd == "STAT") writer.WriteLine("+OK 1 40");
-                        else if (cmd == "RETR") writer.Write("+OK\r\nSubject: Invoice 9\r\n\r\nHi\r\n.\r\n");
+                        else if (cmd == "RETR") { writer.Write("+OK\r\nSubject: Invoice 9\r\n\r\nHi\r\n.\r\n"); if (endAfterRetr) { writer.WriteLine("-ERR Disconnected for inactivity."); break; } }
                         else { writer.WriteLine("+OK"); if (cmd == "QUIT") break; }
                     }
                 }
             });
-            var account = new MailAccount { AccConnectProtocolUse = "P", AccPop3Server = "127.0.0.1", AccPop3Port = ((IPEndPoint)listener.LocalEndpoint).Port, AccPop3SSL = "NONE", AccPop3User = "u", AccPop3Pass = "p" };
+        }
 
-            var client = new OutgoingMailClient(account);
+        private static MailAccount Pop3Account(TcpListener listener)
+            => new MailAccount { AccConnectProtocolUse = "P", AccPop3Server = "127.0.0.1", AccPop3Port = ((IPEndPoint)listener.LocalEndpoint).Port, AccPop3SSL = "NONE", AccPop3User = "u", AccPop3Pass = "p" };
+
+        /// <summary>
+        /// Protocol P reads over POP3 and deletes the fetched message on Disconnect.
+        /// </summary>
+        [Fact]
+        public void Pop3AccountFetchesAndDeletesOnDisconnect()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var commands = new List<string>();
+            var server = Pop3Server(listener, commands, false);
+
+            var client = new OutgoingMailClient(Pop3Account(listener));
             client.Connect();
             Assert.Equal("Invoice 9", Assert.Single(client.ExtendedMailMessageCollection).Message.Subject);
             client.Disconnect();
             Assert.True(server.Wait(5000));
             listener.Stop();
             Assert.Contains("DELE 1", commands);
+        }
+
+        /// <summary>
+        /// A session the server has ended is left without a throw, by Disconnect and by the
+        /// wrapper's finalizer, which calls it again (a throw there ends the process).
+        /// </summary>
+        [Fact]
+        public void Pop3SessionEndedByServerDisconnectsWithoutThrow()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var server = Pop3Server(listener, new List<string>(), true);
+
+            var client = new OutgoingMailClient(Pop3Account(listener));
+            client.Connect();
+            Assert.True(server.Wait(5000));
+            listener.Stop();
+            client.Disconnect();
+            client = null;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>

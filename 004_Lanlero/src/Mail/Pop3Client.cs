@@ -56,15 +56,24 @@ namespace Lanlero.Mail
         {
             if (_client.IsConnected)
             {
-                foreach (var item in ExtendedMailMessageCollection)
+                try
                 {
-                    if (item.MarkedToDelete)
-                        _client.DeleteMessage(item.Info.SequenceNumber);
-                }
+                    foreach (var item in ExtendedMailMessageCollection)
+                    {
+                        if (item.MarkedToDelete)
+                            _client.DeleteMessage(item.Info.SequenceNumber);
+                    }
 
+                    _client.Disconnect(true);
+                    SetMessage("Disconnection - success");
+                }
+                // A session the server has already ended (or whose socket the finalizer thread
+                // has closed) deletes nothing; it is left as it is.
+                catch (Exception ex)
+                {
+                    SetMessage("Disconnection error: " + ex.Message);
+                }
                 ExtendedMailMessageCollection.Clear();
-                _client.Disconnect(true);
-                SetMessage("Disconnection - success");
             }
         }
 
