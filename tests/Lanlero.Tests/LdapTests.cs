@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.DirectoryServices;
 using System.IO;
 using Lanlero.Core.XmlConfiguration;
 using Lanlero.Extension.ActiveDirectory;
@@ -48,11 +49,7 @@ namespace Lanlero.Tests
             Assert.Equal(LoginStatus.LoginFailed, ldap.IsAuthenticated("ann@lanlero.test", "Ann-pass1").Data);
         }
 
-        /// <summary>
-        /// Ann is imported as user and staff; Bob's account is disabled and skipped.
-        /// </summary>
-        [Fact]
-        public void UsersImported()
+        private static void CreateUserTables()
         {
             foreach (string sql in new[] {
                 "CREATE TABLE PortalNastaveni (PnKey nvarchar(50), PnValue nvarchar(200))",
@@ -60,7 +57,15 @@ namespace Lanlero.Tests
                 "CREATE TABLE Pracovnici (PracId integer PRIMARY KEY, PracPrijmeni nvarchar(50), PracJmeno nvarchar(50), PracTitul nvarchar(20), PracMesto nvarchar(50), PracPSC nvarchar(10), PracAdresa nvarchar(100), PracTelefon nvarchar(30), PracMobil nvarchar(30), PracFax nvarchar(30), PracEmail nvarchar(100), PracSpolecnost nvarchar(100), PracOddeleni nvarchar(100), PracPoznamka nvarchar(200), PracKancelar nvarchar(50), PracOkres nvarchar(50), PracDatZapsani datetime, PracDatZmeny datetime, SysKey uniqueidentifier, PracParam1 nvarchar(50), PracParam2 nvarchar(50))" })
                 App.Db.ExecuteNonQuery(sql);
             Portal.Nastaveni.Init();
+        }
 
+        /// <summary>
+        /// Ann is imported as user and staff; Bob's account is disabled and skipped.
+        /// </summary>
+        [Fact]
+        public void UsersImported()
+        {
+            CreateUserTables();
             var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");
             var ret = services.SaveUsers();
 
@@ -73,6 +78,37 @@ namespace Lanlero.Tests
             // The stored sync time leaves no user changed since.
             Assert.Matches(@"^\d{10}0000\.0Z$", Portal.Nastaveni.GetValue("Portal-ActiveDirectory-LastSync"));
             Assert.Empty(services.GetUsers(true));
+        }
+
+        /// <summary>
+        /// A change made right after a sync (whenChanged in UTC, as AD stamps it) is imported by the
+        /// next incremental sync where local time is ahead of UTC.
+        /// </summary>
+        [Fact]
+        public void ChangeAfterSyncImportedByNextSync()
+        {
+            CreateUserTables();
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Europe/Prague");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");
+                services.SaveUsers();
+                using (var ann = new DirectoryEntry(_ldap.Url.Replace("/dc=", "/cn=ann,dc="), "cn=admin,dc=lanlero,dc=test", "admin"))
+                {
+                    ann.Properties["telephoneNumber"].Value = "+420 300 400";
+                    ann.Properties["whenChanged"].Value = DateTime.UtcNow.ToString("yyyyMMddHHmmss") + "Z";
+                    ann.CommitChanges();
+                }
+                Assert.False(services.SaveUsers().IsFault);
+                Assert.Equal("+420 300 400", App.Db.ExecuteScalar("SELECT PracTelefon FROM Pracovnici"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Lanlero.Extension.ActiveDirectory
 
         #region protected methodes
         /// <summary>
-        /// Formats a local time as a directory generalized-time string to the hour, e.g. 2024-03-05
+        /// Formats a UTC time as a directory generalized-time string to the hour, e.g. 2024-03-05
         /// 09:41 gives "2024030509" then "0000.0Z".
         /// </summary>
         protected static string ToADDateString(DateTime date)

@@ -93,7 +93,7 @@ namespace Lanlero.Extension.ActiveDirectory
         public RetVal SaveUsers(bool updateOnlyChanged, bool updateContacts)
         {
             // Taken before the search so changes made while the sync runs are picked up next time.
-            DateTime atm = DateTime.Now;
+            DateTime atm = DateTime.UtcNow;
             RetVal ret = new RetVal();
 
             UserObjectCollection users = GetUsers(updateOnlyChanged);
