@@ -152,6 +152,11 @@ public class DocumentTests
             Assert.True(signature.IsValid);
             Assert.Equal("Test Signer", signature.Subject.CommonName);
             Assert.Equal(1, new PdfService().GetPdfInfo(signed).PageCount);
+            // The box shows the signer's text alone: its frame holds the background and text layers,
+            // not the old look's "?" (n1) and "Signature Not Verified" (n3, n4).
+            var frame = new PdfReader(signed).AcroFields.GetFieldItem("signature_1").GetWidget(0).GetAsDict(PdfName.Ap).GetAsStream(PdfName.N)
+                .GetAsDict(PdfName.Resources).GetAsDict(PdfName.Xobject).GetAsStream(new PdfName("FRM"));
+            Assert.Equal(new[] { "/n0", "/n2" }, frame.GetAsDict(PdfName.Resources).GetAsDict(PdfName.Xobject).Keys.Select(k => k.ToString()).OrderBy(k => k));
         }
         finally
         {

@@ -247,6 +247,7 @@ namespace Lanlero.PDF
 
                 var appearance = stamper.SignatureAppearance;
                 appearance.CertificationLevel = PdfSignatureAppearance.NOT_CERTIFIED;
+                appearance.Acro6Layers = true;
 
                 Rectangle rect = new Rectangle(0, 0, 0, 0);
                 int pageNumber = 0;
