@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Text.RegularExpressions;
 using DocumentFormat.OpenXml.Packaging;
 using Lanlero.Base.Resolver;
 using Lanlero.Base.Services.FileParsers;
@@ -13,6 +15,7 @@ using Lanlero.PDF;
 using Lanlero.Services;
 using Lanlero.Stubs.LanleroDb;
 using iTextSharp.text.pdf;
+using Newtonsoft.Json.Linq;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
@@ -170,6 +173,60 @@ public class DocumentTests
         public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
             => new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, null, (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg);
     }
+
+    /// <summary>
+    /// Starts the Adacom stand-in, sets it as the active Adacom integration's settings on the
+    /// database stand-in, logs in on its OAuth page as the browser does and trades the code for a
+    /// token through the processor, as the OAuth callback does.
+    /// </summary>
+    private static void OnAdacom(Action<ISignatureProcessor, string> test)
+    {
+        var port = 19000 + new Random().Next(1000);
+        var start = new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lanlero.Stubs.Adacom.exe")}\" {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+        using var server = Process.Start(start);
+        App.MockDb = new SqliteDbFactory();
+        try
+        {
+            server.StandardOutput.ReadLine();
+            App.Db.ExecuteNonQuery("CREATE TABLE Integration (IntId int, IsActive bit); CREATE TABLE IntegrationSettings (IntSetId integer PRIMARY KEY, IntId int, IntSetKey nvarchar(200), IntSetValue ntext); INSERT INTO Integration VALUES (1, 1)");
+            foreach (var (key, value) in new[] { (SignatureKey.ProcessorType, "20"), (SignatureKey.Url, $"http://127.0.0.1:{port}"), (SignatureKey.ClientId, "lanlero"), (SignatureKey.ClientSecret, "lanlero-secret") })
+                App.Db.ExecuteNonQuery("INSERT INTO IntegrationSettings (IntId, IntSetKey, IntSetValue) VALUES (1, @Key, @Value)", new DbParameter("@Key", key), new DbParameter("@Value", value));
+            var processor = SignatureProcessorFactory.GetProcessor(SignatureProcessorService.Processor.ProcessorType);
+            using var browser = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+            var login = browser.PostAsync($"http://127.0.0.1:{port}/oauth2/authorize", new FormUrlEncodedContent(new Dictionary<string, string>
+                { ["client_id"] = "lanlero", ["redirect_uri"] = "/oauth/v1/callback?type=adacom-oauth", ["username"] = "jan.novak", ["password"] = "heslo" })).Result;
+            var code = Regex.Match(login.Headers.Location.OriginalString, "[?&]code=([^&]*)").Groups[1].Value;
+            var token = JObject.FromObject(processor.DoActionAsync("get-token", new Dictionary<string, object> { ["code"] = code }).Result).Value<string>("Access_Token");
+            test(processor, token);
+        }
+        finally
+        {
+            App.MockDb = null;
+            server.Kill();
+        }
+    }
+
+    [Fact]
+    public void PdfSigner_SignsThroughTheAdacomService() => OnAdacom((processor, token) =>
+    {
+        processor.InitSettingsData(new Dictionary<string, object> { ["Token"] = token, ["OTP"] = "123456" });
+
+        var signed = new PdfSigner(null, Pdf("Podpis: {{signature_1}}"), processor, TempDir()).Sign("Jan Novák");
+
+        var signature = Assert.Single(PdfSigner.GetSignatureInfo(signed));
+        Assert.True(signature.IsValid);
+        Assert.Equal(("Jan Novák", "Adacom stand-in CA"), (signature.Subject.CommonName, signature.Issuer.CommonName));
+    });
+
+    [Fact]
+    public void AdacomSignatureProcessor_RefusesAWrongOtpWithTheServiceText() => OnAdacom((processor, token) =>
+    {
+        processor.InitSettingsData(new Dictionary<string, object> { ["Token"] = token, ["OTP"] = "000000" });
+        var errors = new List<string>();
+
+        Assert.False(processor.IsValid(ref errors));
+        Assert.Equal("The OTP is invalid", Assert.Single(errors));
+    });
 
     [Fact]
     public void NextCloudStorage_UploadsListsKeepsVersionsAndDeletes()
