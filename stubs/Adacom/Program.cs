@@ -3,9 +3,10 @@
 // (/oauth2/authorize, which sends the browser back to redirect_uri with a code), the token endpoint
 // /oauth2/token (authorization_code or password grant, client id and secret in the form) and the CSC API
 // /csc/v1/credentials/list, /credentials/info, /credentials/authorize and /signatures/signHash with a
-// bearer token. Clients and users are read from users.json beside it (or the file named on the command
-// line); at start it makes a CA and, for each user, an RSA key pair and a certificate from that CA (the
-// user's credential). authorize checks the user's PIN and OTP and gives a SAD bound to the given hashes;
+// bearer token. Clients (id, secret) and users (username, password, name, otp, optionally pin) are read
+// from users.json beside it (or the file named on the command line); at start it makes a CA and, for each
+// user, an RSA key pair and a certificate from that CA (the user's credential). authorize checks the
+// user's PIN and OTP and gives a SAD bound to the given hashes;
 // signHash signs those hashes with the user's private key (RSA PKCS#1 v1.5). Request names are read
 // regardless of letter case; errors answer as the CSC API does, {"error", "error_description"}. Codes,
 // tokens and SADs are kept in memory. Start: Lanlero.Stubs.Adacom.exe <port> [users file]; it listens on
