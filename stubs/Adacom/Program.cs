@@ -6,11 +6,10 @@
 // bearer token. Clients (id, secret) and users (username, password, name, otp, optionally pin) are read
 // from users.json beside it (or the file named on the command line); at start it makes a CA and, for each
 // user, an RSA key pair and a certificate from that CA (the user's credential). authorize checks the
-// user's PIN and OTP and gives a SAD bound to the given hashes;
-// signHash signs those hashes with the user's private key (RSA PKCS#1 v1.5). Request names are read
-// regardless of letter case; errors answer as the CSC API does, {"error", "error_description"}. Codes,
-// tokens and SADs are kept in memory. Start: Lanlero.Stubs.Adacom.exe <port> [users file]; it listens on
-// 127.0.0.1 only.
+// user's PIN and OTP and gives a SAD bound to the given hashes; signHash signs those hashes with the
+// user's private key (RSA PKCS#1 v1.5). Request names are read regardless of letter case; errors answer as
+// the CSC API does, {"error", "error_description"}. Codes, tokens and SADs are kept in memory. Start:
+// Lanlero.Stubs.Adacom.exe <port> [users file]; it listens on 127.0.0.1 only.
 using System;
 using System.Collections.Generic;
 using System.IO;
