@@ -199,10 +199,10 @@ namespace Lanlero
         /// Performs the - operation with the specified operands.
         /// </summary>
         /// <param name="operand">
-        /// Subtrahend (a number to subtract with) to the - operation.
+        /// Minuend (a number to subtract from) to the - operation.
         /// </param>
         /// <param name="money">
-        /// Minuend (a number to subtract from) to the - operation.
+        /// Subtrahend (a number to subtract with) to the - operation.
         /// </param>
         /// <returns>
         /// A new instance of <see cref="Money"/> class witch contains
@@ -210,7 +210,7 @@ namespace Lanlero
         /// </returns>
         public static Money operator -(ValueType operand, Money money)
         {
-            return money - operand;
+            return -money + operand;
         }
 
 

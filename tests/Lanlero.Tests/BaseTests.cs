@@ -138,6 +138,7 @@ namespace Lanlero.Tests
 
             Assert.Equal(181.5m, gross.Amount);
             Assert.Equal(czk, gross.Currency);
+            Assert.Equal(new Money(500m, czk), 2000d - new Money(1500m, czk));
             Assert.Equal(1, Dph.GetVatId(21m));
         }
 
