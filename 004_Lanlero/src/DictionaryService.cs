@@ -148,13 +148,8 @@ namespace Lanlero
 
             StringBuilder sb = new StringBuilder();
 
-            // Without paging, no "WITH MyPaging AS (" is opened, but the closing ")" and the
-            // SELECT FROM MyPaging are still appended further down.
-            if (par.IsPaging)
-            {
-                sb.AppendLine("WITH MyPaging AS");
-                sb.AppendLine("\t(");
-            }
+            sb.AppendLine("WITH MyPaging AS");
+            sb.AppendLine("\t(");
 
 
             #region SQL

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Lanlero.Base.AppBase;
@@ -68,7 +69,7 @@ namespace Lanlero.Tests
         [Fact]
         public void TranslationFoundByTextAndSourceMeaning()
         {
-            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit DEFAULT 0, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
+            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
                 "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
                 "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save'), (3, NULL, 'cs', 'OK'), (4, 3, 'en', 'Confirm')",
                 "INSERT INTO DictionarySource VALUES (1, 'Dialog', 3)");
@@ -77,6 +78,8 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+            var list = new DictionaryService().GetDictionaryList(new ListParams<DictionaryParams> { Params = { LangA = "cs", LangB = "en" } });
+            Assert.Equal(new[] { "OK=Confirm", "Uložit=Save" }, list.Select(x => x.ExpA + "=" + x.ExpB));
         }
 
         [Fact]
