@@ -56,7 +56,7 @@ namespace Lanlero
                 if (columnMap == null || !columnMap.TryGetValue(filter.ColumnName, out column))
                 {
                     if (!Identifier.IsMatch(filter.ColumnName)) continue;
-                    column = prefix + filter.ColumnName;
+                    column = (string.IsNullOrEmpty(prefix) ? "" : prefix + ".") + filter.ColumnName;
                 }
                 sb.Append(" AND " + column + " LIKE " + value(filter, i));
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -36,6 +37,18 @@ namespace Lanlero.Tests
             Assert.Equal(1, units.PrevedKodNaId("ks"));
             Assert.Equal(2, units.PrevedKodNaId("kg"));
             Assert.Equal(2, units.PrevedKodNaId("kg"));
+        }
+
+        [Fact]
+        public void ObjectListFilteredByGridColumn()
+        {
+            Sql("CREATE TABLE Objekty (ObjId int, ObjIdMaster int, ObjTypId nvarchar(10), ObjNazev nvarchar(100), ObjPoradi int)",
+                "CREATE TABLE ObjektyTyp (ObjTypId nvarchar(10), ObjTypNazev nvarchar(50))",
+                "INSERT INTO Objekty VALUES (1, NULL, NULL, 'Kotelna', 1), (2, NULL, NULL, 'Sklad', 2)");
+
+            var list = new Objekty().NactiSeznamObjektu(new ExDataFilterCollection { new ExDataFilter { ColumnName = "ObjNazev", Value = "kot" } }, -1, null);
+
+            Assert.Equal(new object[] { 1 }, list.Rows.Cast<DataRow>().Select(r => r["ObjId"]));
         }
 
         [Fact]
