@@ -7,6 +7,7 @@ using DocumentFormat.OpenXml.Packaging;
 using Lanlero.Base.DbModels.Models;
 using Lanlero.Base.Services.FileParsers;
 using Lanlero.Base.Services.IVirtualFS;
+using Lanlero.Services;
 using Lanlero.Stubs.LanleroDb;
 using Xunit;
 using W = DocumentFormat.OpenXml.Wordprocessing;
@@ -101,6 +102,15 @@ public class FileTests
             Assert.Equal(new long?[] { 1, 2 }, file.Revisions.Value.Select(r => r.Entity.FileSize));
             file.Eradicate();
             Assert.Equal(0L, Convert.ToInt64(App.Db.ExecuteScalar("SELECT (SELECT COUNT(*) FROM [File]) + (SELECT COUNT(*) FROM FileRevision)")));
+
+            // With no [File] row left, the file service finds the attachment of that id or RecId.
+            var recId = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("CREATE TABLE Prilohy (PrilId int, PrilSoubor nvarchar(200), PrilHash nvarchar(40), RecId uniqueidentifier)");
+            App.Db.ExecuteNonQuery("INSERT INTO Prilohy VALUES (@Id, 'c.txt', @Hash, @RecId)", new DbParameter("@Id", file.FileId), new DbParameter("@Hash", App.BlobStorage.Store(new byte[] { 3 })), new DbParameter("@RecId", recId));
+            var byId = new FileService().Load(file.FileId);
+            Assert.Equal(("c.txt", FileSource.Prilohy), (byId.Name, byId.Source));
+            Assert.Equal(new byte[] { 3 }, byId.Content);
+            Assert.Equal(FileSource.Prilohy, new FileService().Load(recId).Source);
         }
         finally
         {

@@ -54,7 +54,7 @@ namespace Lanlero.Base.DbModels.Models
         private void Init()
         {
             this.Entity = new File();
-            this.Entity.ImportDataRow(_row);
+            if (_row != null) this.Entity.ImportDataRow(_row);
             this.CurrentName = this.Entity.FileName;
             this.CurrentSize = Entity.FileSize;
             this.CurrentHash = this.Entity.FileHash;
