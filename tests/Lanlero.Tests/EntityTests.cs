@@ -52,6 +52,11 @@ namespace Lanlero.Tests
             PagedList<CostElement> page = Repo.PagedList<CostElement>(filter, "CostElCode", "SELECT * FROM CostElement");
             Assert.Equal(3, page.TotalRows);
             Assert.Equal("D4", Assert.Single(page).CostElCode);
+            // A paged item is mapped as a loaded one (Repo.Map, which MsSqlFactory.MapQuery shares): a change writes its column alone.
+            App.Db.ExecuteNonQuery("UPDATE CostElement SET CostElCode='E5' WHERE CostElCode='D4'");
+            page[0].CostElName = "Fuel";
+            Assert.Equal(1, page[0].Save(false).AffectedRows);
+            Assert.Equal("E5", App.Db.ExecuteScalar("SELECT CostElCode FROM CostElement WHERE CostElName='Fuel'"));
         }
 
         /// <summary>

@@ -1,5 +1,9 @@
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using Lanlero.Stubs.LanleroDb;
 using Xunit;
 
@@ -32,5 +36,31 @@ public class TelemetryTests
         Assert.Equal("Exists", span.OperationName);
         Assert.Equal(typeof(TelemetryTests).FullName + "." + nameof(RepoCallIsTracedAsTaggedSpanOfRepoSource), span.GetTagItem("caller.method"));
         Assert.StartsWith("Lanlero.Repo.Exists (line ", (string)span.GetTagItem("stack.trace"));
+    }
+
+    [Fact]
+    public async Task SqlServerCommandIsTracedAsSpanOfSqlSourceEvenWhenItFails()
+    {
+        var stopped = new List<Activity>();
+        var sqlSource = OTELUtils.SqlActivitySource;
+        using var listener = new ActivityListener
+        {
+            ShouldListenTo = source => source == sqlSource,
+            Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllDataAndRecorded,
+            ActivityStopped = stopped.Add
+        };
+        ActivitySource.AddActivityListener(listener);
+        // No SQL Server here: the connection goes to a local port nothing listens on.
+        var port = new TcpListener(IPAddress.Loopback, 0);
+        port.Start();
+        var db = new MsSqlFactory($"Data Source=127.0.0.1,{((IPEndPoint)port.LocalEndpoint).Port};Connect Timeout=2");
+        port.Stop();
+
+        Assert.Throws<DbException>(() => db.ExecuteScalar("SELECT @A", new DbParameter("@A", 7)));
+        await Assert.ThrowsAsync<DbException>(() => db.ExecuteNonQueryAsync("DELETE FROM Agenda"));
+
+        Assert.Equal(new[] { "SQL Action ExecuteScalar", "SQL Action ExecuteNonQueryAsync" }, stopped.Select(a => a.OperationName));
+        Assert.Equal("SELECT @A", stopped[0].GetTagItem("db.query.text"));
+        Assert.Equal("7", stopped[0].GetTagItem("db.operation.parameter.@A"));
     }
 }

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Lanlero.Data.MsSql;
 
@@ -118,7 +119,7 @@ namespace Lanlero
                         table.Load(reader);
                         if (table.Rows.Count > 0)
                             foreach (DataColumn col in table.Columns) first[col.ColumnName] = table.Rows[0][col];
-                        res.Data.AddRange(new ColumnMapping<T>().Map(table.Rows.Cast<DataRow>()));
+                        res.Data.AddRange(Repo.Map<T>(table));
                     }
                     else
                         while (reader.Read())
@@ -167,10 +168,11 @@ namespace Lanlero
                 if (sqlParameters[i].Direction != ParameterDirection.Input) dbParameters[i].Value = sqlParameters[i].Value;
         }
 
-        private T Run<T>(string sql, DbParameter[] dbParameters, CommandType type, Func<SqlCommand, T> action)
+        private T Run<T>(string sql, DbParameter[] dbParameters, CommandType type, Func<SqlCommand, T> action, [CallerMemberName] string methodName = "")
         {
             dbParameters = dbParameters ?? new DbParameter[0];
             var watch = Stopwatch.StartNew();
+            using (OTELUtils.StartSQLActivity(dbParameters, sql, methodName))
             try
             {
                 using (var cmd = CreateCommand(sql, dbParameters, type, out var sqlParameters))
@@ -192,10 +194,11 @@ namespace Lanlero
             }
         }
 
-        private async Task<T> RunAsync<T>(string sql, DbParameter[] dbParameters, CommandType type, Func<SqlCommand, Task<T>> action)
+        private async Task<T> RunAsync<T>(string sql, DbParameter[] dbParameters, CommandType type, Func<SqlCommand, Task<T>> action, [CallerMemberName] string methodName = "")
         {
             dbParameters = dbParameters ?? new DbParameter[0];
             var watch = Stopwatch.StartNew();
+            using (OTELUtils.StartSQLActivity(dbParameters, sql, methodName))
             try
             {
                 using (var cmd = CreateCommand(sql, dbParameters, type, out var sqlParameters))
