@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Lanlero.Base.AppBase;
@@ -38,6 +40,18 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void ObjectListFilteredByGridColumn()
+        {
+            Sql("CREATE TABLE Objekty (ObjId int, ObjIdMaster int, ObjTypId nvarchar(10), ObjNazev nvarchar(100), ObjPoradi int)",
+                "CREATE TABLE ObjektyTyp (ObjTypId nvarchar(10), ObjTypNazev nvarchar(50))",
+                "INSERT INTO Objekty VALUES (1, NULL, NULL, 'Kotelna', 1), (2, NULL, NULL, 'Sklad', 2)");
+
+            var list = new Objekty().NactiSeznamObjektu(new ExDataFilterCollection { new ExDataFilter { ColumnName = "ObjNazev", Value = "kot" } }, -1, null);
+
+            Assert.Equal(new object[] { 1 }, list.Rows.Cast<DataRow>().Select(r => r["ObjId"]));
+        }
+
+        [Fact]
         public void SettingReadFromTableTypedThroughItsKey()
         {
             Sql("CREATE TABLE AppSettings (SettId integer PRIMARY KEY AUTOINCREMENT, SettIdParent int, SettTypeId int, SettKey nvarchar(50), SettKeyParam1 nvarchar(50), SettKeyParam2 nvarchar(50), SettKeyParam3 nvarchar(50), SettValue nvarchar(4000), UsrId int, ProfileId int, PortalSouborId int, AgendaId int, LinkId int, SiteId int, ViewId int, Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int)",
@@ -71,7 +85,7 @@ namespace Lanlero.Tests
         [Fact]
         public void TranslationFoundByTextAndSourceMeaning()
         {
-            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit DEFAULT 0, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
+            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
                 "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
                 "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save'), (3, NULL, 'cs', 'OK'), (4, 3, 'en', 'Confirm')",
                 "INSERT INTO DictionarySource VALUES (1, 'Dialog', 3)");
@@ -80,6 +94,8 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+            var list = new DictionaryService().GetDictionaryList(new ListParams<DictionaryParams> { Params = { LangA = "cs", LangB = "en" } });
+            Assert.Equal(new[] { "OK=Confirm", "Uložit=Save" }, list.Select(x => x.ExpA + "=" + x.ExpB));
         }
 
         [Fact]
@@ -141,6 +157,7 @@ namespace Lanlero.Tests
 
             Assert.Equal(181.5m, gross.Amount);
             Assert.Equal(czk, gross.Currency);
+            Assert.Equal(new Money(500m, czk), 2000d - new Money(1500m, czk));
             Assert.Equal(1, Dph.GetVatId(21m));
         }
 
