@@ -43,6 +43,27 @@ namespace Lanlero.Tests
                 new[] { new DbParameter("Min", 10) }, null, false);
             Assert.Equal(new[] { "Anchor", "Cable" }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetString("ProdName")));
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
+
+            IEnumerable<string> Names(System.Data.DataTable table, string column = "ProdName") => table.Rows.Cast<System.Data.DataRow>().Select(r => r[column].ToString());
+            System.Data.DataTable Page(string filters, string order, int take, int skip, string itemId = "", bool forceIndirect = false)
+                => ViewSqlDataProvider.GetData(new AppViewContext("products"), filters, order, take, skip, new[] { new DbParameter("Min", 10) }, null, forceIndirect, itemId: itemId);
+            // The next page starts after the last row of this one; no filter reads every row.
+            Assert.Equal(new[] { "Drill" }, Names(Page("ds.ProdPrice > @Min", "Product.ProdName", 2, 2)));
+            Assert.Equal(new[] { "Anchor", "Bolt", "Cable", "Drill" }, Names(Page(null, "Product.ProdName", 9, 0)));
+
+            // Its table bound as the primary one with a Deleted column, the view reads it as ds still: deleted rows are left out,
+            // the newest come first unless sorted, and an item is read by its id. SQL Server's catalog names the column (an object's id its name).
+            Sql("ATTACH ':memory:' AS sys");
+            Sql("CREATE TABLE sys.columns (object_id nvarchar(50), name nvarchar(50))");
+            Sql("INSERT INTO sys.columns VALUES ('Product', 'Deleted')");
+            Sql("CREATE FUNCTION OBJECT_ID(@Name nvarchar(50)) RETURNS nvarchar(50) AS RETURN (substr(@Name, instr(@Name, '.') + 1))");
+            Sql("ALTER TABLE Product ADD Deleted datetime");
+            Sql("UPDATE Product SET Deleted = CURRENT_TIMESTAMP WHERE ProdId = 4");
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'Primary'");
+            Assert.Equal(new[] { "3", "2" }, Names(Page("ds.ProdPrice > @Min", null, 9, 0), "ProdId"));
+            Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2")));
+            // Read through its data sets, a page starts after the last row of the one before too.
+            Assert.Equal(new[] { "Cable" }, Names(Page(null, "Product.ProdName", 2, 2, forceIndirect: true)));
         }
 
         static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);

@@ -42,6 +42,8 @@ namespace Lanlero.AppModel
 			}
 			columns = columns.GroupBy(col => col.Code).Select(colGroup => colGroup.First());
 			var primaryDs = view.ParentView.DataSets.Value.Where(ds => ds.BindType == BindType.Primary).FirstOrDefault();
+			// A direct view reads its table as ds.
+			var direct = view.PersonalizedView.IsDirect && !forceIndirect;
 			if (primaryDs != null)
 			{
 				var existsDeletedCol = AppColumn.ExistsColumnInSourceTable(primaryDs, "Deleted");
@@ -49,10 +51,10 @@ namespace Lanlero.AppModel
 				{
 					if (filters.IsNullOrEmpty())
 					{
-						filters = "{0}.Deleted IS NULL".FormatWith(primaryDs.TableName);
+						filters = "{0}.Deleted IS NULL".FormatWith(direct ? "ds" : primaryDs.TableName);
 					}
 					else
-						filters += " AND {0}.Deleted IS NULL".FormatWith(primaryDs.TableName);
+						filters += " AND {0}.Deleted IS NULL".FormatWith(direct ? "ds" : primaryDs.TableName);
 				}
 			}
 			if(!itemId.IsNullOrEmpty())
@@ -60,19 +62,19 @@ namespace Lanlero.AppModel
 				var primaryDataset = view.SourceView.DataSets.Value.Where(ds => ds.BindType == BindType.Primary).FirstOrDefault();
 				if (primaryDataset != null && !primaryDataset.FullPrimaryKey.IsNullOrEmpty())
 				{
-					filters += " AND {0} = @ItemId".FormatWith(primaryDataset.FullPrimaryKey);
+					filters += " AND {0} = @ItemId".FormatWith(direct ? "ds." + view.PersonalizedView.TablePK : primaryDataset.FullPrimaryKey);
 					var itemIdParams = new List<DbParameter>();
 					itemIdParams.Add(new DbParameter("@ItemId", itemId));
 					dbParams = dbParams.Concat(itemIdParams);
 				}
 			}
-			if (view.PersonalizedView.IsDirect && !forceIndirect)
+			if (filters.IsNullOrEmpty()) filters = "1=1";
+			if (direct)
 			{
 				return GetDataFromDirectView(view, columns, tables, filters, order, take, skip, dbParams, selectedItems);
 			}
 			else
 			{
-				if (filters.IsNullOrEmpty()) filters = "1=1";
 				return GetDataFromIndirectView(view, columns, tables, filters, order, take, skip, dbParams, selectedItems, queryString);
 			}
 		}
@@ -93,7 +95,7 @@ namespace Lanlero.AppModel
 				order = "ds." + orderFragments.Skip(1).JoinToString(".");
             }
 
-			string pagingClause = "WHERE RowId BETWEEN " + skip + " AND " + (skip + take);
+			string pagingClause = "WHERE RowId BETWEEN " + (skip + 1) + " AND " + (skip + take);
 			if (selectedItems != null && selectedItems.Any())
 				pagingClause = string.Empty;
 
@@ -101,7 +103,7 @@ namespace Lanlero.AppModel
 			if (order == null || order.ToUpper().Replace("DESC","").Replace("ASC","").Trim().IsNullOrEmpty())
             {
 				order = null;
-				tableAlias = view.SourceView.DataSets.Value.Where(ds => ds.BindType == BindType.Primary).FirstOrDefault().FullPrimaryKey;
+				tableAlias = "ds." + tablePK;
             }
 				
 			return App.Db.GetDataTable(@"WITH MyPaging AS
@@ -117,7 +119,7 @@ namespace Lanlero.AppModel
 
 		private static System.Data.DataTable GetDataFromIndirectView(AppViewContext view, IEnumerable<AppColumn> columns, IEnumerable<TableBindingContext> tables, string filters, string order, int take, int skip, IEnumerable<DbParameter> dbParams, IEnumerable<int> selectedItems = null, NameValueCollection queryString = null)
 		{
-			string pagingClause = "WHERE RowId BETWEEN " + skip + " AND " + (skip + take);
+			string pagingClause = "WHERE RowId BETWEEN " + (skip + 1) + " AND " + (skip + take);
 			if (selectedItems != null && selectedItems.Any())
 				pagingClause = string.Empty;
 
