@@ -36,7 +36,7 @@ namespace Lanlero
             var fixedDays = new[] { "1.1", "1.5", "8.5", "5.7", "6.7", "28.9", "28.10", "17.11", "24.12", "25.12", "26.12" };
             if (fixedDays.Contains(date.Day + "." + date.Month)) return true;
             // Easter Sunday (anonymous Gregorian algorithm); Good Friday and Easter Monday are holidays.
-            int y = date.Year, a = y % 19, b = y / 100, c = y % 100, h = (19 * a + b - b / 4 - (b - (8 * b + 13) / 25) + 15) % 30;
+            int y = date.Year, a = y % 19, b = y / 100, c = y % 100, h = (19 * a + b - b / 4 - (8 * b + 13) / 25 + 15) % 30;
             int l = (32 + 2 * (b % 4) + 2 * (c / 4) - h - c % 4) % 7, m = (a + 11 * h + 19 * l) / 433;
             var easter = new DateTime(y, (h + l - 7 * m + 90) / 25, (h + l - 7 * m + 33 * ((h + l - 7 * m + 90) / 25) + 19) % 32);
             return date.Date == easter.AddDays(-2) || date.Date == easter.AddDays(1);

@@ -22,7 +22,7 @@ namespace Lanlero.Tests
         [Fact]
         public void View_ColumnsAndDataPage()
         {
-            Sql("CREATE TABLE AppView (ViewId int PRIMARY KEY, ViewCode nvarchar(50), ViewName nvarchar(50), ViewIdParent int, PerId int, ViewPersonalizable bit, ViewTableSchema nvarchar(50), ViewTableName nvarchar(50), ViewTablePK nvarchar(50), ViewTableIsView bit, ViewSortBy nvarchar(50), ColIdCustomParam int)");
+            Sql("CREATE TABLE AppView (ViewId integer PRIMARY KEY, ViewCode nvarchar(50), ViewName nvarchar(50), ViewIdParent int, PerId int, ViewPersonalizable bit, ViewTableSchema nvarchar(50), ViewTableName nvarchar(50), ViewTablePK nvarchar(50), ViewTableIsView bit, ViewSortBy nvarchar(50), ColIdCustomParam int)");
             Sql("CREATE TABLE AppDataSet (DsId int PRIMARY KEY, DsTableSchema nvarchar(50), DsTableName nvarchar(50), DsTablePK nvarchar(50))");
             Sql("CREATE TABLE AppViewBinding (ViewId int, DsId int, ViewBindType nvarchar(20), DsIdRel int, ColIdRel int, ViewBindTable nvarchar(50))");
             Sql("CREATE TABLE AppDataColumn (ColId int PRIMARY KEY, DsId int, ColCode nvarchar(50), ColName nvarchar(50), ColIdParent int)");
@@ -50,6 +50,10 @@ namespace Lanlero.Tests
             // The next page starts after the last row of this one; no filter reads every row.
             Assert.Equal(new[] { "Drill" }, Names(Page("ds.ProdPrice > @Min", "Product.ProdName", 2, 2)));
             Assert.Equal(new[] { "Anchor", "Bolt", "Cable", "Drill" }, Names(Page(null, "Product.ProdName", 9, 0)));
+            // A personalizable view is read through the user's copy, made on first use, of the view and its table.
+            Sql("UPDATE AppView SET ViewPersonalizable = 1");
+            Assert.Equal(new[] { "Anchor", "Bolt" }, Names(Page(null, "Product.ProdName", 2, 0)));
+            Sql("UPDATE AppView SET ViewPersonalizable = 0");
 
             // Its table bound as the primary one with a Deleted column, the view reads it as ds still: deleted rows are left out,
             // the newest come first unless sorted, and an item is read by its id. SQL Server's catalog names the column (an object's id its name).
@@ -105,6 +109,9 @@ namespace Lanlero.Tests
             // Thursday 24 Dec is a holiday: the holiday rule keeps it closed.
             Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 24, 9, 0, 0), 1, 7));
             Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 17, 9, 0, 0), 1, 7));
+            // Easter Monday 2026 is 6 April; 30 March is a working Monday.
+            Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 4, 6, 9, 0, 0), 1, 7));
+            Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 3, 30, 9, 0, 0), 1, 7));
         }
 
         [Fact]

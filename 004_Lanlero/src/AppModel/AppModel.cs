@@ -122,8 +122,8 @@ namespace Lanlero.AppModel
 			if (!IsPersonalizable) return this;
 			var existing = GetPersonalization();
 			if (existing != null) return existing;
-			var newId = Convert.ToInt32(DbFactory.Instance.ExecuteScalar(@"INSERT INTO AppView (ViewCode, ViewName, ViewIdParent, PerId, ViewSortBy)
-				VALUES (@Code, @Name, @ViewId, @PerId, @SortBy); SELECT SCOPE_IDENTITY();",
+			var newId = Convert.ToInt32(DbFactory.Instance.ExecuteScalar(@"INSERT INTO AppView (ViewCode, ViewName, ViewIdParent, PerId, ViewSortBy, ViewTableSchema, ViewTableName, ViewTablePK, ViewTableIsView)
+				SELECT @Code, @Name, @ViewId, @PerId, @SortBy, ViewTableSchema, ViewTableName, ViewTablePK, ViewTableIsView FROM AppView WHERE ViewId=@ViewId; SELECT SCOPE_IDENTITY();",
 				new DbParameter("Code", Code + "_" + App.User.PerId), new DbParameter("Name", Name), new DbParameter("ViewId", ViewId),
 				new DbParameter("PerId", App.User.PerId), new DbParameter("SortBy", (object)SortBy ?? DBNull.Value)));
 			DbFactory.Instance.ExecuteNonQuery(@"INSERT INTO AppViewColumn (ViewId, ColId, ViewColIdParent, ViewColOrder, ViewColVisible, ViewColWidth)
