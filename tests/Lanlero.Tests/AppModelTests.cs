@@ -73,6 +73,17 @@ namespace Lanlero.Tests
         static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);
 
         [Fact]
+        public void SetRegexpAction_AsJsonForTextBox()
+        {
+            Sql("CREATE TABLE AppControl (CtlId int PRIMARY KEY, CtlTypeId int, ListId int, CtlRegexp nvarchar(50))");
+            Sql("INSERT INTO AppControl VALUES (40, 10, NULL, NULL)"); // a text box
+
+            var json = new SetRegexpAction(new AppAction(ActionType.SetRegexp, 40, new[] { @"^\d{3} ?\d{2}$" })).ToJson();
+            Assert.Equal(new object[] { "SetRegexp", 40 }, new[] { Prop(json, "type"), Prop(json, "id") });
+            Assert.Equal(new[] { @"^\d{3} ?\d{2}$" }, (IEnumerable<string>)Prop(json, "regexp"));
+        }
+
+        [Fact]
         public void Dashboard_WidgetsForPerson()
         {
             Sql("CREATE TABLE PortalDashboard (DashId int PRIMARY KEY, DashName nvarchar(50))");

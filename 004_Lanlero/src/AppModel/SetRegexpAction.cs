@@ -60,8 +60,6 @@ namespace Lanlero.AppModel
         /// <returns></returns>
         public override Object ToJson()
         {
-            var targetcntrl = new AppControl(BaseAction.TargetCtlId, true).List.Value;
-
             return new { type = "SetRegexp", id = BaseAction.TargetCtlId, regexp = BaseAction.TargetValue };
         }
     }
