@@ -135,6 +135,32 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void ParallelSolvers_RecordSolversRefillSolverCurrent()
+        {
+            var recId = Guid.NewGuid();
+            CreateTables(recId);
+            CreateTargetTables();
+            Guid anna = Guid.NewGuid(), bob = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                "CREATE TABLE Solver (RecId uniqueidentifier, SubjId uniqueidentifier)",
+                "CREATE TABLE SolverCurrent (RecId uniqueidentifier, SubjId uniqueidentifier)",
+                "INSERT INTO Solver VALUES (@RecId, @Anna), (@RecId, @Bob)",
+                "INSERT INTO SolverCurrent VALUES (@RecId, @Old)",
+                "INSERT INTO WorkflowTarget VALUES ('RecordSolver', 'Record solvers', 1, 1)",
+                "INSERT INTO WorkflowTransitionTarget (WfTransTargetId, StavPoradiId, WfTargetId) VALUES (1, 1, 'RecordSolver')",
+                "CREATE PROCEDURE S_Workflow_AfterSolverInitialize @RecId uniqueidentifier, @DokStavId int AS SELECT 1 WHERE 0",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@RecId", recId), new DbParameter("@Anna", anna), new DbParameter("@Bob", bob), new DbParameter("@Old", Guid.NewGuid()));
+
+            // A record with several solvers: its target names none, it refills the record's current solvers.
+            Workflow.ParallelWorkflowService.Inititialize(1, recId, 1, null);
+
+            var current = App.Db.GetDataTable("SELECT SubjId FROM SolverCurrent WHERE RecId = @RecId", new DbParameter("@RecId", recId)).Rows;
+            Assert.Equal(new[] { anna, bob }.OrderBy(g => g), current.Cast<System.Data.DataRow>().Select(r => (Guid)r["SubjId"]).OrderBy(g => g));
+        }
+
+        [Fact]
         public void GetSolverList_ActionSolversFromTargetEvaluator()
         {
             var recId = Guid.NewGuid();

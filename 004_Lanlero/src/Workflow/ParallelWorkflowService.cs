@@ -27,7 +27,8 @@ namespace Lanlero.Workflow
         public static void Inititialize(int dokStavId, Guid recId, int stateId, IEnumerable<Guid> subjIdSolverList)
         {
             // 1.akce pro dany stav
-            var stateActionList = GetActionSolverListInternal(recId, stateId);
+            var sqlScriptList = new List<string>();
+            var stateActionList = GetActionSolverListInternal(recId, stateId, sqlScriptList);
             DocStavPoradi stavPoradi = null;
             // Without any evaluated action, the first matching transition rule is still taken so
             // that solvers chosen in the form can get branches of their own.
@@ -116,6 +117,8 @@ namespace Lanlero.Workflow
                 parentActionId = wfData.WfDataId;
                 oldBranchId = stateAction.BranchId;
             }
+            // The targets' scripts (a record's solvers refilling SolverCurrent) run once the solvers are saved.
+            sqlScriptList.ForEach(sql => App.Db.ExecuteNonQuery(sql));
 
             var updatedModel = App.Db.SPGetDataRows("S_Workflow_AfterSolverInitialize", new DbParameter("@RecId", recId), new DbParameter("@DokStavId", dokStavId)).FirstOrDefault();
             // The procedure may return a different DokStavId; when it returns no row or null, the
@@ -138,7 +141,7 @@ namespace Lanlero.Workflow
         /// <param name="stateId">Dokument stav</param>
         public static List<ActionSolverModel> GetActionSolverList(Guid recId, int stateId)
         {
-            return GetActionSolverListInternal(recId, stateId);
+            return GetActionSolverListInternal(recId, stateId, new List<string>());
         }
 
         private static List<int> GetStavPoradiIdList(Guid recId, int stateId)
@@ -189,7 +192,7 @@ namespace Lanlero.Workflow
             return stateActiveList;
         }
 
-        private static List<ActionSolverModel> GetActionSolverListInternal(Guid recId, int stateId)
+        private static List<ActionSolverModel> GetActionSolverListInternal(Guid recId, int stateId, List<string> sqlScriptList)
         {
             var stateActionList = new List<ActionSolverModel>();
             var record = Record.GetRecord(recId);
@@ -225,7 +228,6 @@ namespace Lanlero.Workflow
                 // Conditions stay a lazy query and are filtered in memory for each node.
                 conditionList = Repo.SqlMany<WorkflowCondition>(query);
 
-                var sqlScriptList = new List<string>();
                 var branchId = Guid.Empty;
 
                 // 2.vyhodnoceni akci, jen prvni uzel - transkripcni bez parenta
@@ -265,6 +267,7 @@ namespace Lanlero.Workflow
                         var targetEvalModel = GetTargetModel(transTargetId, transTargetData, transition.RecIdData ?? Guid.Empty, recId, module, model, stateId);
                         if (targetEvalModel != null)
                         {
+                            sqlScriptList.AddRange(targetEvalModel.SqlScriptList);
                             var subjIdList = new List<Guid>();
                             // Uzel je parent
                             if (!transition.WfTransTargetIdParent.HasValue && !stateActionTargetList.Any(t => t.WfTransTargetIdParent == transition.WfTransTargetId))
@@ -306,8 +309,6 @@ namespace Lanlero.Workflow
 
                                     // pridani akce
                                     stateActionList.Add(cloneStateActionTarget);
-                                    // The collected scripts are not used further in this method.
-                                    sqlScriptList.AddRange(targetEvalModel.SqlScriptList);
                                 }
 
                             }
