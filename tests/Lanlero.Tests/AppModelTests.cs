@@ -22,7 +22,7 @@ namespace Lanlero.Tests
         [Fact]
         public void View_ColumnsAndDataPage()
         {
-            Sql("CREATE TABLE AppView (ViewId int PRIMARY KEY, ViewCode nvarchar(50), ViewName nvarchar(50), ViewIdParent int, PerId int, ViewPersonalizable bit, ViewTableSchema nvarchar(50), ViewTableName nvarchar(50), ViewTablePK nvarchar(50), ViewTableIsView bit, ViewSortBy nvarchar(50), ColIdCustomParam int)");
+            Sql("CREATE TABLE AppView (ViewId integer PRIMARY KEY, ViewCode nvarchar(50), ViewName nvarchar(50), ViewIdParent int, PerId int, ViewPersonalizable bit, ViewTableSchema nvarchar(50), ViewTableName nvarchar(50), ViewTablePK nvarchar(50), ViewTableIsView bit, ViewSortBy nvarchar(50), ColIdCustomParam int)");
             Sql("CREATE TABLE AppDataSet (DsId int PRIMARY KEY, DsTableSchema nvarchar(50), DsTableName nvarchar(50), DsTablePK nvarchar(50))");
             Sql("CREATE TABLE AppViewBinding (ViewId int, DsId int, ViewBindType nvarchar(20), DsIdRel int, ColIdRel int, ViewBindTable nvarchar(50))");
             Sql("CREATE TABLE AppDataColumn (ColId int PRIMARY KEY, DsId int, ColCode nvarchar(50), ColName nvarchar(50), ColIdParent int)");
@@ -43,9 +43,45 @@ namespace Lanlero.Tests
                 new[] { new DbParameter("Min", 10) }, null, false);
             Assert.Equal(new[] { "Anchor", "Cable" }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetString("ProdName")));
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
+
+            IEnumerable<string> Names(System.Data.DataTable table, string column = "ProdName") => table.Rows.Cast<System.Data.DataRow>().Select(r => r[column].ToString());
+            System.Data.DataTable Page(string filters, string order, int take, int skip, string itemId = "", bool forceIndirect = false)
+                => ViewSqlDataProvider.GetData(new AppViewContext("products"), filters, order, take, skip, new[] { new DbParameter("Min", 10) }, null, forceIndirect, itemId: itemId);
+            // The next page starts after the last row of this one; no filter reads every row.
+            Assert.Equal(new[] { "Drill" }, Names(Page("ds.ProdPrice > @Min", "Product.ProdName", 2, 2)));
+            Assert.Equal(new[] { "Anchor", "Bolt", "Cable", "Drill" }, Names(Page(null, "Product.ProdName", 9, 0)));
+            // A personalizable view is read through the user's copy, made on first use, of the view and its table.
+            Sql("UPDATE AppView SET ViewPersonalizable = 1");
+            Assert.Equal(new[] { "Anchor", "Bolt" }, Names(Page(null, "Product.ProdName", 2, 0)));
+            Sql("UPDATE AppView SET ViewPersonalizable = 0");
+
+            // Its table bound as the primary one with a Deleted column, the view reads it as ds still: deleted rows are left out,
+            // the newest come first unless sorted, and an item is read by its id. SQL Server's catalog names the column (an object's id its name).
+            Sql("ATTACH ':memory:' AS sys");
+            Sql("CREATE TABLE sys.columns (object_id nvarchar(50), name nvarchar(50))");
+            Sql("INSERT INTO sys.columns VALUES ('Product', 'Deleted')");
+            Sql("CREATE FUNCTION OBJECT_ID(@Name nvarchar(50)) RETURNS nvarchar(50) AS RETURN (substr(@Name, instr(@Name, '.') + 1))");
+            Sql("ALTER TABLE Product ADD Deleted datetime");
+            Sql("UPDATE Product SET Deleted = CURRENT_TIMESTAMP WHERE ProdId = 4");
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'Primary'");
+            Assert.Equal(new[] { "3", "2" }, Names(Page("ds.ProdPrice > @Min", null, 9, 0), "ProdId"));
+            Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2")));
+            // Read through its data sets, a page starts after the last row of the one before too.
+            Assert.Equal(new[] { "Cable" }, Names(Page(null, "Product.ProdName", 2, 2, forceIndirect: true)));
         }
 
         static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);
+
+        [Fact]
+        public void SetRegexpAction_AsJsonForTextBox()
+        {
+            Sql("CREATE TABLE AppControl (CtlId int PRIMARY KEY, CtlTypeId int, ListId int, CtlRegexp nvarchar(50))");
+            Sql("INSERT INTO AppControl VALUES (40, 10, NULL, NULL)"); // a text box
+
+            var json = new SetRegexpAction(new AppAction(ActionType.SetRegexp, 40, new[] { @"^\d{3} ?\d{2}$" })).ToJson();
+            Assert.Equal(new object[] { "SetRegexp", 40 }, new[] { Prop(json, "type"), Prop(json, "id") });
+            Assert.Equal(new[] { @"^\d{3} ?\d{2}$" }, (IEnumerable<string>)Prop(json, "regexp"));
+        }
 
         [Fact]
         public void Dashboard_WidgetsForPerson()
@@ -84,6 +120,9 @@ namespace Lanlero.Tests
             // Thursday 24 Dec is a holiday: the holiday rule keeps it closed.
             Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 24, 9, 0, 0), 1, 7));
             Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 17, 9, 0, 0), 1, 7));
+            // Easter Monday 2026 is 6 April; 30 March is a working Monday.
+            Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 4, 6, 9, 0, 0), 1, 7));
+            Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 3, 30, 9, 0, 0), 1, 7));
         }
 
         [Fact]
