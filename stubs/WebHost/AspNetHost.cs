@@ -51,6 +51,7 @@ public class AspNetHost : MarshalByRefObject
         public override string GetHttpVerbName() => _method;
         public override string GetHttpVersion() => "HTTP/1.1";
         public override int GetLocalPort() => _port;
+        public override string GetServerName() => GetKnownRequestHeader(HeaderHost) is string host ? new Uri("http://" + host).Host : base.GetServerName();
         public override string GetKnownRequestHeader(int index) => GetUnknownRequestHeader(GetKnownRequestHeaderName(index));
         public override string GetUnknownRequestHeader(string name) => _headers.FirstOrDefault(h => string.Equals(h[0], name, StringComparison.OrdinalIgnoreCase))?[1];
         public override string[][] GetUnknownRequestHeaders() => _headers.Where(h => GetKnownRequestHeaderIndex(h[0]) < 0).ToArray();
