@@ -45,9 +45,9 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// A web root with 004_Lanlero/web's web.config and bin, this assembly and the templates the
-        /// build ships. bin links to the native SQLite this AppDomain loaded: Mono fails calls into
-        /// a second copy of the library in one process.
+        /// A web root with 004_Lanlero/web's web.config, bin and report templates (put there by the
+        /// build), and this assembly. bin links to the native SQLite this AppDomain loaded: Mono
+        /// fails calls into a second copy of the library in one process.
         /// </summary>
         private static ExcelHost StartHost()
         {
@@ -58,7 +58,9 @@ namespace Lanlero.Tests
             if (Directory.Exists(root)) Directory.Delete(root, true);
             Directory.CreateDirectory(Path.Combine(root, "bin"));
             File.Copy(Path.Combine(web, "web.config"), Path.Combine(root, "web.config"));
-            symlink(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "reports"), Path.Combine(root, "reports"));
+            Directory.CreateDirectory(Path.Combine(root, "reports", "templates"));
+            foreach (var file in Directory.GetFiles(Path.Combine(web, "reports", "templates")))
+                File.Copy(file, Path.Combine(root, "reports", "templates", Path.GetFileName(file)));
             var sqlite = Path.Combine(Path.GetDirectoryName(typeof(SQLitePCL.SQLite3Provider_e_sqlite3).Assembly.Location), "libe_sqlite3.so");
             foreach (var file in Directory.GetFiles(Path.Combine(web, "bin"), "*.dll").Concat(Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "xunit.*.dll")).Concat(new[] { typeof(ExcelHost).Assembly.Location, sqlite }))
                 symlink(file, Path.Combine(root, "bin", Path.GetFileName(file)));

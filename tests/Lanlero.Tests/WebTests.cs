@@ -19,7 +19,7 @@ using Xunit;
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// Web endpoints (jobs 19, 20) in the ASP.NET runtime as 004_Lanlero/web configures it, and the
+    /// Web endpoints (jobs 11, 19, 20) in the ASP.NET runtime as 004_Lanlero/web configures it, and the
     /// Web API plumbing (job 36): a JSON PATCH body read into a Delta by DeltaContractResolver and
     /// applied by CrudService.Patch.
     /// </summary>
@@ -102,6 +102,8 @@ namespace Lanlero.Tests
             public string Token(string tenant) => new JwtService().CreateToken(-1, 60, false, new Dictionary<JwtService.ClaimType, object> { { JwtService.ClaimType.tenantid, tenant } });
 
             public string TenantOf(string token) => JwtService.VerifyToken(token).IsVerified ? JwtService.VerifyToken(token).GetTenantId() : null;
+
+            public string Files() => App.Directories.Files;
         }
 
         /// <summary>
@@ -129,7 +131,8 @@ namespace Lanlero.Tests
             // No stand-in database in this AppDomain: the bin's copy of the native SQLite would be a second one in the process, which fails.
             config.Descendants("appSettings").Elements("add").Single(e => (string)e.Attribute("key") == "StandInDbFile").SetAttributeValue("value", "");
             config.Save(Path.Combine(root, "web.config"));
-            return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root);
+            // The physical path ends with a separator, as xsp4 gives it.
+            return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root + "/");
         }
 
         /// <summary>
@@ -147,6 +150,16 @@ namespace Lanlero.Tests
             Assert.StartsWith("X-TenantToken=", hello[1]);
             Assert.Contains("SameSite=Strict", hello[1]);
             Assert.Equal(tenant, host.TenantOf(hello[1].Split(';')[0].Substring("X-TenantToken=".Length)));
+        }
+
+        /// <summary>
+        /// The web root's configuration (job 11): outside a request App.Directories.Files is the
+        /// web root's Files folder.
+        /// </summary>
+        [Fact]
+        public void FilesFolderOfTheWebRootOutsideARequest()
+        {
+            Assert.EndsWith("lanlero-web-test/Files\\", StartMultitenantHost().Files());
         }
 
         /// <summary>
