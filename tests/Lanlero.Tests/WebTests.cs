@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
 using System.Web;
 using System.Web.Hosting;
 using System.Xml.Linq;
@@ -12,16 +17,15 @@ using Lanlero.Base.CrudApi;
 using Lanlero.Base.Filters;
 using Lanlero.Base.Models;
 using Lanlero.Stubs.LanleroDb;
-using Lanlero.Web.Handlers;
 using Newtonsoft.Json;
 using Xunit;
 
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// Web endpoints (jobs 11, 19, 20) in the ASP.NET runtime as 004_Lanlero/web configures it, and the
-    /// Web API plumbing (job 36): a JSON PATCH body read into a Delta by DeltaContractResolver and
-    /// applied by CrudService.Patch.
+    /// Web endpoints (jobs 11, 19, 20) in the ASP.NET runtime and in the stand-in host, as
+    /// 004_Lanlero/web configures them, and the Web API plumbing (job 36): a JSON PATCH body read
+    /// into a Delta by DeltaContractResolver and applied by CrudService.Patch.
     /// </summary>
     [Collection("App.MockDb")]
     public class WebTests
@@ -163,27 +167,63 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// The report handler's archive labels: one page per folder of the stand-in database.
+        /// 004_Lanlero/web as the build leaves it (web.config, bin, report templates, otel-config.yaml)
+        /// in a temp folder, with these statements run on its stand-in database (lanlero.sqlite),
+        /// served by the stand-in host's exe (stubs/WebHost) on a free port.
+        /// </summary>
+        private static Process StartWebHost(string root, bool multitenant, out int port, params string[] sql)
+        {
+            var source = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
+            source = Path.Combine(source, "004_Lanlero", "web");
+            if (Directory.Exists(root)) Directory.Delete(root, true);
+            foreach (var file in Directory.GetFiles(source).Concat(Directory.GetFiles(Path.Combine(source, "bin"))).Concat(Directory.GetFiles(Path.Combine(source, "reports", "templates"))).Where(f => !f.EndsWith(".sqlite")))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(root + file.Substring(source.Length)));
+                File.Copy(file, root + file.Substring(source.Length));
+            }
+            var config = XDocument.Load(Path.Combine(root, "web.config"));
+            config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", multitenant ? "true" : "false");
+            config.Save(Path.Combine(root, "web.config"));
+            var db = new SqliteDbFactory("Data Source=" + Path.Combine(root, "lanlero.sqlite"));
+            foreach (var statement in sql) db.ExecuteNonQuery(statement);
+
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var host = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lanlero.Stubs.WebHost.exe")}\" --root \"{root}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            host.StandardOutput.ReadLine();
+            return host;
+        }
+
+        /// <summary>
+        /// The report handler's archive labels, asked of the stand-in host at localhost: a plain
+        /// PDF body with one page per folder of the stand-in database and the Czech names whole;
+        /// OTELUtils finds otel-config.yaml in the web root, so the request logs no exception.
         /// </summary>
         [Fact]
         public void ArchiveLabelsOnePagePerFolder()
         {
-            App.MockDb = new SqliteDbFactory();
+            var root = Path.Combine(Path.GetTempPath(), "lanlero-webhost-labels");
+            using var host = StartWebHost(root, false, out var port,
+                "CREATE TABLE ArchivSlozka (ArchSlId integer PRIMARY KEY, ArchSlKod nvarchar(20), ArchSlNazev nvarchar(100))",
+                "INSERT INTO ArchivSlozka VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Účetní doklady – přijaté')");
             try
             {
-                App.Db.ExecuteNonQuery("CREATE TABLE ArchivSlozka (ArchSlId integer PRIMARY KEY, ArchSlKod nvarchar(20), ArchSlNazev nvarchar(100))");
-                App.Db.ExecuteNonQuery("INSERT INTO ArchivSlozka VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Faktury 2024')");
+                var labels = new HttpClient().GetByteArrayAsync($"http://localhost:{port}/GetReport.ashx?type=archibox-stitek-multiple&key=1,2").Result;
 
-                var labels = new ArchiboxFactory().GetStitek(new ReportOptionsOld { Key = "1,2" }, new List<int> { 1, 2 });
-                using (var pdf = UglyToad.PdfPig.PdfDocument.Open(labels.ReportContent))
+                Assert.Equal("%PDF", Encoding.ASCII.GetString(labels, 0, 4));
+                using (var pdf = UglyToad.PdfPig.PdfDocument.Open(labels))
                 {
                     Assert.Equal(2, pdf.NumberOfPages);
-                    Assert.Contains("A-02", pdf.GetPage(2).Text);
+                    Assert.Contains("Účetní doklady – přijaté", pdf.GetPage(2).Text);
                 }
+                Assert.False(File.Exists(Path.Combine(root, "Temp", "exception.log")));
             }
             finally
             {
-                App.MockDb = null;
+                host.Kill();
             }
         }
     }

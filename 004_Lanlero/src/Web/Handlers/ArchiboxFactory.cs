@@ -31,8 +31,8 @@ namespace Lanlero.Web.Handlers
                         throw new InternalException($"Entita ArchivSlozka {id} nebyla nalezena");
 
                     doc.NewPage();
-                    doc.Add(new Paragraph(slozka.ArchSlKod, FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 28)));
-                    doc.Add(new Paragraph(slozka.ArchSlNazev, FontFactory.GetFont(FontFactory.HELVETICA, 14)));
+                    doc.Add(new Paragraph(slozka.ArchSlKod, FontFactory.GetFont(FontFactory.HELVETICA_BOLD, BaseFont.CP1250, 28)));
+                    doc.Add(new Paragraph(slozka.ArchSlNazev, FontFactory.GetFont(FontFactory.HELVETICA, BaseFont.CP1250, 14)));
                 }
                 doc.Close();
 
