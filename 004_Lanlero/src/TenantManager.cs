@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Runtime.Remoting.Messaging;
 using System.Web;
-using Lanlero.Data.MsSql;
 using Lanlero.Entities;
 using Lanlero.Entities.Core;
 using Lanlero.Mapping;
@@ -22,6 +20,7 @@ namespace Lanlero
         private static readonly Cache<string, TenantSettings> _tenants = new Cache<string, TenantSettings>();
         private static readonly Cache<string, string> _domainTenantCache = new Cache<string, string>();
         private const string TenantIdKey = "TenantId";
+        [ThreadStatic] private static bool _registering;
 
         public static string ConnectionString
         {
@@ -158,7 +157,15 @@ namespace Lanlero
 
             if (TenantId.IsNullOrEmpty()) return;
 
-            if (GetInstance(TenantId, null) is not Instance instance)
+            // A failed Instance query is logged, and the log reads InstanceName, which comes back
+            // here: that inner call leaves the tenant unregistered instead of querying again.
+            if (_registering) return;
+            Instance instance;
+            _registering = true;
+            try { instance = GetInstance(TenantId, null); }
+            finally { _registering = false; }
+
+            if (instance == null)
                 throw new ConfigurationException($"Tenant {TenantId} was not found");
 
             // A trailing backslash is added so that root "D:\\data" with code "abc" yields
@@ -281,35 +288,21 @@ namespace Lanlero
         }
 
         /// <summary>
-        /// Always reads from the "Lanlero.Intranet" connection, not the tenant's own one. A failed
-        /// query is logged and swallowed, leaving the table empty, so the caller gets default(T).
+        /// Always reads from the "Lanlero.Intranet" connection (App.MockDb when set), not the
+        /// tenant's own one. A failed query is logged and swallowed, leaving the table empty, so
+        /// the caller gets default(T).
         /// </summary>
         private static T SqlSingle<T>(string sql, params DbParameter[] dbParameters)
         {
             System.Data.DataTable table = new();
             var connectionString = App.Configuration.DatabaseConnections["Lanlero.Intranet"].ConnectionString;
-            using SqlConnection con = new(connectionString);
-            using (SqlCommand cmd = new(sql, con))
+            try
             {
-                cmd.CommandTimeout = 300;
-                if (dbParameters != null && dbParameters.Length > 0)
-                    cmd.Parameters.AddRange(dbParameters.ToSqlParameters());
-                using SqlDataAdapter sda = new(cmd);
-                try
-                {
-                    sda.Fill(table);
-                }
-                catch (Exception e)
-                {
-                    Log.Exception(e);
-                }
-                finally
-                {
-                    if (con.State != System.Data.ConnectionState.Closed)
-                    {
-                        con.Close();
-                    }
-                }
+                table = DbFactory.GetFactory(DbFactory.ProviderName.SqlClient, connectionString).GetDataTable(sql, dbParameters);
+            }
+            catch (Exception e)
+            {
+                Log.Exception(e);
             }
 
             return Map<T>(table.AsEnumerable().FirstOrDefault());

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IdentityModel.Tokens.Jwt;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -220,6 +221,37 @@ namespace Lanlero.Tests
                     Assert.Contains("Účetní doklady – přijaté", pdf.GetPage(2).Text);
                 }
                 Assert.False(File.Exists(Path.Combine(root, "Temp", "exception.log")));
+            }
+            finally
+            {
+                host.Kill();
+            }
+        }
+
+        /// <summary>
+        /// Multitenant in the stand-in host (job 19): a host registered in the stand-in database's
+        /// Instance table gets its tenant's token cookie, an unknown host the lookup's own error;
+        /// when the Instance query fails, a call with that cookie ends in "Tenant … was not found".
+        /// </summary>
+        [Fact]
+        public void TenantOfHostFromStandInDatabase()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "lanlero-webhost-tenant");
+            var uid = Guid.NewGuid().ToString();
+            using var host = StartWebHost(root, true, out var port,
+                "CREATE TABLE Instance (Id integer PRIMARY KEY, Uid uniqueidentifier, Hostname nvarchar(50), IsCompleted bit, Deleted bit)",
+                $"INSERT INTO Instance (Uid, Hostname, IsCompleted) VALUES ('{uid}', 'localhost', 1)");
+            try
+            {
+                var client = new HttpClient(new HttpClientHandler { UseCookies = false });
+                var cookie = client.GetAsync($"http://localhost:{port}/WsTest.asmx/HelloWorld").Result.Headers.GetValues("Set-Cookie").Single().Split(';')[0];
+                Assert.Equal(uid, new JwtSecurityTokenHandler().ReadJwtToken(cookie.Substring("X-TenantToken=".Length)).Claims.Single(c => c.Type == "tenantid").Value);
+                Assert.Contains("Tenant with hostname - 127.0.0.1 is not registred", client.GetAsync($"http://127.0.0.1:{port}/WsTest.asmx/HelloWorld").Result.Content.ReadAsStringAsync().Result);
+
+                new SqliteDbFactory("Data Source=" + Path.Combine(root, "lanlero.sqlite")).ExecuteNonQuery("ALTER TABLE Instance RENAME TO InstanceGone");
+                var request = new HttpRequestMessage(HttpMethod.Get, $"http://localhost:{port}/WsAttachment.asmx/GetFile?filePath=a.txt");
+                request.Headers.Add("Cookie", cookie);
+                Assert.Contains($"Tenant {uid} was not found", client.SendAsync(request).Result.Content.ReadAsStringAsync().Result);
             }
             finally
             {
