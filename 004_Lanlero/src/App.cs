@@ -540,8 +540,9 @@ namespace Lanlero
 					else
 						if ((attachmentsRootDir.StartsWith(@"~\") || !attachmentsRootDir.Contains(":")) && !attachmentsRootDir.StartsWith(@"\\"))
 						{
+							// MapPath is given the virtual path with "/", which Mono's System.Web needs (IIS takes either).
 							if (System.Web.HttpContext.Current != null)
-								attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir);
+								attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir.Replace(@"\", "/"));
 							else
 								attachmentsRootDir = AppRootDirectory + attachmentsRootDir.Substring(2);
 						}
@@ -569,7 +570,7 @@ namespace Lanlero
 						if ((attachmentsRootDir.StartsWith(@"~\") || !attachmentsRootDir.Contains(":")) && !attachmentsRootDir.StartsWith(@"\\"))
 					{
 						if (System.Web.HttpContext.Current != null)
-							attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir);
+							attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir.Replace(@"\", "/"));
 						else
 							attachmentsRootDir = AppRootDirectory + attachmentsRootDir.Substring(2);
 					}

@@ -108,7 +108,13 @@ namespace Lanlero.Tests
 
             public string TenantOf(string token) => JwtService.VerifyToken(token).IsVerified ? JwtService.VerifyToken(token).GetTenantId() : null;
 
-            public string Files() => App.Directories.Files;
+            public string[] Files()
+            {
+                var outside = App.Directories.Files;
+                HttpContext.Current = new HttpContext(new SimpleWorkerRequest("", "", TextWriter.Null));
+                try { return new[] { outside, App.Directories.Files }; }
+                finally { HttpContext.Current = null; }
+            }
         }
 
         /// <summary>
@@ -158,13 +164,13 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// The web root's configuration (job 11): outside a request App.Directories.Files is the
-        /// web root's Files folder.
+        /// The web root's configuration (job 11): outside a request and in one, App.Directories.Files
+        /// is the web root's Files folder.
         /// </summary>
         [Fact]
-        public void FilesFolderOfTheWebRootOutsideARequest()
+        public void FilesFolderOfTheWebRoot()
         {
-            Assert.EndsWith("lanlero-web-test/Files\\", StartMultitenantHost().Files());
+            Assert.All(StartMultitenantHost().Files(), files => Assert.StartsWith(Path.Combine(Path.GetTempPath(), "lanlero-web-test", "Files"), files));
         }
 
         /// <summary>
