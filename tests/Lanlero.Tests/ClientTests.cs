@@ -153,27 +153,64 @@ public class ClientTests
         return Task.CompletedTask;
     });
 
-    [Fact]
-    public void GeneralSettingsAreSavedAndShownAgain() => RunClient(context =>
+    /// <summary>
+    /// Starts the client's exe in a fresh AppDomain, so its settings go through the shipped
+    /// Lanlero.Integration.Client.exe.config as at a real start; once idle, SaveGeneralSettings runs
+    /// on its loop with the given data.
+    /// </summary>
+    static AppDomain RunClientExe(params (string Name, object Value)[] data)
     {
-        var form = context.FormSettings;
-        string folder = Path.Combine(Path.GetTempPath(), "lanlero-log");
-        foreach (bool startUp in new[] { true, false })
+        string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lanlero.Integration.Client.exe");
+        var domain = AppDomain.CreateDomain("Lanlero.Integration.Client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = exe + ".config" });
+        foreach (var item in data) domain.SetData(item.Name, item.Value);
+        var thread = new Thread(() =>
         {
-            form.Show();
-            Find<CheckBox>(form, "uiStartup").Checked = startUp;
-            Find<TextBox>(form, "uiLogDirectory").Text = folder;
-            Click(form, "uiSave");
-            Assert.False(form.Visible);
+            domain.DoCallBack(() => Application.Idle += SaveGeneralSettings);
+            domain.ExecuteAssembly(exe);
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        Assert.True(thread.Join(TimeSpan.FromMinutes(1)));
+        Assert.Null(domain.GetData("error"));
+        return domain;
+    }
 
+    /// <summary>
+    /// Gives the settings form's values as the client started with them, saves the given ones
+    /// through the form and exits through the tray menu.
+    /// </summary>
+    static void SaveGeneralSettings(object sender, EventArgs e)
+    {
+        Application.Idle -= SaveGeneralSettings;
+        var domain = AppDomain.CurrentDomain;
+        var context = (ClientContext)typeof(SettingsForm).Assembly.GetType("Lanlero.Integration.Client.Program").GetProperty("AppContext").GetValue(null);
+        try
+        {
+            var form = context.FormSettings;
+            domain.SetData("shown", Find<CheckBox>(form, "uiStartup").Checked + "|" + Find<TextBox>(form, "uiLogDirectory").Text);
+            form.Show();
+            Find<CheckBox>(form, "uiStartup").Checked = (bool)domain.GetData("startUp");
+            Find<TextBox>(form, "uiLogDirectory").Text = (string)domain.GetData("folder");
+            Click(form, "uiSave");
             using (var run = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"))
-                Assert.Equal(startUp ? Application.ExecutablePath : null, run.GetValue("Lanlero integration"));
-            ReloadUserSettings();
-            var again = new SettingsForm();
-            Assert.Equal((startUp, folder), (Find<CheckBox>(again, "uiStartup").Checked, Find<TextBox>(again, "uiLogDirectory").Text));
+                domain.SetData("run", run.GetValue("Lanlero integration"));
         }
-        return Task.CompletedTask;
-    });
+        catch (Exception ex) { domain.SetData("error", ex.ToString()); }
+        context.MainForm.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Ukončit").PerformClick();
+    }
+
+    [Fact]
+    public void GeneralSettingsAreSavedAndShownAgain()
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "lanlero-log");
+        var saved = RunClientExe(("startUp", true), ("folder", folder));
+        Assert.Equal(Application.ExecutablePath, saved.GetData("run"));
+
+        // The next start shows what was saved, and puts start with the system back off.
+        var again = RunClientExe(("startUp", false), ("folder", folder));
+        Assert.Equal("True|" + folder, again.GetData("shown"));
+        Assert.Null(again.GetData("run"));
+    }
 
     [Fact]
     public void NewIntegrationIsFoundByKeyAndOpensItsProviderForm()
