@@ -60,6 +60,9 @@ namespace Lanlero.Integration.Client
             this.uiContextMenu.Items.Add("Ukončit", null, (s, e) =>
             {
                 Program.AppContext.StopJobs();
+                // Mono's NotifyIcon ignores the components container: disposed here, it leaves the
+                // tray while the X connection is open, not in its finalizer at process end.
+                this.uiNotifyIcon.Dispose();
                 Application.Exit();
             });
         }

@@ -321,9 +321,14 @@ public class ClientTests
                 Assert.Contains("Synchronizace Pohoda job dokončena", File.ReadAllText(logs + "pohoda-demo-key.log"));
                 Assert.Contains("Scheduler - is stopped", File.ReadAllText(logs + "jobService.log"));
 
+                // Mono's NotifyIcon is not disposed with the form: left to its finalizer at process end,
+                // it fails the exit.
+                bool iconDisposed = false;
+                ((NotifyIcon)typeof(MainForm).GetField("uiNotifyIcon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(context.MainForm)).Disposed += (s, e) => iconDisposed = true;
                 menu.Single(x => x.Text == "Ukončit").PerformClick();
                 Assert.True(context.MainForm.IsDisposed);
                 Assert.Empty(Application.OpenForms);
+                Assert.True(iconDisposed);
             });
         }
         finally { IntegrationInstanceService.DeleteIntegration(instance.RecId); }
