@@ -87,7 +87,8 @@ namespace Lanlero.Integration.Jobs
         {
             try
             {
-                _jobCollection.Clear();
+                lock (_jobCollection)
+                    _jobCollection.Clear();
                 _timerCollection.Clear();
 
                 foreach (var j in this.JobConfigList)
@@ -166,7 +167,9 @@ namespace Lanlero.Integration.Jobs
             // another thread and can fire before this line.
             job.OnActionEnd += new JobActionEventHandler(Task_OnActionEnd);
 
-            _jobCollection.Add(job);
+            // Jobs end on their own timer threads, so every change of the collection is locked.
+            lock (_jobCollection)
+                _jobCollection.Add(job);
         }
 
         private void Task_OnActionEnd(object sender, JobActionEventArgs e)
@@ -176,7 +179,8 @@ namespace Lanlero.Integration.Jobs
             // Change(-1, -1) means Timeout.Infinite for both values, which stops further ticks
             // without disposing the timer.
             t.Timer.Change(-1, -1);
-            _jobCollection.Remove(t);
+            lock (_jobCollection)
+                _jobCollection.Remove(t);
         }
 
         private void SetTimer(JobBase job)
@@ -267,7 +271,8 @@ namespace Lanlero.Integration.Jobs
                     t.Change(-1, -1);
                 }
                 _timerCollection.Clear();
-                _jobCollection.Clear();
+                lock (_jobCollection)
+                    _jobCollection.Clear();
                 Message("Scheduler - is stopped", Domain.MessageType.Info);
             }
         }

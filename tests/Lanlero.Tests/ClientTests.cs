@@ -335,6 +335,26 @@ public class ClientTests
     }
 
     [Fact]
+    public void JobsEndingTogetherLeaveTheSchedulerWhole() => RunClient(async context =>
+    {
+        // Each job ends on its own timer thread as soon as it is added, while the next ones are
+        // added and end.
+        int ended = 0;
+        for (int i = 0; i < 5000; i++)
+        {
+            var job = new Lanlero.Integration.Jobs.JobBase();
+            job.OnActionEnd += (s, e) => Interlocked.Increment(ref ended);
+            context.JobScheduler.AddTask(job, new Lanlero.Integration.Jobs.JobConfig { Name = "Job " + i, IsActive = true });
+        }
+        await Until(() => ended == 5000);
+        // The scheduler's own end handler runs just after the counting one.
+        await Task.Delay(200);
+
+        context.MainForm.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Zastavit synchronizaci").PerformClick();
+        await Until(() => Messages(context).Contains("Scheduler - is stopped"));
+    });
+
+    [Fact]
     public void InstanceIsStoredReplacedAndDeleted()
     {
         var instance = new IntegrationInstanceModel { ApiUrl = "http://127.0.0.1:1", ApiKey = "k", Integration = new IntegrationDTO { Name = "Test", ProviderType = "Lanlero.Integration.Pohoda" } };
