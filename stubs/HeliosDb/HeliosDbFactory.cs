@@ -19,11 +19,17 @@ namespace Lanlero.Stubs.HeliosDb
     {
         private static readonly Regex StatementStart = new Regex(@"^\s*(Insert|Update|Select|Declare|If|Else|Exec|Set\s+@|Begin|End|;?With)\b", RegexOptions.IgnoreCase);
 
+        private readonly string _seedFile;
+
         public HeliosDbFactory(string seedFile = null)
         {
-            seedFile = seedFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "helios.sql");
-            base.ExecuteNonQuery(File.ReadAllText(seedFile));
+            _seedFile = seedFile ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "helios.sql");
         }
+
+        /// <summary>
+        /// The new in-memory database gets the Helios tables and seed instead of the Lanlero layout.
+        /// </summary>
+        protected override string Schema => File.ReadAllText(_seedFile);
 
         public new DataRow GetDataRow(string sql, params DbParameter[] dbParameters)
             => GetDataTable(sql, dbParameters).Rows.Cast<DataRow>().FirstOrDefault();

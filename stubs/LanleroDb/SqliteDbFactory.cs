@@ -7,6 +7,8 @@
 // runs its body with the parameters bound. A function (CREATE FUNCTION, see StoreFunction) is kept
 // in StandInFunction; a call is inlined as a subquery of its body with the call's arguments.
 // A batch "IF condition BEGIN … END [ELSE BEGIN … END]" runs the branch the condition picks.
+// A database without tables (a new file, :memory:) gets the Lanlero database's layout, lanlero.sql
+// (embedded): its tables, views, functions and procedures.
 // sys.dm_db_index_usage_stats is its table StandInIndexUsage.
 using System;
 using System.Collections.Generic;
@@ -59,6 +61,8 @@ namespace Lanlero.Stubs.LanleroDb
                 {
                     _connection = new SqliteConnection(GetConnectionString());
                     _connection.Open();
+                    // SQL Server's NEWID(), also the default of the schema's RecId columns.
+                    _connection.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
                     // Rows written (also by batches and procedures) are noted by table; after each call
                     // the times go to the index usage table, as SQL Server's last_user_update. A DELETE
                     // without WHERE (SQLite's truncate) passes by the hook; the authorizer sees its table.
@@ -78,10 +82,37 @@ namespace Lanlero.Stubs.LanleroDb
                         cmd.CommandText = "SELECT Name, Parameters, Body FROM StandInFunction";
                         using (SqliteDataReader reader = cmd.ExecuteReader())
                             while (reader.Read()) _functions[reader.GetString(0)] = new[] { reader.GetString(1), reader.GetString(2) };
+                        cmd.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE type IN ('table', 'view') AND name NOT LIKE 'StandIn%' AND name NOT LIKE 'sqlite%'";
+                        if ((long)cmd.ExecuteScalar() == 0) ApplySchema();
                     }
                 }
                 return _connection;
             }
+        }
+
+        /// <summary>
+        /// The layout a database without tables gets when it is opened: lanlero.sql, the Lanlero
+        /// database's tables, views, functions and procedures, embedded in this assembly.
+        /// </summary>
+        protected virtual string Schema
+        {
+            get
+            {
+                using (Stream stream = typeof(SqliteDbFactory).Assembly.GetManifestResourceStream("lanlero.sql"))
+                using (var reader = new StreamReader(stream))
+                    return reader.ReadToEnd();
+            }
+        }
+
+        /// <summary>
+        /// Runs the schema's batches (separated by GO lines) in one transaction.
+        /// </summary>
+        private void ApplySchema()
+        {
+            Run("BEGIN", null, cmd => cmd.ExecuteNonQuery());
+            foreach (string batch in Regex.Split(Schema, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                if (batch.Trim().Length > 0) ExecuteNonQuery(batch);
+            Run("COMMIT", null, cmd => cmd.ExecuteNonQuery());
         }
 
         public new void SetConnectionString(string connstr)
