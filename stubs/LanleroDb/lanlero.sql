@@ -4,11 +4,12 @@
 -- First the tables of the entities (the EntityItem classes) with the columns and types of their
 -- DbField attributes: the key, an identity as an AUTOINCREMENT key, the defaults a new GUID for
 -- RecId and SysKey, 1 for *Active and *Aktivni and 0 for the other bit columns of bool
--- properties, the current time for Inserted and Created. Then the tables and views no entity
--- describes, with the columns the code's SQL names. Then the functions and stored procedures the
--- code calls: a user's chief (F_GetChief) is the manager of a centre whose members (GroupMember
--- of the centre's record) include the user; the user's subordinates (F_GetSubordinate, and
--- F_GetSubordinateByRight those holding the right) are the members of the centres the user manages.
+-- properties, the current time for Inserted and Created; and the columns the code's SQL names
+-- that an entity leaves out. Then the tables and views no entity describes, with the columns the
+-- code's SQL names. Then the functions and stored procedures the code calls: a user's chief
+-- (F_GetChief) is the manager of a centre whose members (GroupMember of the centre's record)
+-- include the user; the user's subordinates (F_GetSubordinate, and F_GetSubordinateByRight those
+-- holding the right) are the members of the centres the user manages.
 CREATE TABLE Account (AccountId nvarchar(20), CountryId nvarchar(2), AccountName nvarchar(100), IsActive bit DEFAULT 1, AccChartId nvarchar(20), PRIMARY KEY (AccountId, CountryId));
 CREATE TABLE AccountingKey (AccKeyId integer PRIMARY KEY AUTOINCREMENT, AccKeyCode nvarchar(30), AccKeyName nvarchar(100), IsActive bit DEFAULT 1, IsDeleted bit DEFAULT 0,
   Position int, RecId uniqueidentifier DEFAULT (newid()));
@@ -67,7 +68,8 @@ CREATE TABLE AppQueryString (QueryStringId integer PRIMARY KEY AUTOINCREMENT, Qu
 CREATE TABLE AppRight (RightId integer PRIMARY KEY AUTOINCREMENT, RightCode nvarchar(50), RightName nvarchar(100));
 CREATE TABLE AppSettings (SettId integer PRIMARY KEY AUTOINCREMENT, SettIdParent int, SettTypeId int, SettKey nvarchar(50), SettKeyParam1 nvarchar(50), SettKeyParam2 nvarchar(50),
   SettKeyParam3 nvarchar(50), SettValue nvarchar, UsrId int, ProfileId int, PortalSouborId int, AgendaId int, LinkId int, SiteId int, ViewId int,
-  Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int);
+  Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int,
+  Inserted datetime DEFAULT CURRENT_TIMESTAMP, Updated datetime);
 CREATE TABLE AppSettingsPrimitiveType (SettPTId integer PRIMARY KEY AUTOINCREMENT, SettPTName nvarchar(50), SettPTRegexp nvarchar(50), SettPTFK bit);
 CREATE TABLE AppSettingsType (SettTypeId integer PRIMARY KEY AUTOINCREMENT, SettTypeIdParent int, SettKey nvarchar(50), SettKeyParam1PT int, SettKeyParam2PT int, SettKeyParam3PT int,
   SettValuePT int);
@@ -237,7 +239,8 @@ CREATE TABLE CisJazyky (JazykId nvarchar(2) PRIMARY KEY, JazykNazev nvarchar(50)
 CREATE TABLE CisManazeri (ManKod nvarchar(12) PRIMARY KEY, ManNazev nvarchar(100), PracId int, ManTechnik smallint, ManAktivni bit DEFAULT 1, ManPoznamka nvarchar(2147483647),
   KaId int, ManInserted datetime);
 CREATE TABLE CisMeny (MenaKod nvarchar(3) PRIMARY KEY, MenaNazev nvarchar(50), MenaAktivni bit DEFAULT 1, MenaPoradi int);
-CREATE TABLE CisMerneJednotky (MjId integer PRIMARY KEY AUTOINCREMENT, MjKod nvarchar(20), MjKodExt nvarchar(20), MjAktivni bit DEFAULT 1, MjPoradi int);
+CREATE TABLE CisMerneJednotky (MjId integer PRIMARY KEY AUTOINCREMENT, MjKod nvarchar(20), MjKodExt nvarchar(20), MjAktivni bit DEFAULT 1, MjPoradi int,
+  UnitIsInternalCostApplicable bit DEFAULT 0);
 CREATE TABLE CisMerneJednotkyPrevody (CmjpId integer PRIMARY KEY AUTOINCREMENT, MjIdZ int, CmjpKoeficient decimal(19,6), MjIdDo int);
 CREATE TABLE CisPriority (PriorId int PRIMARY KEY, PriorNazev nvarchar(100), PriorServiSys bit DEFAULT 0, PriorObrazek nvarchar(50), PriorPopis nvarchar(100),
   PriorNaklady decimal(19,6), DokRadaId int, PriorAktivni bit DEFAULT 1, PriorKod nvarchar(10), PriorSLAHodin int, PriorKodExt nvarchar(10), BhTypeId int, PriorColor nvarchar(50),
@@ -771,7 +774,7 @@ CREATE TABLE ObchProduktyVazby (ProdId int, KatId int, OpvId integer PRIMARY KEY
 CREATE TABLE ObchUcetniSkupiny (UctSkId integer PRIMARY KEY AUTOINCREMENT, UctSkNazev nvarchar(100), SysKey uniqueidentifier DEFAULT (newid()));
 CREATE TABLE ObchUcetniSkupinyPolozky (UctSkPolId integer PRIMARY KEY AUTOINCREMENT, UctSkId int, OpstId int, UcetIdL nvarchar(10), UcetIdP nvarchar(10));
 CREATE TABLE Object (ObjId integer PRIMARY KEY AUTOINCREMENT, ObjCode nvarchar(50), ObjName nvarchar(200), ObjTypeId int, ObjStateId int, PerIdManager int, ObjTreePath nvarchar,
-  RecId uniqueidentifier DEFAULT (newid()));
+  RecId uniqueidentifier DEFAULT (newid()), ObjIdParent int);
 CREATE TABLE ObjectActivityPlan (ObjActPlanId int PRIMARY KEY, ObjId int, ObjActPlanDays nvarchar(10), ObjActPlanTime datetime, ObjActPlanCheck bit DEFAULT 0, PerId int,
   ObjActName nvarchar(300), ObjActWorkOrder bit DEFAULT 0);
 CREATE TABLE ObjectArea (ObjAreaId integer PRIMARY KEY AUTOINCREMENT, ObjAreaName nvarchar(50), ObjAreaActive bit DEFAULT 1);
@@ -795,11 +798,11 @@ CREATE TABLE Objekty (ObjId integer PRIMARY KEY AUTOINCREMENT, ObjKod nvarchar(5
   ObjTypId_TMP nvarchar(20), ServiceProgramId int);
 CREATE TABLE ObjektyInformace (ObjInfoId integer PRIMARY KEY AUTOINCREMENT, ObjId int, ObjInfoTyp nvarchar(10), ObjInfoText nvarchar(2000));
 CREATE TABLE ObjektyParametr (ParId integer PRIMARY KEY AUTOINCREMENT, ObjId int, ParNazev nvarchar(100), ParPoradi smallint, ParView nvarchar(100), ParHodIdDefault int,
-  ParJeCinnost bit DEFAULT 0, ParHelpdesk bit DEFAULT 0);
+  ParJeCinnost bit DEFAULT 0, ParHelpdesk bit DEFAULT 0, ParObchSprava bit DEFAULT 0, ParQMS bit DEFAULT 0);
 CREATE TABLE ObjektyParametrHodnota (ParHodId integer PRIMARY KEY AUTOINCREMENT, ParId int, ParHodZkratka nvarchar(20), ParHodNazev nvarchar(100), ParHodAktivni bit DEFAULT 1);
 CREATE TABLE ObjektyParametrHodnotaPovoleno (OphpId integer PRIMARY KEY AUTOINCREMENT, ParId int, ParIdDet int, ParHodId int, ParHodPovoleno nvarchar(500));
 CREATE TABLE ObjektyPartneri (ObjPartId integer PRIMARY KEY AUTOINCREMENT, ObjId int, PartKod nvarchar(12), PartRoleId int, ObjPartPoznamka nvarchar(250), ObjPartDatumOd datetime,
-  ObjPartDatumDo datetime);
+  ObjPartDatumDo datetime, UsrIdZmenil int);
 CREATE TABLE ObjektyPotomci (ObjId int, ObjIdParent int, ObjAsc int, ObjDesc int, PRIMARY KEY (ObjId, ObjIdParent));
 CREATE TABLE ObjektyPrilohy (ObjPrilId integer PRIMARY KEY AUTOINCREMENT, PrilId int, ObjId int);
 CREATE TABLE ObjektyRozpocet (ObjRozId integer PRIMARY KEY AUTOINCREMENT, DokRadaId int, ObjId int, ObjRozRok int, ObjRozMesic int, ObjRozCastka decimal(19,6),
@@ -1162,7 +1165,7 @@ CREATE TABLE Pracovnici (PracId integer PRIMARY KEY AUTOINCREMENT, PracPrijmeni 
   PracSpolecnost nvarchar(50), PracOddeleni nvarchar(300), PracPoznamka nvarchar(500), PracKancelar nvarchar(50), PracPozice nvarchar(300), PracOkres nvarchar(50),
   PracDatZapsani datetime, ObjId int, PracKodEx nvarchar(20), PracInserted datetime, PracRefId int, LiTeamId int, LiSubTeamId int, PracParam1 nvarchar(50), PracParam2 nvarchar(50),
   PracZdroj nvarchar(50), PracTitulZa nvarchar(15), PracMobilSoukr nvarchar(50), IsUpdatedFromUserOrPerson bit DEFAULT 0, PerId int, PracEmailSoukr nvarchar(50),
-  PracIdentificationCode nvarchar(100), PracIdentificationType nvarchar(10), PracPrijmeniRodne nvarchar(50), PracNumExternal nvarchar(200));
+  PracIdentificationCode nvarchar(100), PracIdentificationType nvarchar(10), PracPrijmeniRodne nvarchar(50), PracNumExternal nvarchar(200), PracDatZmeny datetime);
 CREATE TABLE PracovniciPozice (PracPozNazev nvarchar(200), PracPozKod nvarchar(10), PracPozAktivni bit DEFAULT 1, PracPozId integer PRIMARY KEY AUTOINCREMENT);
 CREATE TABLE PracovniciProfese (PracProfId integer PRIMARY KEY AUTOINCREMENT, PracProfNazev nvarchar(200), PracProfAktivni bit DEFAULT 1, ProdId int, PracProfKod nvarchar(20),
   PracProfSale bit DEFAULT 0);
