@@ -22,26 +22,20 @@ namespace Lanlero.Tests
         [Fact]
         public void View_ColumnsAndDataPage()
         {
-            Sql("CREATE TABLE AppView (ViewId int PRIMARY KEY, ViewCode nvarchar(50), ViewName nvarchar(50), ViewIdParent int, PerId int, ViewPersonalizable bit, ViewTableSchema nvarchar(50), ViewTableName nvarchar(50), ViewTablePK nvarchar(50), ViewTableIsView bit, ViewSortBy nvarchar(50), ColIdCustomParam int)");
-            Sql("CREATE TABLE AppDataSet (DsId int PRIMARY KEY, DsTableSchema nvarchar(50), DsTableName nvarchar(50), DsTablePK nvarchar(50))");
-            Sql("CREATE TABLE AppViewBinding (ViewId int, DsId int, ViewBindType nvarchar(20), DsIdRel int, ColIdRel int, ViewBindTable nvarchar(50))");
-            Sql("CREATE TABLE AppDataColumn (ColId int PRIMARY KEY, DsId int, ColCode nvarchar(50), ColName nvarchar(50), ColIdParent int)");
-            Sql("CREATE TABLE AppViewColumn (ViewColId int PRIMARY KEY, ViewId int, ColId int, ViewColIdParent int, ViewColName nvarchar(50), ViewColOrder int, ViewColVisible bit, ViewColWidth float, ViewColTemplate nvarchar(50))");
-            Sql("CREATE TABLE Product (ProdId int PRIMARY KEY, ProdName nvarchar(50), ProdPrice decimal)");
-            Sql("INSERT INTO AppView (ViewId, ViewCode, ViewName, ViewPersonalizable, ViewTableName, ViewTablePK, ViewTableIsView) VALUES (1, 'products', 'Products', 0, 'Product', 'ProdId', 0)");
-            Sql("INSERT INTO AppDataSet VALUES (5, 'dbo', 'Product', 'ProdId')");
+            Sql("INSERT INTO AppView (ViewId, ViewCode, ViewName, ViewPersonalizable, ViewTableName, ViewTablePK, ViewTableIsView) VALUES (1, 'products', 'Products', 0, 'Item', 'ItemId', 0)");
+            Sql("INSERT INTO AppDataSet (DsId, DsTableSchema, DsTableName, DsTablePK) VALUES (5, 'dbo', 'Item', 'ItemId')");
             Sql("INSERT INTO AppViewBinding (ViewId, DsId, ViewBindType) VALUES (1, 5, 'DataSet')");
-            Sql("INSERT INTO AppDataColumn VALUES (10, 5, 'ProdName', 'Name', NULL), (11, 5, 'ProdPrice', 'Price', NULL), (12, 5, 'ProdId', 'Id', NULL)");
+            Sql("INSERT INTO AppDataColumn (ColId, DsId, ColCode, ColName, ColIdParent) VALUES (10, 5, 'ItemName', 'Name', NULL), (11, 5, 'ItemPrice', 'Price', NULL), (12, 5, 'ItemId', 'Id', NULL)");
             Sql("INSERT INTO AppViewColumn (ViewColId, ViewId, ColId, ViewColOrder, ViewColVisible) VALUES (100, 1, 11, 2, 1), (101, 1, 10, 1, 1), (102, 1, 12, 3, 0)");
-            Sql("INSERT INTO Product VALUES (1, 'Bolt', 5), (2, 'Anchor', 50), (3, 'Cable', 20), (4, 'Drill', 900)");
+            Sql("INSERT INTO Item (ItemId, ItemName, ItemPrice) VALUES (1, 'Bolt', 5), (2, 'Anchor', 50), (3, 'Cable', 20), (4, 'Drill', 900)");
 
             var view = new AppViewContext("products");
-            Assert.Equal(new[] { "ProdName", "ProdPrice" }, AppColumn.GetColumnsForView(view.SourceView).Select(c => c.Code));
+            Assert.Equal(new[] { "ItemName", "ItemPrice" }, AppColumn.GetColumnsForView(view.SourceView).Select(c => c.Code));
             Assert.Equal(3, AppColumn.GetColumnsForView(view.SourceView, onlyVisible: false).Count());
 
-            var page = ViewSqlDataProvider.GetData(view, "ds.ProdPrice > @Min", "Product.ProdName", 2, 0,
+            var page = ViewSqlDataProvider.GetData(view, "ds.ItemPrice > @Min", "Item.ItemName", 2, 0,
                 new[] { new DbParameter("Min", 10) }, null, false);
-            Assert.Equal(new[] { "Anchor", "Cable" }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetString("ProdName")));
+            Assert.Equal(new[] { "Anchor", "Cable" }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetString("ItemName")));
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
         }
 
@@ -50,10 +44,7 @@ namespace Lanlero.Tests
         [Fact]
         public void Dashboard_WidgetsForPerson()
         {
-            Sql("CREATE TABLE PortalDashboard (DashId int PRIMARY KEY, DashName nvarchar(50))");
-            Sql("CREATE TABLE PortalDashboardWidget (WidgetId int PRIMARY KEY, WidgetIdParent int, DashId int, UsrId int, WidgetName nvarchar(50), WidgetType nvarchar(20), WidgetIcon nvarchar(20), WidgetSettings nvarchar(200), "
-                + "WidgetColumn int, WidgetRow int, WidgetWidth int, WidgetHeight int, WidgetChangeSettings bit, WidgetMove bit, WidgetDelete bit)");
-            Sql("INSERT INTO PortalDashboard VALUES (1, 'Home'), (2, 'Sales')");
+            Sql("INSERT INTO PortalDashboard (DashId) VALUES (1), (2)");
             // 1 a template, 2 its global instance on dashboard 1, 3 user 5's copy of 2 (may not move it), 4 user 7's, 5 on another dashboard.
             Sql("INSERT INTO PortalDashboardWidget VALUES (1, NULL, NULL, NULL, 'Tasks', 'list', NULL, NULL, NULL, NULL, NULL, NULL, 1, 1, 1), "
                 + "(2, 1, 1, NULL, NULL, 'list', NULL, '{\"n\":3}', 1, 2, 3, 4, 1, 1, 1), (3, 2, 1, 5, NULL, 'list', NULL, '{\"n\":9}', 9, 9, 9, 9, 1, 0, 1), "
@@ -75,7 +66,6 @@ namespace Lanlero.Tests
         [Fact]
         public void BusinessHours_ForDate()
         {
-            Sql("CREATE TABLE BusinessHours (BhId integer PRIMARY KEY, BhTypeId int, ObjId int, BhDayOfWeek int, BhHoliday bit, BhDate datetime, BhFrom nvarchar(8), BhTo nvarchar(8), BhActive bit)");
             Sql("INSERT INTO BusinessHours (BhTypeId, ObjId, BhDayOfWeek, BhHoliday, BhFrom, BhTo, BhActive) VALUES (1, 7, 1, 0, '08:00', '16:00', 1), (1, 7, 4, 0, '08:00', '16:00', 1), (1, 7, NULL, 1, '00:00', '00:00', 1)");
 
             // Monday 14 Dec 2026; both ends of the hours count as closed.
@@ -89,7 +79,6 @@ namespace Lanlero.Tests
         [Fact]
         public void QueryString_Restored()
         {
-            Sql("CREATE TABLE AppQueryString (QueryStringId integer PRIMARY KEY AUTOINCREMENT, QueryStringValue nvarchar(500), SysKey nvarchar(40) DEFAULT (hex(randomblob(16))), Inserted datetime DEFAULT CURRENT_TIMESTAMP)");
 
             string sysKey = QueryStringModel.Save(new Dictionary<string, IEnumerable<string>> { ["state"] = new[] { "1", "2" }, ["q"] = new[] { "abc" } });
             var model = QueryStringModel.Load(sysKey, true);

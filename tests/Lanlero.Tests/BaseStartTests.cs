@@ -25,7 +25,6 @@ public class BaseStartTests
         App.MockDb = new SqliteDbFactory();
         try
         {
-            App.Db.ExecuteNonQuery("CREATE TABLE AppLog (LogId integer PRIMARY KEY AUTOINCREMENT, LogSource nvarchar(10), LogLevel int, LogDate datetime, LogInstance nvarchar(50), LogMessage nvarchar(4000), LogIdentifier nvarchar(100), LogExceptionType nvarchar(4000), LogToSend bit, LogUrl nvarchar(4000), LogUserName nvarchar(100), LogHostIP nvarchar(20), LogMethod nvarchar(4000), LogBuildVersion nvarchar(50), LogUserAgent nvarchar(200), LogStackTrace nvarchar(4000), LogPostCollection nvarchar(4000), LogSQL nvarchar(4000), LogHash nvarchar(4000), HdId int, LogTimeStamp datetime, LogCount int DEFAULT 1)");
 
             Log.Write2Log("job finished", string.Empty, "basestart.log", LogDetail.extended, logType: LogType.Both, useTimestamp: true);
 

@@ -28,8 +28,7 @@ namespace Lanlero.Tests
         [Fact]
         public void UnitCodeFoundOrAddedAsNewUnit()
         {
-            Sql("CREATE TABLE CisMerneJednotky (MjId integer PRIMARY KEY AUTOINCREMENT, MjKod nvarchar(10), MjKodExt nvarchar(10), MjAktivni bit DEFAULT 1, UnitIsInternalCostApplicable bit DEFAULT 0)",
-                "INSERT INTO CisMerneJednotky (MjKod) VALUES ('ks')");
+            Sql("INSERT INTO CisMerneJednotky (MjKod) VALUES ('ks')");
             var units = new MerneJednotky();
 
             Assert.Equal(1, units.PrevedKodNaId("ks"));
@@ -40,8 +39,7 @@ namespace Lanlero.Tests
         [Fact]
         public void SettingReadFromTableTypedThroughItsKey()
         {
-            Sql("CREATE TABLE AppSettings (SettId integer PRIMARY KEY AUTOINCREMENT, SettIdParent int, SettTypeId int, SettKey nvarchar(50), SettKeyParam1 nvarchar(50), SettKeyParam2 nvarchar(50), SettKeyParam3 nvarchar(50), SettValue nvarchar(4000), UsrId int, ProfileId int, PortalSouborId int, AgendaId int, LinkId int, SiteId int, ViewId int, Created datetime DEFAULT CURRENT_TIMESTAMP, CreatedBy int, Changed datetime, ChangedBy int, Deleted datetime, DeletedBy int, GroupId int)",
-                "INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
+            Sql("INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
             AppSettings.Instance.UpdateCache();
 
             Assert.True(SettingsKey.Project.Global.AvailabilityCheckEnabled.GetValue());
@@ -53,10 +51,7 @@ namespace Lanlero.Tests
         [Fact]
         public void PlainPasswordAcceptedThenStoredAsHash()
         {
-            Sql("CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrPassword nvarchar(200), UsrPassExpire datetime, UsrPassChange bit DEFAULT 0, UsrPassResetToken nvarchar(100), SiteIdDefault int)",
-                "CREATE TABLE PortalSites (SiteId int PRIMARY KEY, SitePasswordPattern nvarchar(100))",
-                "CREATE TABLE UserPortalSites (SiteId int, UsrId int)",
-                "INSERT INTO Uzivatel (UsrId, UsrPassword) VALUES (5, 'secret7')");
+            Sql("INSERT INTO Uzivatel (UsrId, UsrPassword) VALUES (5, 'secret7')");
 
             Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("wrong77", 5));
             Assert.Equal(PasswordManager.PasswordValidity.Valid, PasswordManager.CheckPassword("secret7", 5));
@@ -68,10 +63,8 @@ namespace Lanlero.Tests
         [Fact]
         public void TranslationFoundByTextAndSourceMeaning()
         {
-            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime, DictChecked bit DEFAULT 0, DictAutoTranslate bit DEFAULT 0, DictDesc nvarchar(200), DictAutoTranslated bit)",
-                "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
-                "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save'), (3, NULL, 'cs', 'OK'), (4, 3, 'en', 'Confirm')",
-                "INSERT INTO DictionarySource VALUES (1, 'Dialog', 3)");
+            Sql("INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save'), (3, NULL, 'cs', 'OK'), (4, 3, 'en', 'Confirm')",
+                "INSERT INTO DictionarySource (DictId, DictSrcName, DictIdMeaning) VALUES (1, 'Dialog', 3)");
             var dictionaries = new Dictionaries();
 
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
@@ -82,10 +75,7 @@ namespace Lanlero.Tests
         [Fact]
         public void TranslatorFallsBackToAlternativeLanguageAndRecordsSource()
         {
-            Sql("CREATE TABLE Dictionary (DictId integer PRIMARY KEY AUTOINCREMENT, DictIdParent int, LangId nvarchar(5), DictText nvarchar(300), IsStatic bit DEFAULT 0, Updated datetime)",
-                "CREATE TABLE DictionarySource (DictId int, DictSrcName nvarchar(100), DictIdMeaning int)",
-                "CREATE TABLE Lang (LangId nvarchar(5) PRIMARY KEY, LangName nvarchar(50), LangIdAlternative nvarchar(5))",
-                "INSERT INTO Lang VALUES ('sk', 'Slovenčina', 'en')",
+            Sql("INSERT INTO Lang (LangId, LangName, LangIdAlternative) VALUES ('sk', 'Slovenčina', 'en')",
                 "INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText) VALUES (1, NULL, 'cs', 'Uložit'), (2, 1, 'en', 'Save')");
             // The switch is read once from the configuration, where the tests keep it off.
             var enabled = typeof(App.Configuration).GetField("_enableTranslator", BindingFlags.NonPublic | BindingFlags.Static);
@@ -129,8 +119,7 @@ namespace Lanlero.Tests
         [Fact]
         public void MoneyArithmeticKeepsCurrencyAndVatRateRead()
         {
-            Sql("CREATE TABLE CisDph (DphId int PRIMARY KEY, DphKod nvarchar(10), DphNazev nvarchar(50), DphSazba decimal(5,2), DphAktivni bit, DphPoradi int)",
-                "INSERT INTO CisDph VALUES (1, 'Z', 'Zakladni', 21, 1, 1)");
+            Sql("INSERT INTO CisDph (DphId, DphKod, DphNazev, DphSazba, DphAktivni, DphPoradi) VALUES (1, 'Z', 'Zakladni', 21, 1, 1)");
             var czk = new Currency(CurrencyCode.CZK);
             var rate = new Dph().NactiSazbuDph(1);
 
@@ -162,28 +151,12 @@ namespace Lanlero.Tests
         public void UserRightsLoadedGrantedDeniedAndThroughGroupAndDelegate()
         {
             const string g = "'00000000-0000-0000-0000-00000000000";
-            Sql("CREATE FUNCTION dbo.fn_GetDelegateIdListByUsrId(@UsrId int) RETURNS TABLE AS RETURN (Select UsrIdDelegate From UserDelegate Where UsrId=@UsrId)",
-                "CREATE FUNCTION dbo.fn_GetGroupIdListByUsrId(@UsrId int, @Delegated bit) RETURNS TABLE AS RETURN (Select GroupId, Cast(0 As bit) IsDelegated From UserGroupInheritance Where UsrId=@UsrId"
-                    + " Union All Select GroupId, 1 From UserGroupInheritance Where @Delegated=1 And UsrId In (Select UsrIdDelegate From fn_GetDelegateIdListByUsrId(@UsrId)))",
-                "CREATE FUNCTION dbo.fn_GetDelGroupId(@DelId int, @UsrId int) RETURNS int AS BEGIN RETURN (Select DelGroupId From DelegationGroup"
-                    + " Where RecIdSource=(Select RecId From [User] Where UsrId=@DelId) And RecIdTarget=(Select RecId From [User] Where UsrId=@UsrId)) END",
-                "CREATE TABLE Uzivatel (UsrId int, UsrDmsStav nvarchar(50), SiteIdDefault int)", "CREATE TABLE [User] (UsrId int, PerId int, RecId uniqueidentifier)",
-                "CREATE TABLE Person (PerId int)", "CREATE TABLE vUser (UsrId int, SubjId uniqueidentifier, PerId int, IsActive bit)",
-                "CREATE TABLE Pracovnici (PracId int, PerId int, PracAktivni bit)", "CREATE TABLE Contact (ContGroupId nvarchar(10), IsDeleted bit, RecIdRef uniqueidentifier)",
-                "CREATE TABLE [Group] (GroupId int, SubjId uniqueidentifier, RecId uniqueidentifier, IsActive bit)", "CREATE TABLE UserGroupInheritance (UsrId int, GroupId int, GroupCode nvarchar(20))",
-                "CREATE TABLE PermissionRight (UsrId int, AkceId nvarchar(50), IsDenny bit)", "CREATE TABLE RoleAkce (RoleKod nvarchar(20), AkceId nvarchar(50), PermissionPartner int)",
-                "CREATE TABLE vUserPartnerAllowed (UsrId int, AkceId nvarchar(50), PartId int)", "CREATE TABLE [Role] (RoleId int, RoleKod nvarchar(20), RoleDmsStav nvarchar(50))",
-                "CREATE TABLE UserDelegate (UsrId int, UsrIdDelegate int)", "CREATE TABLE DelegationGroup (DelGroupId int, RecIdSource uniqueidentifier, RecIdTarget uniqueidentifier)",
-                "CREATE TABLE DelegationGroupLink (DelGroupId int, RecIdRef uniqueidentifier)", "CREATE TABLE PermissionAgenda (UsrId int, AgendaId int)",
-                "CREATE TABLE PermissionCenter (UsrId int, CenterId int)", "CREATE TABLE PermissionObject (UsrId int, ObjId int, UsrIdDelegatedFrom int)",
-                "CREATE TABLE PermissionPartner (UsrId int, PartId int, UsrIdDelegatedFrom int)", "CREATE TABLE PermissionRecordType (UsrId int, UsrIdDelegatedFrom int)",
-                "CREATE TABLE PortalSites (SiteId int)", "CREATE TABLE UserPortalSites (SiteId int, UsrId int)",
-                "INSERT INTO Uzivatel VALUES (5, '1', NULL), (6, '3,4', NULL)", "INSERT INTO [User] VALUES (5, 50, " + g + "5'), (6, 60, " + g + "6')",
-                "INSERT INTO PermissionRight VALUES (5, 'DocEdit', 0), (5, 'DocDelete', 1)",
-                "INSERT INTO [Group] VALUES (7, NULL, " + g + "7', 1), (8, NULL, " + g + "8', 1)", "INSERT INTO [Role] VALUES (7, 'MGR', '2'), (8, 'DEL', '3')",
-                "INSERT INTO UserGroupInheritance VALUES (5, 7, 'MGR')", "INSERT INTO RoleAkce VALUES ('MGR', 'Approve', 2)",
+            Sql("INSERT INTO Uzivatel (UsrId, UsrDmsStav) VALUES (5, '1'), (6, '3,4')", "INSERT INTO [User] (UsrId, PerId, RecId) VALUES (5, 50, " + g + "5'), (6, 60, " + g + "6')",
+                "INSERT INTO PermissionRight (UsrId, AkceId, IsDenny) VALUES (5, 'DocEdit', 0), (5, 'DocDelete', 1)",
+                "INSERT INTO [Group] (GroupId, SubjId, RecId, IsActive) VALUES (7, NULL, " + g + "7', 1), (8, NULL, " + g + "8', 1)", "INSERT INTO [Role] (RoleId, RoleKod, RoleDmsStav) VALUES (7, 'MGR', '2'), (8, 'DEL', '3')",
+                "INSERT INTO UserGroupInheritance (UsrId, GroupId, GroupCode) VALUES (5, 7, 'MGR')", "INSERT INTO RoleAkce (RoleKod, AkceId, PermissionPartner) VALUES ('MGR', 'Approve', 2)",
                 // User 6 has delegated to user 5, whose delegation group (role 8) lets state 3 of user 6 through, not 4.
-                "INSERT INTO UserDelegate VALUES (5, 6)", "INSERT INTO DelegationGroup VALUES (1, " + g + "6', " + g + "5')", "INSERT INTO DelegationGroupLink VALUES (1, " + g + "8')");
+                "INSERT INTO UserDelegate (UsrId, UsrIdDelegate) VALUES (5, 6)", "INSERT INTO DelegationGroup (DelGroupId, RecIdSource, RecIdTarget) VALUES (1, " + g + "6', " + g + "5')", "INSERT INTO DelegationGroupLink (DelGroupId, RecIdRef) VALUES (1, " + g + "8')");
 
             var user = new UserDetail(5);
 

@@ -116,11 +116,8 @@ public class DocumentTests
         try
         {
             var recId = Guid.NewGuid();
-            App.Db.ExecuteNonQuery("CREATE TABLE Template (RecordId int, FileId int); CREATE TABLE Record (RecId uniqueidentifier, TableName nvarchar(50)); CREATE TABLE ObchObjednavky (ObjedId int, ObjedCislo nvarchar(50), RecId uniqueidentifier)");
-            App.Db.ExecuteNonQuery("CREATE TABLE AppList (ListId int, ListCode nvarchar(50), ListTableName nvarchar(50), ListPageDetail nvarchar(50), ListTextFormat nvarchar(50)); CREATE TABLE PortalSoubory (PortalSouborId int, PortalFileName nvarchar(50)); CREATE TABLE Agenda (AgendaId int)");
-            App.Db.ExecuteNonQuery("CREATE TABLE [File] (FileId integer PRIMARY KEY, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int, RecId uniqueidentifier, FileFulltextContent ntext, FileInvalid bit); CREATE TABLE FileRevision (FileRevId integer PRIMARY KEY, FileId int, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int)");
             var fileId = new FileService().Store("Objednávka.docx", Docx("Objednávka {{Order.Number}}"), null).Id;
-            App.Db.ExecuteNonQuery("INSERT INTO Template VALUES (1, @FileId); INSERT INTO Record VALUES (@RecId, 'ObchObjednavky'); INSERT INTO ObchObjednavky VALUES (3, 'OBJ-7', @RecId)", new DbParameter("@FileId", fileId), new DbParameter("@RecId", recId));
+            App.Db.ExecuteNonQuery("INSERT INTO Template (RecordId, FileId) VALUES (1, @FileId); INSERT INTO Record (RecId, TableName) VALUES (@RecId, 'ObchObjednavky'); INSERT INTO ObchObjednavky (ObjedId, ObjedCislo, RecId) VALUES (3, 'OBJ-7', @RecId)", new DbParameter("@FileId", fileId), new DbParameter("@RecId", recId));
 
             var document = new DocXTemplateProvider(1, new Resolver(), new FileService(), new DocXToPdfConversion()).CreateDocument(recId);
 

@@ -11,12 +11,7 @@ namespace Lanlero.Tests
     [Collection("App.MockDb")]
     public class EntityTests : IDisposable
     {
-        public EntityTests()
-        {
-            App.MockDb = new SqliteDbFactory();
-            App.Db.ExecuteNonQuery("CREATE TABLE CostElement (CostElId integer PRIMARY KEY AUTOINCREMENT, CostElCode nvarchar(20) NOT NULL, CostElName nvarchar(100) NOT NULL, RecId uniqueidentifier NULL)");
-            App.Db.ExecuteNonQuery("CREATE TABLE ReservationSnack (SnackId int PRIMARY KEY, SnackName nvarchar(200) NOT NULL, IsActive bit NOT NULL DEFAULT 1, Position int NOT NULL DEFAULT 0)");
-        }
+        public EntityTests() => App.MockDb = new SqliteDbFactory();
 
         public void Dispose() => App.MockDb = null;
 
@@ -61,7 +56,6 @@ namespace Lanlero.Tests
         [Fact]
         public void SaveWritesChangeLogOfRecord()
         {
-            App.Db.ExecuteNonQuery("CREATE TABLE RecordLog (RecLogId integer PRIMARY KEY AUTOINCREMENT, RecIdRef uniqueidentifier NOT NULL, RecLogDate datetime NOT NULL DEFAULT CURRENT_TIMESTAMP, UsrId int NOT NULL, RecLogType nvarchar(1000), RecLogValue nvarchar NOT NULL)");
             var item = new CostElement { CostElCode = "A1", CostElName = "Material" };
             Assert.False(item.Save().IsFault);
             var loaded = new CostElement();

@@ -78,14 +78,9 @@ namespace Lanlero.Tests
             try
             {
                 foreach (var sql in new[] {
-                    "CREATE TABLE ProvJobList (JobListId integer PRIMARY KEY, JobListCode nvarchar(50), Created datetime, CreatedBy int, IsBlocked int DEFAULT 0, JobListDescription nvarchar(1000), JobListSourceFilter nvarchar(4000), ObjNamesList nvarchar(4000))",
-                    "CREATE TABLE ProvUkon (UkonId integer PRIMARY KEY, UkonCislo nvarchar(20), UkonNazev nvarchar(200), ObjId int, UkonPlanFrom datetime, UkonOd datetime, UkonDo datetime)",
-                    "CREATE TABLE ProvJobListBinding (Id integer PRIMARY KEY, JobListId int, UkonId int, UkonNotComp bit)",
-                    "CREATE TABLE Objekty (ObjId int, ObjNazev nvarchar(100))",
-                    "CREATE TABLE Uzivatel (UsrId int PRIMARY KEY)",
                     "INSERT INTO ProvJobList (JobListId, JobListCode, Created, CreatedBy, JobListDescription, ObjNamesList) VALUES (4, 'UL-0004', '2024-03-12 08:00:00', 9, 'Revize', '{Kotelna}|{Sklad B}')",
-                    "INSERT INTO Objekty VALUES (1, 'Kotelna')",
-                    "INSERT INTO ProvUkon VALUES (1, 'U-1', 'Revize kotle', 1, '2024-03-14', '2024-03-15 07:30:00', '2024-03-15 09:00:00'), (2, 'U-2', 'Kontrola', 1, '2024-03-14', '2024-03-16 10:00:00', NULL)",
+                    "INSERT INTO Objekty (ObjId, ObjNazev) VALUES (1, 'Kotelna')",
+                    "INSERT INTO ProvUkon (UkonId, UkonCislo, UkonNazev, ObjId, UkonPlanFrom, UkonOd, UkonDo) VALUES (1, 'U-1', 'Revize kotle', 1, '2024-03-14', '2024-03-15 07:30:00', '2024-03-15 09:00:00'), (2, 'U-2', 'Kontrola', 1, '2024-03-14', '2024-03-16 10:00:00', NULL)",
                     "INSERT INTO ProvJobListBinding (JobListId, UkonId, UkonNotComp) VALUES (4, 1, 0), (4, 2, 1)" })
                     App.Db.ExecuteNonQuery(sql);
                 var jobList = new ProvJobList();

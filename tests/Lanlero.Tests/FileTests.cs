@@ -92,7 +92,6 @@ public class FileTests
         App.MockDb = new SqliteDbFactory();
         try
         {
-            App.Db.ExecuteNonQuery("CREATE TABLE [File] (FileId integer PRIMARY KEY, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int, RecId uniqueidentifier, FileInvalid bit); CREATE TABLE FileRevision (FileRevId integer PRIMARY KEY, FileId int, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int); CREATE TABLE FileLink (FileId int, RecId uniqueidentifier)");
             var file = FileDataDbModel.AddFile("a.txt", new byte[] { 1 }, null, usrId: 5);
 
             var revision = file.AddRevision(new byte[] { 1, 2 }, "b.txt");

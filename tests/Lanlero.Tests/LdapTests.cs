@@ -54,11 +54,6 @@ namespace Lanlero.Tests
         [Fact]
         public void UsersImported()
         {
-            foreach (string sql in new[] {
-                "CREATE TABLE PortalNastaveni (PnKey nvarchar(50), PnValue nvarchar(200))",
-                "CREATE TABLE Uzivatel (UsrId integer PRIMARY KEY, UsrName nvarchar(50), UsrPrijmeni nvarchar(50), UsrJmeno nvarchar(50), UsrEmail nvarchar(100), UsrWindowsLoginName nvarchar(100), UsrPassChange bit, SysKey uniqueidentifier, PracId int)",
-                "CREATE TABLE Pracovnici (PracId integer PRIMARY KEY, PracPrijmeni nvarchar(50), PracJmeno nvarchar(50), PracTitul nvarchar(20), PracMesto nvarchar(50), PracPSC nvarchar(10), PracAdresa nvarchar(100), PracTelefon nvarchar(30), PracMobil nvarchar(30), PracFax nvarchar(30), PracEmail nvarchar(100), PracSpolecnost nvarchar(100), PracOddeleni nvarchar(100), PracPoznamka nvarchar(200), PracKancelar nvarchar(50), PracOkres nvarchar(50), PracDatZapsani datetime, PracDatZmeny datetime, SysKey uniqueidentifier, PracParam1 nvarchar(50), PracParam2 nvarchar(50))" })
-                App.Db.ExecuteNonQuery(sql);
             Portal.Nastaveni.Init();
 
             var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");

@@ -36,19 +36,12 @@ namespace Lanlero.Tests
         /// <summary>The reset mail template (USR type, cs and en), user 5 and the outgoing MailBox queue.</summary>
         private static void ResetTemplateAndQueue()
         {
-            Sql("CREATE TABLE AutomailSablony (AmsId integer PRIMARY KEY, AmsNazev nvarchar(100), AmsFormat nvarchar(10), AmsTypId nvarchar(20), AmsCode nvarchar(20), AmsSystem bit, RecId uniqueidentifier, AmsIsEmailTemplate bit)",
-                "CREATE TABLE AutomailSablonyText (AmsTextId integer PRIMARY KEY, AmsId int, AmsTextSubject nvarchar(200), AmsTextBody nvarchar(4000), LangId nvarchar(5))",
-                "CREATE TABLE AutomailSablonyTyp (AmsTypId nvarchar(20) PRIMARY KEY, AmsTypNazev nvarchar(100), AmsTypView nvarchar(50), AmsTypKey nvarchar(50), ModuleId nvarchar(50), AmsTypCode nvarchar(2))",
-                "CREATE TABLE AutomailSablonyParametry (AmsParId integer PRIMARY KEY, AmsParNazev nvarchar(20), AmsParColumn nvarchar(100), AmsParDefault nvarchar(50), AmsTypId nvarchar(20))",
-                "CREATE TABLE Uzivatel (UsrId int PRIMARY KEY, UsrName nvarchar(50), UsrEmail nvarchar(100), SiteIdDefault int, JazykId nvarchar(5), UsrPassResetToken nvarchar(100), UsrPassResetTokenCreated datetime)",
-                "CREATE TABLE MailAccount (AccId int PRIMARY KEY, AccEmail nvarchar(200), AccActive bit, AccCode nvarchar(50))",
-                "CREATE TABLE MailBox (MailId integer PRIMARY KEY AUTOINCREMENT, MailIdParent int, AccId int, MailIncoming bit, MailFrom nvarchar(200), MailTo nvarchar(2000), MailCc nvarchar(2000), MailBcc nvarchar(2000), MailSubject nvarchar(1000), MailBody nvarchar(4000), MailIsSent bit DEFAULT 0, MailIsError bit DEFAULT 0, MailErrorText nvarchar(4000), Created datetime, MailReply nvarchar(1000), RecId uniqueidentifier, MailMessageId nvarchar(200), MailAttachmentCount int DEFAULT 0, MailSendDateTime datetime, MailReceivedDateTime datetime, UsrId int, MailDeliveryInfo bit DEFAULT 0, MailToVendor bit DEFAULT 0, MailComId int, NotifId int, RecIdRef uniqueidentifier, DokStavId int, WfDataId int, AmsId int)",
-                "INSERT INTO AutomailSablony VALUES (1, 'Reset', 'html', 'USR', 'UsrResetPassword', 1, NULL, 1)",
-                "INSERT INTO AutomailSablonyText VALUES (1, 1, 'Heslo {{UsrName}}', 'cs', 'cs'), (2, 1, 'Password {{UsrName}}', '<a href=\"{{PassResetLink}}\">{{Missing}}</a>', 'en')",
-                "INSERT INTO AutomailSablonyTyp VALUES ('USR', 'User', 'Uzivatel', 'UsrId', 'Users', NULL)",
-                "INSERT INTO AutomailSablonyParametry VALUES (1, 'UsrName', 'UsrName', NULL, 'USR')",
+            Sql("INSERT INTO AutomailSablony (AmsId, AmsNazev, AmsFormat, AmsTypId, AmsCode, AmsSystem, RecId, AmsIsEmailTemplate) VALUES (1, 'Reset', 'html', 'USR', 'UsrResetPassword', 1, NULL, 1)",
+                "INSERT INTO AutomailSablonyText (AmsTextId, AmsId, AmsTextSubject, AmsTextBody, LangId) VALUES (1, 1, 'Heslo {{UsrName}}', 'cs', 'cs'), (2, 1, 'Password {{UsrName}}', '<a href=\"{{PassResetLink}}\">{{Missing}}</a>', 'en')",
+                "INSERT INTO AutomailSablonyTyp (AmsTypId, AmsTypNazev, AmsTypView, AmsTypKey, ModuleId, AmsTypCode) VALUES ('USR', 'User', 'Uzivatel', 'UsrId', 'Users', NULL)",
+                "INSERT INTO AutomailSablonyParametry (AmsParId, AmsParNazev, AmsParColumn, AmsParDefault, AmsTypId) VALUES (1, 'UsrName', 'UsrName', NULL, 'USR')",
                 "INSERT INTO Uzivatel (UsrId, UsrName, UsrEmail, JazykId) VALUES (5, 'ann', 'ann@example.test', 'en')",
-                "INSERT INTO MailAccount VALUES (0, 'noreply@lanlero.test', 1, 'DEFAULT')");
+                "INSERT INTO MailAccount (AccId, AccEmail, AccActive, AccCode) VALUES (0, 'noreply@lanlero.test', 1, 'DEFAULT')");
         }
 
         [Fact]
@@ -77,12 +70,7 @@ namespace Lanlero.Tests
         public void ResetNoticeQueuesLinkWithTokenValidUntilExpiry()
         {
             ResetTemplateAndQueue();
-            Sql("CREATE TABLE PortalSites (SiteId int, SiteCode, SiteName nvarchar(50), SiteUrl nvarchar(100), ThemeId int, JazykId, ProfileId, SiteLogo, SiteLogo2, SiteLogo3, SiteLogo2Style, SiteAuthenticationType, SiteADConnString, SiteAADAPUserPrincipalHeader, SiteAADAPUserIdHeader, " +
-                "SiteAADOIDCTenantId, SiteAADOIDCClientId, SiteAADOIDCClientSecret, SiteAADOIDCRedirectUrl, SiteOpenLDAP_ConnectionType, SiteOpenLDAP_Hostname, SiteOpenLDAP_BaseDN, SiteOpenLDAP_Port, SiteMsgUsrAccDisabled, SiteAutoAuth bit, SiteAuthServer, SiteWebTitle, SiteLoginTitle, " +
-                "SiteAppTitle, SiteAppTitleStyle, SiteShopHeurekaCode, SiteTokenExpiration int, SiteUrlStrict nvarchar(100), SiteHTTPSRedirect bit, MenuIdHelp, SiteAllowASP bit, SiteLoginType int, SiteStaySignIn bit, SiteSearchEnabled bit, SitePortalVersion int, SiteLeftPanelState int)",
-                "CREATE TABLE PortalThemes (ThemeId int, ThemeCode nvarchar(20))",
-                "CREATE TABLE UserPortalSites (SiteId int, UsrId int)",
-                "INSERT INTO PortalSites (SiteId, SiteName, SiteUrl, SiteAutoAuth, SiteTokenExpiration, SiteUrlStrict, SiteAllowASP, SiteLoginType, SiteStaySignIn) VALUES (1, 'Portal', 'reset.portal.test', 0, 24, 'https://reset.portal.test/', 0, 0, 0)");
+            Sql("INSERT INTO PortalSites (SiteId, SiteName, SiteUrl, SiteAutoAuth, SiteTokenExpiration, SiteUrlStrict, SiteAllowASP, SiteLoginType, SiteStaySignIn) VALUES (1, 'Portal', 'reset.portal.test', 0, 24, 'https://reset.portal.test/', 0, 0, 0)");
             // Its initializer logs a missing otel-config.yaml; under an HttpContext Mono's configuration reads web.config and fails.
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(OTELUtils).TypeHandle);
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://reset.portal.test/login", ""), new HttpResponse(null));
@@ -185,8 +173,7 @@ namespace Lanlero.Tests
             });
             var config = TestConfig.Lanlero;
             config.Settings["MailGoogleTokenServerUrl"] = tokenUrl;
-            Sql("CREATE TABLE MailAccountCredential (AccCredId int PRIMARY KEY, AccCredName nvarchar(100), AccCredDesc nvarchar(4000), AccCredType nvarchar(20), Deleted datetime, DeletedBy int, IsActive bit, AccCredClientId nvarchar(100), AccCredTenantId nvarchar(100), AccCredSecret nvarchar(100), AccCredSAEmail nvarchar(200), AccCredPrivateKey nvarchar(4000))",
-                "INSERT INTO MailAccountCredential (AccCredId, AccCredName, AccCredType, IsActive, AccCredSAEmail, AccCredPrivateKey) VALUES (1, 'G', 'GoogleOAuth', 1, 'sa@x.test', '-----BEGIN PRIVATE KEY-----\\n" +
+            Sql("INSERT INTO MailAccountCredential (AccCredId, AccCredName, AccCredType, IsActive, AccCredSAEmail, AccCredPrivateKey) VALUES (1, 'G', 'GoogleOAuth', 1, 'sa@x.test', '-----BEGIN PRIVATE KEY-----\\n" +
                 "MIIBVAIBADANBgkqhkiG9w0BAQEFAASCAT4wggE6AgEAAkEAweGDpK8xkn8rINnDVwaT0U65Dy21F1LStXstWMoU/htSIwLJmXwkmIKuaRV8/O5hsDO4uDgFjb03lRV2O0ot0wIDAQABAkBOaG1cxJ0/qb4/YtHk9/v/wd6FjO6XqB8e1dnY9qDWwnCdFDxs" +
                 "5jcuRpye89s8VPU4Br0EuuYFTrBR4dwrj/UBAiEA92dvbou/DUM3zYR4018kzoB+azBmshGYxEXOvsRr+VECIQDIngLX/ZA7/mIvu7sWGoBiTX8qB4xL1USeRFwjvxOr4wIgflTSANfZKfON9iLT89Mcn1nbs+5WMk1r/aVLyfvQytECIQCL3n6lEEgLS+Qw" +
                 "23YohvmTj+xk5TZPeLWKkqaa1ZFleQIgTPlpyHrz4RDPA5nMqg7FFU/UUKPT446MOtQM/qrYAak=\\n-----END PRIVATE KEY-----')");
@@ -210,16 +197,8 @@ namespace Lanlero.Tests
         [Fact]
         public void InvoiceItemTableListsPositiveMasterItems()
         {
-            Sql("CREATE TABLE ObchFaktury (FaktId int, RecId uniqueidentifier)",
-                "CREATE TABLE ObchFakturyPolozky (FaktPolId int, FaktId int, FaktPolKod nvarchar(20), FaktPolNazev nvarchar(100), FaktPolMnozstvi decimal, MjKod nvarchar(10), DphSazba decimal, FaktPolCena decimal, FaktPolCenaCelkem decimal, ItemIdMaster int, AccRuleId int, CenterId int, ProjId int, CinId int, ProductId int, Dim1 int, Dim2 int, Dim3 int, Dim4 int, Dim5 int)",
-                "CREATE TABLE AccountingRule (AccRuleId int, AccRuleCode nvarchar(20), AccRuleName nvarchar(50))",
-                "CREATE TABLE Center (CenterId int, CenterCode nvarchar(20), CenterName nvarchar(50))",
-                "CREATE TABLE Project (ProjId int, ProjNumber nvarchar(20), ProjName nvarchar(50))",
-                "CREATE TABLE CisCinnosti (CinId int, CinKod nvarchar(20), CinNazev nvarchar(50))",
-                "CREATE TABLE Product (ProdId int, ProdCode nvarchar(20), ProdName nvarchar(50))",
-                "CREATE TABLE ParametryVyber (ParVybId int, ParVybKod nvarchar(20), ParVybNazev nvarchar(50))");
             var recId = Guid.NewGuid();
-            App.Db.ExecuteNonQuery("INSERT INTO ObchFaktury VALUES (1, @RecId)", new DbParameter("@RecId", recId));
+            App.Db.ExecuteNonQuery("INSERT INTO ObchFaktury (FaktId, RecId) VALUES (1, @RecId)", new DbParameter("@RecId", recId));
             Sql("INSERT INTO ObchFakturyPolozky (FaktPolId, FaktId, FaktPolKod, FaktPolNazev, FaktPolMnozstvi, MjKod, DphSazba, FaktPolCena, FaktPolCenaCelkem, ItemIdMaster) VALUES " +
                 "(1, 1, 'K1', 'Work', 2, 'h', 21, 100, 200, NULL), (2, 1, 'K2', 'Part', 1, 'ks', 21, 50, 50, 1), (3, 1, 'K3', 'Free', 0, 'ks', 21, 0, 0, NULL)");
 

@@ -23,8 +23,7 @@ namespace Lanlero.Tests
         [Fact]
         public void Nastaveni_SetAndRead()
         {
-            Sql("CREATE TABLE PortalNastaveni (PnKey nvarchar(50), PnValue nvarchar(200))");
-            Sql("INSERT INTO PortalNastaveni VALUES (' PartId ', '42'), ('Item-3', 'x'), ('Limit', 'abc'), ('Obchod-ObchodniPripady-Povoleno', '1')");
+            Sql("INSERT INTO PortalNastaveni (PnKey, PnValue) VALUES (' PartId ', '42'), ('Item-3', 'x'), ('Limit', 'abc'), ('Obchod-ObchodniPripady-Povoleno', '1')");
             Portal.Nastaveni.Init();
             Assert.Equal(42, Portal.Nastaveni.PartId);
             Assert.Equal("x", Portal.Nastaveni.GetValue("Item-{0}", 3));
@@ -43,13 +42,9 @@ namespace Lanlero.Tests
         [Fact]
         public void Profile_ReadWithLeftPanelSetting()
         {
-            Sql("CREATE TABLE PortalProfiles (ProfileId int PRIMARY KEY, ProfileName nvarchar(50), ProfileDeskUrlDefault nvarchar(200), LinkIdDeskDefault int)");
-            Sql("CREATE TABLE PortalLinks (LinkId int PRIMARY KEY, LinkType int, LinkUrl nvarchar(200), LinkMultivar nvarchar(50), PortalSouborId int)");
-            Sql("CREATE TABLE PortalSoubory (PortalSouborId int PRIMARY KEY, PortalPageName nvarchar(50))");
-            Sql("CREATE TABLE PortalSettings (SetId integer PRIMARY KEY, ProfileId int, PortalSouborId int, DokRadaId int, UsrId int, SiteId int, LinkId int, SetKey nvarchar(50), SetParam nvarchar(50), SetValue1 nvarchar(50), SetValue2 nvarchar(50), SetValue3 nvarchar(50), SetValue4 nvarchar(50), SysKey nvarchar(40))");
-            Sql("INSERT INTO PortalProfiles VALUES (2, 'Sales', '/desk/sales', NULL), (3, 'Service', NULL, 8)");
-            Sql("INSERT INTO PortalLinks VALUES (8, 0, NULL, NULL, 4)");
-            Sql("INSERT INTO PortalSoubory VALUES (4, 'service.aspx')");
+            Sql("INSERT INTO PortalProfiles (ProfileId, ProfileName, ProfileDeskUrlDefault, LinkIdDeskDefault) VALUES (2, 'Sales', '/desk/sales', NULL), (3, 'Service', NULL, 8)");
+            Sql("INSERT INTO PortalLinks (LinkId, LinkType, LinkUrl, LinkMultivar, PortalSouborId) VALUES (8, 0, NULL, NULL, 4)");
+            Sql("INSERT INTO PortalSoubory (PortalSouborId, PortalPageName) VALUES (4, 'service.aspx')");
             Sql("INSERT INTO PortalSettings (SetId, ProfileId, UsrId, SetKey, SetParam, SetValue1) VALUES (9, 2, 5, 'PortalProfile', 'LeftPanelOn', '0')");
             Settings.Init();
 
@@ -65,10 +60,8 @@ namespace Lanlero.Tests
         [Fact]
         public void AppList_ByCodeAndByTableName()
         {
-            Sql("CREATE TABLE AppList (ListId int PRIMARY KEY, ListCode nvarchar(50), ListName nvarchar(200), ListTableName nvarchar(200), ListPageDetail nvarchar(50), ListPageList nvarchar(100), ListNumbering bit)");
-            Sql("CREATE TABLE PortalSoubory (PortalSouborId int PRIMARY KEY, PortalFileName nvarchar(100))");
-            Sql("INSERT INTO PortalSoubory VALUES (4, 'stroj.aspx'), (5, 'stroje.aspx')");
-            Sql("INSERT INTO AppList VALUES (1, 'StrojSeznam', 'Stroje', 'PtStroj', 'stroj.aspx', 'stroje.aspx', 0), (2, 'StrojJiny', 'Jiny', 'PtStroj', 'stroj.aspx', NULL, 0), "
+            Sql("INSERT INTO PortalSoubory (PortalSouborId, PortalFileName) VALUES (4, 'stroj.aspx'), (5, 'stroje.aspx')");
+            Sql("INSERT INTO AppList (ListId, ListCode, ListName, ListTableName, ListPageDetail, ListPageList, ListNumbering) VALUES (1, 'StrojSeznam', 'Stroje', 'PtStroj', 'stroj.aspx', 'stroje.aspx', 0), (2, 'StrojJiny', 'Jiny', 'PtStroj', 'stroj.aspx', NULL, 0), "
                 + "(3, 'PtStroj', 'Stroj', 'PtStroj', NULL, NULL, 1), (4, 'PtDil', 'Dil', 'PtDilX', NULL, NULL, 0), (5, 'DilDetail', 'Dil', 'PtDilX', 'stroj.aspx', NULL, 0)");
 
             var list = AppListService.GetListByCode("StrojSeznam");
@@ -82,13 +75,8 @@ namespace Lanlero.Tests
         [Fact]
         public void Dimension_NamesValuesAndRecordData()
         {
-            Sql("CREATE TABLE ParametryPolozky (ParPolId int PRIMARY KEY, ParPolNazev nvarchar(100), ParPolDimension int)");
-            Sql("CREATE TABLE ParametryVyber (ParVybId int PRIMARY KEY, ParVybKod nvarchar(20), ParVybNazev nvarchar(100))");
-            Sql("CREATE TABLE ParametryPolozkyVyber (ParPolId int, ParVybId int)");
-            Sql("CREATE TABLE DimensionLink (RecIdRef uniqueidentifier, DimId int)");
-            Sql("CREATE TABLE DimensionData (DimId int, Dim1 nvarchar(100), Dim2 nvarchar(100), Dim3 nvarchar(100), Dim4 nvarchar(100), Dim5 nvarchar(100))");
-            Sql("INSERT INTO ParametryPolozky VALUES (1, 'Stredisko', 1), (2, 'Zakazka', 2), (3, 'Barva', NULL)");
-            Sql("INSERT INTO ParametryVyber VALUES (10, 'S1', 'Praha'), (11, 'Z1', 'Alfa'), (12, 'B1', 'Cervena')");
+            Sql("INSERT INTO ParametryPolozky (ParPolId, ParPolNazev, ParPolDimension) VALUES (1, 'Stredisko', 1), (2, 'Zakazka', 2), (3, 'Barva', NULL)");
+            Sql("INSERT INTO ParametryVyber (ParVybId, ParVybKod, ParVybNazev) VALUES (10, 'S1', 'Praha'), (11, 'Z1', 'Alfa'), (12, 'B1', 'Cervena')");
             Sql("INSERT INTO ParametryPolozkyVyber VALUES (1, 10), (2, 11), (3, 12)");
             var recId = Guid.NewGuid();
             App.Db.ExecuteNonQuery("INSERT INTO DimensionLink VALUES (@RecId, 7)", new DbParameter("@RecId", recId, false));
@@ -109,8 +97,7 @@ namespace Lanlero.Tests
         [Fact]
         public void ControlAction_NegatedAndAsJson()
         {
-            Sql("CREATE TABLE AppControlAction (ActionId int PRIMARY KEY, ActionType nvarchar(20), CtlIdTarget int, ActionTargetValue nvarchar(50))");
-            Sql("INSERT INTO AppControlAction VALUES (1, 'SetVisible', 30, ' 0 ')");
+            Sql("INSERT INTO AppControlAction (ActionId, ActionType, CtlIdTarget, ActionTargetValue) VALUES (1, 'SetVisible', 30, ' 0 ')");
             var action = new AppAction(App.Db.GetDataTable("SELECT * FROM AppControlAction").Rows[0]);
             Assert.Equal(new[] { "0" }, action.TargetValue);
 
@@ -159,8 +146,7 @@ namespace Lanlero.Tests
         [Fact]
         public void Tree_BuiltThroughAdapterFoundByName()
         {
-            Sql("CREATE TABLE ListItems (ItemId int PRIMARY KEY, ItemName nvarchar(300), ItemIdParent int)");
-            Sql("INSERT INTO ListItems VALUES (1, 'Root', NULL), (2, 'A', 1), (3, 'B', 1), (4, 'A1', 2)");
+            Sql("INSERT INTO ListItems (ItemId, ItemName, ItemIdParent) VALUES (1, 'Root', NULL), (2, 'A', 1), (3, 'B', 1), (4, 'A1', 2)");
             var adapters = Base.Tree.TreeAdapters.Instance();
 
             var root = Assert.Single((System.Collections.Generic.IEnumerable<Base.Tree.ITreeItem>)adapters.GetAdapter("listItemTree").GetItemList(new Base.Tree.TreeParamList()));
@@ -172,16 +158,8 @@ namespace Lanlero.Tests
         [Fact]
         public void Dimension_UpdateValuesOfRecordsWithParameter()
         {
-            var keys = new[] { "ProvHelpdesk HdId", "ObchObjednavky ObjedId", "ObchPripad OpId", "ProvZarizeni ZarId", "Smlouvy SmlId", "Zpravy ZprId", "PostaDorucena PostaId",
-                "PostaOdeslana PostaId", "ProvUkon UkonId", "Qms QmsId", "ObchFaktury FaktId", "Partner PartId", "Object ObjId", "InvoiceIssued InvId" }.Select(k => k.Split(' '));
-            foreach (var k in keys) Sql($"CREATE TABLE [{k[0]}] ({k[1]} int, RecId uniqueidentifier)");
-            Sql("CREATE TABLE ParametryHodnoty (ParPolId int, ParVybId int, " + string.Join(", ", keys.Select(k => k[1]).Distinct().Select(c => c + " int")) + ")");
-            Sql("CREATE TABLE ParametryPolozky (ParPolId int, ParPolDimension int)");
-            Sql("CREATE TABLE ParametryVyber (ParVybId int, ParVybNazev nvarchar(100))");
-            Sql("CREATE TABLE DimensionLink (RecIdRef uniqueidentifier, DimId int)");
-            Sql("CREATE TABLE DimensionData (DimId int, Dim1 nvarchar(100), Dim2 nvarchar(100), Dim3 nvarchar(100), Dim4 nvarchar(100), Dim5 nvarchar(100))");
-            Sql("INSERT INTO ParametryPolozky VALUES (2, 2); INSERT INTO ParametryVyber VALUES (11, 'Alfa'); INSERT INTO ParametryHodnoty (ParPolId, ParVybId, PartId) VALUES (2, 11, 3)");
-            App.Db.ExecuteNonQuery("INSERT INTO Partner VALUES (3, @RecId); INSERT INTO DimensionLink VALUES (@RecId, 7), (@Other, 8)", new DbParameter("@RecId", Guid.NewGuid()), new DbParameter("@Other", Guid.NewGuid()));
+            Sql("INSERT INTO ParametryPolozky (ParPolId, ParPolDimension) VALUES (2, 2); INSERT INTO ParametryVyber (ParVybId, ParVybNazev) VALUES (11, 'Alfa'); INSERT INTO ParametryHodnoty (ParPolId, ParVybId, PartId) VALUES (2, 11, 3)");
+            App.Db.ExecuteNonQuery("INSERT INTO Partner (PartId, RecId) VALUES (3, @RecId); INSERT INTO DimensionLink VALUES (@RecId, 7), (@Other, 8)", new DbParameter("@RecId", Guid.NewGuid()), new DbParameter("@Other", Guid.NewGuid()));
             Sql("INSERT INTO DimensionData VALUES (7, 'Praha', 'Beta', NULL, NULL, NULL), (8, 'Brno', 'Beta', NULL, NULL, NULL)");
 
             Base.DimensionService.UpdateDimensionValues(11);

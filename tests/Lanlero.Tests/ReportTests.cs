@@ -18,7 +18,6 @@ namespace Lanlero.Tests
         public ReportTests()
         {
             App.MockDb = new SqliteDbFactory();
-            App.Db.ExecuteNonQuery("CREATE TABLE ProvJobList (JobListId integer PRIMARY KEY AUTOINCREMENT, JobListCode nvarchar(50), Created datetime, CreatedBy int, IsBlocked int DEFAULT 0, RecId uniqueidentifier)");
             App.Db.ExecuteNonQuery("INSERT INTO ProvJobList (JobListCode, Created, CreatedBy, RecId) VALUES ('UL-7', '2026-01-02', 1, @RecId)", new DbParameter("@RecId", JobListRecId));
         }
 
@@ -46,11 +45,7 @@ namespace Lanlero.Tests
         public void ModelTemplateRenderedByCallersReportManager()
         {
             var templateRecId = Guid.NewGuid();
-            App.Db.ExecuteNonQuery("CREATE TABLE Record (RecId uniqueidentifier PRIMARY KEY, TableName nvarchar(100), Inserted datetime, InsertedBy int)");
             App.Db.ExecuteNonQuery("INSERT INTO Record (RecId, TableName) VALUES (@RecId, 'ProvJobList')", new DbParameter("@RecId", JobListRecId));
-            App.Db.ExecuteNonQuery("CREATE TABLE AppList (ListId int, ListCode nvarchar(50), ListTableName nvarchar(50), ListPageDetail nvarchar(50), ListTextFormat nvarchar(50))");
-            App.Db.ExecuteNonQuery("CREATE TABLE PortalSoubory (PortalSouborId int, PortalFileName nvarchar(50))");
-            App.Db.ExecuteNonQuery("CREATE TABLE TiskReporty (TiskRepId integer PRIMARY KEY AUTOINCREMENT, TiskRepNazev nvarchar(100), TiskRepReport nvarchar(100), TiskRepExtension nvarchar(100), TiskRepModel nvarchar(100), IsActive bit DEFAULT 1, TiskRepShowInToolbar bit DEFAULT 0, TiskRepShowInWF bit DEFAULT 0, Position int DEFAULT 0, RecId uniqueidentifier)");
             App.Db.ExecuteNonQuery("INSERT INTO TiskReporty (TiskRepNazev, TiskRepReport, TiskRepExtension, TiskRepModel, RecId) VALUES ('Úkolový list', 'JobList', 'pdf', 'JobListModel', @RecId)", new DbParameter("@RecId", templateRecId));
             var caller = new CallerReports();
             ReportHACK.ReportManager = caller;

@@ -25,12 +25,11 @@ namespace Lanlero.Tests
         [Fact]
         public void ObservedTable_ReloadedAfterChangeAndCheck()
         {
-            Sql("CREATE TABLE PortalThemes (ThemeId int PRIMARY KEY, ThemeCode nvarchar(50), ThemeName nvarchar(50))");
-            Sql("INSERT INTO PortalThemes VALUES (1, 'light', 'Light')");
+            Sql("INSERT INTO PortalThemes (ThemeId, ThemeCode, ThemeName) VALUES (1, 'light', 'Light')");
             var repo = new ObservedMemoryRepository<PortalThemes>();
             Assert.Single(repo.GetAll());
 
-            Sql("INSERT INTO PortalThemes VALUES (2, 'dark', 'Dark')");
+            Sql("INSERT INTO PortalThemes (ThemeId, ThemeCode, ThemeName) VALUES (2, 'dark', 'Dark')");
             DatabaseWatchman.Instance.Check();
             Assert.Equal(new[] { "light", "dark" }, repo.GetAll().Select(t => t.ThemeCode));
         }
@@ -38,8 +37,8 @@ namespace Lanlero.Tests
         [Fact]
         public void PortalSite_FoundByAnyHostOfItsList()
         {
-            Sql("CREATE TABLE PortalSite (SiteId int PRIMARY KEY, SiteUrl nvarchar(200), ThemeCode nvarchar(50))");
-            Sql("INSERT INTO PortalSite VALUES (1, 'a.test', NULL), (2, 'b.test; localhost', 'blue')");
+            Sql("INSERT INTO PortalThemes (ThemeId, ThemeCode) VALUES (3, 'blue')");
+            Sql("INSERT INTO PortalSites (SiteId, SiteUrl, ThemeId) VALUES (1, 'a.test', NULL), (2, 'b.test; localhost', 3)");
             Assert.Equal(2, PortalSiteService.Instance.GetSite("b.test").SiteId);
             Assert.Null(PortalSiteService.Instance.GetSite("c.test"));
             // The current site comes from the request's host; "localdev" is read as "localhost".

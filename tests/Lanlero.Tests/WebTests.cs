@@ -158,8 +158,7 @@ namespace Lanlero.Tests
             App.MockDb = new SqliteDbFactory();
             try
             {
-                App.Db.ExecuteNonQuery("CREATE TABLE ArchivSlozka (ArchSlId integer PRIMARY KEY, ArchSlKod nvarchar(20), ArchSlNazev nvarchar(100))");
-                App.Db.ExecuteNonQuery("INSERT INTO ArchivSlozka VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Faktury 2024')");
+                App.Db.ExecuteNonQuery("INSERT INTO ArchivSlozka (ArchSlId, ArchSlKod, ArchSlNazev) VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Faktury 2024')");
 
                 var labels = new ArchiboxFactory().GetStitek(new ReportOptionsOld { Key = "1,2" }, new List<int> { 1, 2 });
                 using (var pdf = UglyToad.PdfPig.PdfDocument.Open(labels.ReportContent))

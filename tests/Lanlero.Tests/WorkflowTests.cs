@@ -65,7 +65,7 @@ public class WorkflowTests
     public async Task TokenAction_SignedLinkRunsItsAction()
     {
         var recId = Guid.NewGuid();
-        WorkflowRunTests.CreateTables(recId);
+        WorkflowRunTests.CreateDocument(recId);
         try
         {
             var service = new TokenActionService();
