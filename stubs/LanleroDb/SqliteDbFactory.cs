@@ -195,7 +195,7 @@ namespace Lanlero.Stubs.LanleroDb
             var set = new DataSet();
             using (SqliteDataReader reader = cmd.ExecuteReader())
                 do
-                    if (reader.FieldCount > 0) set.Tables.Add(Load(reader, cmd.CommandText));
+                    if (reader.FieldCount > 0) set.Tables.Add(Load(reader, cmd.CommandText, cmd.Connection));
                 while (reader.NextResult());
             return set;
         }
@@ -374,18 +374,25 @@ namespace Lanlero.Stubs.LanleroDb
 
         /// <summary>
         /// The T-SQL forms of the project's SQL that SQLite lacks: statements of a batch without ';',
-        /// SET options, the dbo schema, N'' literals, ISNULL, SCOPE_IDENTITY, GETDATE, Year, Left,
-        /// + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.* or .column (to
-        /// RETURNING), sys.dm_db_index_usage_stats (to StandInIndexUsage), OBJECT_NAME (its object_id is
-        /// the name), DB_ID() (1), DATEADD (to datetime with a modifier), UPDATE alias … FROM (see
-        /// UpdateFrom) and uniqueidentifier columns (compared regardless of case). Brackets, double
-        /// quotes and ROW_NUMBER() OVER are SQLite's own.
+        /// SET options, the dbo schema (outside strings), #names (bracketed), the table hints WITH (NOLOCK)
+        /// and WITH (NOEXPAND), INSERT INTO t (columns) (SELECT …), N'' literals, ISNULL, SCOPE_IDENTITY,
+        /// GETDATE, Year, Left, + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.*
+        /// or .column (to RETURNING), sys.dm_db_index_usage_stats (to StandInIndexUsage), sys.columns
+        /// (from SQLite's table information, object_id being the table's name), OBJECT_ID and
+        /// OBJECT_NAME (the name), DB_ID() (1), DATEADD (to datetime with a modifier), UPDATE alias …
+        /// FROM (see UpdateFrom) and uniqueidentifier columns (compared regardless of case). Brackets,
+        /// double quotes and ROW_NUMBER() OVER are SQLite's own.
         /// </summary>
         public static string ToSqlite(string sql)
         {
             sql = SplitBatch(sql);
             sql = Regex.Replace(sql, @"\bSET\s+(ARITHABORT|NOCOUNT)\s+ON\s*;?", string.Empty, RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\[?\bdbo\]?\.", string.Empty, RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"'[^']*'|\[?\bdbo\]?\.", m => m.Value.StartsWith("'") ? m.Value : string.Empty, RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"'[^']*'|(?<![\w\[])#\w+", m => m.Value.StartsWith("'") ? m.Value : "[" + m.Value + "]");
+            sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*(?:NOLOCK|NOEXPAND)\s*\)", string.Empty, RegexOptions.IgnoreCase);
+            sql = InsertSelect(sql);
+            sql = Regex.Replace(sql, @"\bsys\.columns\b", "(SELECT m.name AS object_id, c.name AS name FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view'))", RegexOptions.IgnoreCase);
+            sql = ObjectId(sql);
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\bSCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
@@ -411,6 +418,48 @@ namespace Lanlero.Stubs.LanleroDb
             sql = MoveToStatementEnd(sql, @"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?", m => "SELECT ", m => " LIMIT " + m.Groups[1].Value);
             sql = MoveToStatementEnd(sql, @"\s+OUTPUT\s+(INSERTED\.(\*|[\w\[\]]+)(\s*,\s*INSERTED\.(\*|[\w\[\]]+))*)", m => string.Empty,
                 m => " RETURNING " + Regex.Replace(m.Groups[1].Value, @"INSERTED\.", string.Empty, RegexOptions.IgnoreCase));
+            return sql;
+        }
+
+        /// <summary>
+        /// The index of the bracket closing the one at open, past strings.
+        /// </summary>
+        private static int Closing(string sql, int open)
+        {
+            int depth = 0, i = open;
+            for (; i < sql.Length; i++)
+                if (sql[i] == '\'') i = Math.Max(sql.IndexOf('\'', i + 1), i);
+                else if ((depth += sql[i] == '(' ? 1 : sql[i] == ')' ? -1 : 0) == 0) break;
+            return i;
+        }
+
+        /// <summary>
+        /// T-SQL's "INSERT INTO t (columns) (SELECT …)": SQLite takes the SELECT without its brackets.
+        /// </summary>
+        private static string InsertSelect(string sql)
+        {
+            Match m;
+            while ((m = Regex.Match(sql, @"\bINSERT\s+INTO\s+[\w\[\]"".]+\s*\([^()]*\)\s*(\()\s*SELECT\b", RegexOptions.IgnoreCase)).Success)
+            {
+                int open = m.Groups[1].Index, close = Closing(sql, open);
+                sql = sql.Substring(0, open) + " " + sql.Substring(open + 1, close - open - 1) + " " + sql.Substring(Math.Min(close + 1, sql.Length));
+            }
+            return sql;
+        }
+
+        /// <summary>
+        /// OBJECT_ID(name) is the name of the table or view named, without dbo and brackets, as
+        /// sys.columns' object_id is its table's name; NULL when there is none.
+        /// </summary>
+        private static string ObjectId(string sql)
+        {
+            Match m;
+            while ((m = Regex.Match(sql, @"\bOBJECT_ID\s*(\()", RegexOptions.IgnoreCase)).Success)
+            {
+                int open = m.Groups[1].Index, close = Closing(sql, open);
+                sql = sql.Substring(0, m.Index) + "(SELECT name FROM sqlite_master WHERE type IN ('table', 'view') AND name = replace(replace(replace("
+                    + sql.Substring(open, close - open + 1) + ", '[', ''), ']', ''), 'dbo.', '') COLLATE NOCASE)" + sql.Substring(Math.Min(close + 1, sql.Length));
+            }
             return sql;
         }
 
@@ -561,14 +610,17 @@ namespace Lanlero.Stubs.LanleroDb
 
         /// <summary>
         /// Reads the result into a DataTable whose column types follow the declared SQL types; an
-        /// expression column gets the type of its values, or bool when cast as bit.
+        /// expression column gets the type of its values (SQLite names for it the type of the first
+        /// row's value only), or bool when cast as bit or a CASE over bit columns.
         /// </summary>
-        private static DataTable Load(SqliteDataReader reader, string sql)
+        private static DataTable Load(SqliteDataReader reader, string sql, SqliteConnection connection)
         {
             var table = new DataTable();
             var types = new Type[reader.FieldCount];
+            DataTable schema = reader.GetSchemaTable();
             for (int i = 0; i < reader.FieldCount; i++)
-                types[i] = IsBitCast(sql, reader.GetName(i)) ? typeof(bool) : DeclaredType(reader.GetDataTypeName(i));
+                types[i] = IsBitCast(sql, reader.GetName(i)) || IsBitCase(sql, reader.GetName(i), connection) ? typeof(bool)
+                    : schema.Rows[i]["BaseColumnName"] == DBNull.Value ? null : DeclaredType(reader.GetDataTypeName(i));
             var rows = new List<object[]>();
             while (reader.Read())
             {
@@ -607,6 +659,30 @@ namespace Lanlero.Stubs.LanleroDb
         /// </summary>
         private static bool IsBitCast(string sql, string column)
             => Regex.IsMatch(sql, @"\bAS\s+bit\s*\)\s*(?:AS\s+)?\[?" + Regex.Escape(column) + @"\b", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// A column given as CASE … THEN a.col … ELSE b.col END, every result a column declared bit
+        /// (the table found by its alias in FROM or JOIN), is a bit on SQL Server.
+        /// </summary>
+        private static bool IsBitCase(string sql, string column, SqliteConnection connection)
+        {
+            Match c = Regex.Match(sql, @"\bCASE\b((?:(?!\bCASE\b).)*?)\bEND\s+(?:AS\s+)?\[?" + Regex.Escape(column) + @"\b", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (!c.Success) return false;
+            MatchCollection results = Regex.Matches(c.Groups[1].Value, @"\b(?:THEN|ELSE)\s+(\S+)", RegexOptions.IgnoreCase);
+            return results.Count > 0 && results.Cast<Match>().All(r =>
+            {
+                Match part = Regex.Match(r.Groups[1].Value, @"^(\w+)\.(\w+)$");
+                Match from = part.Success ? Regex.Match(sql, @"\b(?:FROM|JOIN)\s+\[?(\w+)\]?\s+(?:AS\s+)?" + part.Groups[1].Value + @"\b", RegexOptions.IgnoreCase) : Match.Empty;
+                if (!from.Success) return false;
+                using (SqliteCommand cmd = connection.CreateCommand())
+                {
+                    cmd.CommandText = "SELECT type FROM pragma_table_info(@Table) WHERE name = @Column COLLATE NOCASE";
+                    cmd.Parameters.AddWithValue("@Table", from.Groups[1].Value);
+                    cmd.Parameters.AddWithValue("@Column", part.Groups[2].Value);
+                    return DeclaredType(cmd.ExecuteScalar() as string) == typeof(bool);
+                }
+            });
+        }
 
         private static Type DeclaredType(string declared)
         {

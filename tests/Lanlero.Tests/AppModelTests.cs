@@ -39,6 +39,38 @@ namespace Lanlero.Tests
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
         }
 
+        /// <summary>
+        /// The helpdesk overview for user 5, who lacks AllParameters, searched for "dbo.Orders": the
+        /// Helpdesk condition leaves out the ticket with a parameter value of the user's; the direct
+        /// view over the same (indexed) view lists by the search alone.
+        /// </summary>
+        [Fact]
+        public void HelpdeskView_PageForUserWithoutAllParameters()
+        {
+            Sql("INSERT INTO AppView (ViewId, ViewCode, ViewName, ViewPersonalizable, ViewTableName, ViewTablePK, ViewTableIsView) VALUES (2, 'Helpdesk', 'Helpdesk', 0, NULL, NULL, 0), (3, 'HdDirect', 'Helpdesk', 0, 'vHelpdeskPrehled', 'HdId', 1)");
+            Sql("INSERT INTO AppDataSet (DsId, DsTableSchema, DsTableName, DsTablePK) VALUES (6, 'dbo', 'vHelpdeskPrehled', 'HdId')");
+            Sql("INSERT INTO AppViewBinding (ViewId, DsId, ViewBindType) VALUES (2, 6, 'Primary'), (3, 6, 'DataSet')");
+            Sql("INSERT INTO AppDataColumn (ColId, DsId, ColCode, ColName) VALUES (20, 6, 'HdId', 'Id'), (21, 6, 'HdTitle', 'Title')");
+            Sql("INSERT INTO AppViewColumn (ViewColId, ViewId, ColId, ViewColOrder, ViewColVisible) VALUES (200, 2, 21, 1, 1), (201, 2, 20, 2, 1), (300, 3, 21, 1, 1), (301, 3, 20, 2, 1)");
+            App.Db.ExecuteNonQuery("INSERT INTO ProvHelpdesk (HdId, HdTitle, DokRadaId, UsrId) VALUES (1, @Orders, 1, 7), (2, 'Restore Items', 1, 7), (3, @Orders + ' again', 1, 7)",
+                new DbParameter("@Orders", "Restore dbo.Orders"));
+            Sql("INSERT INTO ParametryHodnoty (ParPolId, ParVybId, HdId) VALUES (4, 9, 3)");
+            Sql("INSERT INTO Uzivatel (UsrId, UsrName) VALUES (5, 'ann')");
+            Sql("INSERT INTO vUzivatelParametryVyber (UsrId, ParVybId) VALUES (5, 9)");
+            Sql("INSERT INTO PermissionAgenda (UsrId, AgendaId, AllowRead) VALUES (5, 1, 1)");
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(OTELUtils).TypeHandle);
+            System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.HttpRequest("", "http://portal.test/", ""), new System.Web.HttpResponse(null))
+                { User = new System.Security.Principal.GenericPrincipal(new UserDetail(5), null) };
+            try
+            {
+                var page = ViewSqlDataProvider.GetData(new AppViewContext("Helpdesk"), "vHelpdeskPrehled.HdTitle LIKE 'Restore dbo.Orders%'", null, 10, 0, new DbParameter[0], null, false);
+                Assert.Equal(new[] { 1 }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetInt("HdId")));
+                var direct = ViewSqlDataProvider.GetData(new AppViewContext("HdDirect"), "ds.HdTitle LIKE 'Restore dbo.Orders%'", "vHelpdeskPrehled.HdId DESC", 10, 0, new DbParameter[0], null, false);
+                Assert.Equal(new[] { 3, 1 }, direct.Rows.Cast<System.Data.DataRow>().Select(r => r.GetInt("HdId")));
+            }
+            finally { System.Web.HttpContext.Current = null; }
+        }
+
         static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Lanlero.Base.AppBase;
@@ -37,6 +38,17 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void ParameterItemWithoutOrderPlacedAfterLast()
+        {
+            Sql("INSERT INTO ParametryPolozky (ParPolNazev, ParPolPoradi) VALUES ('Barva', 20)");
+
+            var ret = new Parametry.ParametryPolozky().VlozPolozku("Velikost", null, "combo", null, null, false, true, false, null, false, false, null);
+
+            Assert.False(ret.IsFault, ret.Message);
+            Assert.Equal(25L, App.Db.ExecuteScalar("SELECT ParPolPoradi FROM ParametryPolozky WHERE ParPolNazev='Velikost'"));
+        }
+
+        [Fact]
         public void SettingReadFromTableTypedThroughItsKey()
         {
             Sql("INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
@@ -70,6 +82,21 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+        }
+
+        /// <summary>
+        /// A page of the dictionary: an entry without English text (its translation's columns
+        /// NULL in the first row) before a checked one.
+        /// </summary>
+        [Fact]
+        public void DictionaryListPagedWithEntryNotTranslated()
+        {
+            Sql("INSERT INTO Dictionary (DictId, DictIdParent, LangId, DictText, DictChecked) VALUES (1, NULL, 'cs', 'Uložit', 1), (2, 1, 'en', 'Save', 1), (3, NULL, 'cs', 'OK', 0)");
+
+            var page = new DictionaryService().GetDictionaryList(new ListParams<DictionaryParams> { PageIndex = 1, PageSize = 10, Params = { LangA = "cs", LangB = "en" } });
+
+            Assert.Equal(new[] { "OK= False", "Uložit=Save True" }, page.Select(x => x.ExpA + "=" + x.ExpB + " " + x.DictChecked));
+            Assert.Equal(2, page.TotalRows);
         }
 
         [Fact]

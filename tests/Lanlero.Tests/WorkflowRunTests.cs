@@ -78,6 +78,18 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void CurrentTransitionFoundFromLastTwoStates()
+        {
+            var recId = Guid.NewGuid();
+            CreateDocument(recId);
+            App.Db.ExecuteNonQuery("INSERT INTO Module (ModuleId, TableName) VALUES ('JobVacancy', 'JobVacancy')");
+            App.Db.ExecuteNonQuery("INSERT INTO DocDokladyStav (StavId, UsrId, RecId) VALUES (1, 5, @RecId), (2, 5, @RecId)", new DbParameter("@RecId", recId));
+
+            // The states 1 and then 2 were entered through transition 1 (1 to 2).
+            Assert.Equal(1, new WorkflowServiceMA().GetCurrentDocStavPoradi(AppModuleId.JobVacancy, recId).StavPoradiId);
+        }
+
+        [Fact]
         public void ParallelSolvers_ChainedPerBranchAndEvaluated()
         {
             var recId = Guid.NewGuid();
