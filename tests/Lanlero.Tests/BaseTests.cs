@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -49,6 +50,16 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void ObjectListFilteredByGridColumn()
+        {
+            Sql("INSERT INTO Objekty (ObjId, ObjIdMaster, ObjTypId, ObjNazev, ObjPoradi) VALUES (1, NULL, NULL, 'Kotelna', 1), (2, NULL, NULL, 'Sklad', 2)");
+
+            var list = new Objekty().NactiSeznamObjektu(new ExDataFilterCollection { new ExDataFilter { ColumnName = "ObjNazev", Value = "kot" } }, -1, null);
+
+            Assert.Equal(new object[] { 1 }, list.Rows.Cast<DataRow>().Select(r => r["ObjId"]));
+        }
+
+        [Fact]
         public void SettingReadFromTableTypedThroughItsKey()
         {
             Sql("INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('ProjectAvailabilityCheckEnabled', 'True', NULL), ('ItemsVAT.Enabled', 'true', 3), ('CONFIG_SQL_DURATION', '250', NULL)");
@@ -70,6 +81,9 @@ namespace Lanlero.Tests
             Assert.NotEqual("secret7", App.Db.ExecuteScalar("SELECT UsrPassword FROM Uzivatel WHERE UsrId=5"));
             Assert.Equal(PasswordManager.PasswordValidity.Valid, PasswordManager.CheckPassword("secret7", 5));
             Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("wrong77", 5));
+            // An unknown user is Invalid; a site without a row is checked against the default pattern.
+            Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("secret7", 9));
+            Assert.True(PasswordManager.CheckPasswordComplexity("secret7", 3));
         }
 
         [Fact]
@@ -82,6 +96,8 @@ namespace Lanlero.Tests
             Assert.Equal("Save", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Orders", false).GetText("en", "Orders"));
             Assert.Null(dictionaries.GetDictionaryObject("Zrušit", TranslateTypes.StaticText, "cs", "Orders", false));
             Assert.Equal("Confirm", dictionaries.GetDictionaryObject("Uložit", TranslateTypes.StaticText, "cs", "Dialog", false).GetText("en", "Dialog"));
+            var list = new DictionaryService().GetDictionaryList(new ListParams<DictionaryParams> { Params = { LangA = "cs", LangB = "en" } });
+            Assert.Equal(new[] { "OK=Confirm", "Uložit=Save" }, list.Select(x => x.ExpA + "=" + x.ExpB));
         }
 
         /// <summary>
@@ -154,6 +170,7 @@ namespace Lanlero.Tests
 
             Assert.Equal(181.5m, gross.Amount);
             Assert.Equal(czk, gross.Currency);
+            Assert.Equal(new Money(500m, czk), 2000d - new Money(1500m, czk));
             Assert.Equal(1, Dph.GetVatId(21m));
         }
 

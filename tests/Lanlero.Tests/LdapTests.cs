@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.DirectoryServices;
 using System.IO;
 using Lanlero.Core.XmlConfiguration;
 using Lanlero.Extension.ActiveDirectory;
@@ -48,14 +49,18 @@ namespace Lanlero.Tests
             Assert.Equal(LoginStatus.LoginFailed, ldap.IsAuthenticated("ann@lanlero.test", "Ann-pass1").Data);
         }
 
+        private static void CreateUserTables()
+        {
+            Portal.Nastaveni.Init();
+        }
+
         /// <summary>
         /// Ann is imported as user and staff; Bob's account is disabled and skipped.
         /// </summary>
         [Fact]
         public void UsersImported()
         {
-            Portal.Nastaveni.Init();
-
+            CreateUserTables();
             var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");
             var ret = services.SaveUsers();
 
@@ -68,6 +73,37 @@ namespace Lanlero.Tests
             // The stored sync time leaves no user changed since.
             Assert.Matches(@"^\d{10}0000\.0Z$", Portal.Nastaveni.GetValue("Portal-ActiveDirectory-LastSync"));
             Assert.Empty(services.GetUsers(true));
+        }
+
+        /// <summary>
+        /// A change made right after a sync (whenChanged in UTC, as AD stamps it) is imported by the
+        /// next incremental sync where local time is ahead of UTC.
+        /// </summary>
+        [Fact]
+        public void ChangeAfterSyncImportedByNextSync()
+        {
+            CreateUserTables();
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Europe/Prague");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                var services = new Lanlero.Extension.ActiveDirectory.Services(ActiveDirectoryBase.DefaultConnectionString, "ann", "Ann-pass1");
+                services.SaveUsers();
+                using (var ann = new DirectoryEntry(_ldap.Url.Replace("/dc=", "/cn=ann,dc="), "cn=admin,dc=lanlero,dc=test", "admin"))
+                {
+                    ann.Properties["telephoneNumber"].Value = "+420 300 400";
+                    ann.Properties["whenChanged"].Value = DateTime.UtcNow.ToString("yyyyMMddHHmmss") + "Z";
+                    ann.CommitChanges();
+                }
+                Assert.False(services.SaveUsers().IsFault);
+                Assert.Equal("+420 300 400", App.Db.ExecuteScalar("SELECT PracTelefon FROM Pracovnici"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
     }
 }
