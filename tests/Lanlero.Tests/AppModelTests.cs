@@ -37,6 +37,29 @@ namespace Lanlero.Tests
                 new[] { new DbParameter("Min", 10) }, null, false);
             Assert.Equal(new[] { "Anchor", "Cable" }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetString("ItemName")));
             Assert.Equal(3, page.Rows[0].GetInt("Total"));
+
+            IEnumerable<string> Names(System.Data.DataTable table, string column = "ItemName") => table.Rows.Cast<System.Data.DataRow>().Select(r => r[column].ToString());
+            System.Data.DataTable Page(string filters, string order, int take, int skip, string itemId = "", bool forceIndirect = false)
+                => ViewSqlDataProvider.GetData(new AppViewContext("products"), filters, order, take, skip, new[] { new DbParameter("Min", 10) }, null, forceIndirect, itemId: itemId);
+            // The next page starts after the last row of this one; no filter reads every row.
+            Assert.Equal(new[] { "Drill" }, Names(Page("ds.ItemPrice > @Min", "Item.ItemName", 2, 2)));
+            Assert.Equal(new[] { "Anchor", "Bolt", "Cable", "Drill" }, Names(Page(null, "Item.ItemName", 9, 0)));
+            // A personalizable view is read through the user's copy, made on first use, of the view and its table.
+            Sql("UPDATE AppView SET ViewPersonalizable = 1");
+            Assert.Equal(new[] { "Anchor", "Bolt" }, Names(Page(null, "Item.ItemName", 2, 0)));
+            Sql("UPDATE AppView SET ViewPersonalizable = 0");
+
+            // Its table Person, which has a Deleted column, bound as the primary one, the view reads it as ds still: deleted rows
+            // are left out, the newest come first unless sorted, and an item is read by its id.
+            Sql("UPDATE AppView SET ViewTableName = 'Person', ViewTablePK = 'PerId'");
+            Sql("UPDATE AppDataSet SET DsTableName = 'Person', DsTablePK = 'PerId'");
+            Sql("UPDATE AppDataColumn SET ColCode = replace(ColCode, 'Item', 'Per')");
+            Sql("INSERT INTO Person (PerId, PerName, PerPrice, Deleted) SELECT ItemId, ItemName, ItemPrice, CASE ItemId WHEN 4 THEN CURRENT_TIMESTAMP END FROM Item");
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'Primary'");
+            Assert.Equal(new[] { "3", "2" }, Names(Page("ds.PerPrice > @Min", null, 9, 0), "PerId"));
+            Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2"), "PerName"));
+            // Read through its data sets, a page starts after the last row of the one before too.
+            Assert.Equal(new[] { "Cable" }, Names(Page(null, "Person.PerName", 2, 2, forceIndirect: true), "PerName"));
         }
 
         /// <summary>
@@ -74,6 +97,16 @@ namespace Lanlero.Tests
         static object Prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o);
 
         [Fact]
+        public void SetRegexpAction_AsJsonForTextBox()
+        {
+            Sql("INSERT INTO AppControl (CtlId, CtlTypeId, ListId, CtlRegexp) VALUES (40, 10, NULL, NULL)"); // a text box
+
+            var json = new SetRegexpAction(new AppAction(ActionType.SetRegexp, 40, new[] { @"^\d{3} ?\d{2}$" })).ToJson();
+            Assert.Equal(new object[] { "SetRegexp", 40 }, new[] { Prop(json, "type"), Prop(json, "id") });
+            Assert.Equal(new[] { @"^\d{3} ?\d{2}$" }, (IEnumerable<string>)Prop(json, "regexp"));
+        }
+
+        [Fact]
         public void Dashboard_WidgetsForPerson()
         {
             Sql("INSERT INTO PortalDashboard (DashId) VALUES (1), (2)");
@@ -106,6 +139,9 @@ namespace Lanlero.Tests
             // Thursday 24 Dec is a holiday: the holiday rule keeps it closed.
             Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 24, 9, 0, 0), 1, 7));
             Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 17, 9, 0, 0), 1, 7));
+            // Easter Monday 2026 is 6 April; 30 March is a working Monday.
+            Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 4, 6, 9, 0, 0), 1, 7));
+            Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 3, 30, 9, 0, 0), 1, 7));
         }
 
         [Fact]
