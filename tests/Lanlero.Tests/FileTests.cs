@@ -93,7 +93,6 @@ public class FileTests
         App.MockDb = new SqliteDbFactory();
         try
         {
-            App.Db.ExecuteNonQuery("CREATE TABLE [File] (FileId integer PRIMARY KEY, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int, RecId uniqueidentifier, FileInvalid bit); CREATE TABLE FileRevision (FileRevId integer PRIMARY KEY, FileId int, FileTypeId int, FileHash nvarchar(64), FileName nvarchar(50), FileSize bigint, FileMimeType nvarchar(100), InsertedBy int); CREATE TABLE FileLink (FileId int, RecId uniqueidentifier)");
             var file = FileDataDbModel.AddFile("a.txt", new byte[] { 1 }, null, usrId: 5);
 
             var revision = file.AddRevision(new byte[] { 1, 2 }, "b.txt");
@@ -105,8 +104,7 @@ public class FileTests
 
             // With no [File] row left, the file service finds the attachment of that id or RecId.
             var recId = Guid.NewGuid();
-            App.Db.ExecuteNonQuery("CREATE TABLE Prilohy (PrilId int, PrilSoubor nvarchar(200), PrilHash nvarchar(40), RecId uniqueidentifier)");
-            App.Db.ExecuteNonQuery("INSERT INTO Prilohy VALUES (@Id, 'c.txt', @Hash, @RecId)", new DbParameter("@Id", file.FileId), new DbParameter("@Hash", App.BlobStorage.Store(new byte[] { 3 })), new DbParameter("@RecId", recId));
+            App.Db.ExecuteNonQuery("INSERT INTO Prilohy (PrilId, PrilSoubor, PrilHash, RecId) VALUES (@Id, 'c.txt', @Hash, @RecId)", new DbParameter("@Id", file.FileId), new DbParameter("@Hash", App.BlobStorage.Store(new byte[] { 3 })), new DbParameter("@RecId", recId));
             var byId = new FileService().Load(file.FileId);
             Assert.Equal(("c.txt", FileSource.Prilohy), (byId.Name, byId.Source));
             Assert.Equal(new byte[] { 3 }, byId.Content);

@@ -214,8 +214,7 @@ namespace Lanlero.Tests
         {
             var root = Path.Combine(Path.GetTempPath(), "lanlero-webhost-labels");
             using var host = StartWebHost(root, false, out var port,
-                "CREATE TABLE ArchivSlozka (ArchSlId integer PRIMARY KEY, ArchSlKod nvarchar(20), ArchSlNazev nvarchar(100))",
-                "INSERT INTO ArchivSlozka VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Účetní doklady – přijaté')");
+                "INSERT INTO ArchivSlozka (ArchSlId, ArchSlKod, ArchSlNazev) VALUES (1, 'A-01', 'Smlouvy 2024'), (2, 'A-02', 'Účetní doklady – přijaté')");
             try
             {
                 var labels = new HttpClient().GetByteArrayAsync($"http://localhost:{port}/GetReport.ashx?type=archibox-stitek-multiple&key=1,2").Result;
@@ -245,7 +244,6 @@ namespace Lanlero.Tests
             var root = Path.Combine(Path.GetTempPath(), "lanlero-webhost-tenant");
             var uid = Guid.NewGuid().ToString();
             using var host = StartWebHost(root, true, out var port,
-                "CREATE TABLE Instance (Id integer PRIMARY KEY, Uid uniqueidentifier, Hostname nvarchar(50), IsCompleted bit, Deleted bit)",
                 $"INSERT INTO Instance (Uid, Hostname, IsCompleted) VALUES ('{uid}', 'localhost', 1)");
             try
             {
