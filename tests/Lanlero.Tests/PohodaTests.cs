@@ -53,6 +53,7 @@ public class PohodaTests
         var account = (await provider.GetBankAccountListAsync(new BankAccountFilter())).Single();
         Assert.Equal((partner.Code, "19-123456789"), (account.PartId, account.AccountNumber));
     }
+
     [Fact]
     public async Task SyncMatchesAccountsWithoutIbanByNumberAndBankCode()
     {
