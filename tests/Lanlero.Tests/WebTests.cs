@@ -118,27 +118,37 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
+        /// 004_Lanlero/web as the build leaves it (web.config, .asmx, bin, report templates,
+        /// otel-config.yaml) copied to root; its web.config, with IsMultitenant set, for the caller to save.
+        /// </summary>
+        private static XDocument CopyWebRoot(string root, bool multitenant)
+        {
+            var source = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
+            source = Path.Combine(source, "004_Lanlero", "web");
+            if (Directory.Exists(root)) Directory.Delete(root, true);
+            foreach (var file in Directory.GetFiles(source).Concat(Directory.GetFiles(Path.Combine(source, "bin"))).Concat(Directory.GetFiles(Path.Combine(source, "reports", "templates"))).Where(f => !f.EndsWith(".sqlite")))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(root + file.Substring(source.Length)));
+                File.Copy(file, root + file.Substring(source.Length));
+            }
+            var config = XDocument.Load(Path.Combine(root, "web.config"));
+            config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", multitenant ? "true" : "false");
+            return config;
+        }
+
+        /// <summary>
         /// A copy of 004_Lanlero/web (web.config, .asmx, the bin the build fills) in a temp folder,
         /// multitenant, run in the ASP.NET runtime.
         /// </summary>
         private static AspNetHost StartMultitenantHost()
         {
-            var source = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
-            source = Path.Combine(source, "004_Lanlero", "web");
             var root = Path.Combine(Path.GetTempPath(), "lanlero-web-test");
-            if (Directory.Exists(root)) Directory.Delete(root, true);
-            Directory.CreateDirectory(Path.Combine(root, "bin"));
-            foreach (var file in Directory.GetFiles(source).Where(f => !f.EndsWith(".sqlite")))
-                File.Copy(file, Path.Combine(root, Path.GetFileName(file)));
-            // bin: what the build put into the web root's bin, and this test assembly (with xunit) for the host class.
-            foreach (var file in Directory.GetFiles(Path.Combine(source, "bin")))
-                File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
+            var config = CopyWebRoot(root, true);
+            // bin: this test assembly (with xunit) for the host class.
             foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Where(f => Path.GetFileName(f).StartsWith("xunit.")))
                 File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
             File.Copy(typeof(AspNetHost).Assembly.Location, Path.Combine(root, "bin", "Lanlero.Tests.dll"));
-            var config = XDocument.Load(Path.Combine(root, "web.config"));
-            config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", "true");
             // No stand-in database in this AppDomain: the bin's copy of the native SQLite would be a second one in the process, which fails.
             config.Descendants("appSettings").Elements("add").Single(e => (string)e.Attribute("key") == "StandInDbFile").SetAttributeValue("value", "");
             config.Save(Path.Combine(root, "web.config"));
@@ -180,18 +190,7 @@ namespace Lanlero.Tests
         /// </summary>
         private static Process StartWebHost(string root, bool multitenant, out int port, params string[] sql)
         {
-            var source = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
-            source = Path.Combine(source, "004_Lanlero", "web");
-            if (Directory.Exists(root)) Directory.Delete(root, true);
-            foreach (var file in Directory.GetFiles(source).Concat(Directory.GetFiles(Path.Combine(source, "bin"))).Concat(Directory.GetFiles(Path.Combine(source, "reports", "templates"))).Where(f => !f.EndsWith(".sqlite")))
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(root + file.Substring(source.Length)));
-                File.Copy(file, root + file.Substring(source.Length));
-            }
-            var config = XDocument.Load(Path.Combine(root, "web.config"));
-            config.Descendants("settings").Elements("add").Single(e => (string)e.Attribute("key") == "IsMultitenant").SetAttributeValue("value", multitenant ? "true" : "false");
-            config.Save(Path.Combine(root, "web.config"));
+            CopyWebRoot(root, multitenant).Save(Path.Combine(root, "web.config"));
             var db = new SqliteDbFactory("Data Source=" + Path.Combine(root, "lanlero.sqlite"));
             foreach (var statement in sql) db.ExecuteNonQuery(statement);
 
