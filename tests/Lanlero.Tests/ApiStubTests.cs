@@ -19,10 +19,7 @@ public class ApiStubTests
     [Fact]
     public async Task ServicesReadCreateAndUpdateThroughTheApi()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = TestConfig.FreePort();
         using var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
         server.Start();
         string url = server.BaseUrl, key = "helios-demo-key";

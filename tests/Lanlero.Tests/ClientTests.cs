@@ -136,10 +136,7 @@ public class ClientTests
 
     static LanleroApiServer StartApi()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = TestConfig.FreePort();
         var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
         server.Start();
         return server;

@@ -27,10 +27,7 @@ public class HeliosTests
     [Fact]
     public async Task SyncMovesCentersProjectsPartnersAndInvoicesBothWays()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = TestConfig.FreePort();
         // A second issued invoice of the same partner, without a bank account.
         var data = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json")));
         var invoice = (JObject)data["Invoices"][1].DeepClone();

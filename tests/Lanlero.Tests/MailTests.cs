@@ -189,10 +189,7 @@ namespace Lanlero.Tests
         [Fact]
         public void EwsAccountFetchesMessageWithAttachmentByOAuthToken()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string tokenUrl = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/token";
-            probe.Stop();
+            string tokenUrl = $"http://127.0.0.1:{TestConfig.FreePort()}/token";
             var http = new HttpListener();
             http.Prefixes.Add(tokenUrl.Replace("token", ""));
             http.Start();

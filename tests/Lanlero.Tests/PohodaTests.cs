@@ -57,10 +57,7 @@ public class PohodaTests
     [Fact]
     public async Task SyncMatchesAccountsWithoutIbanByNumberAndBankCode()
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
+        int port = TestConfig.FreePort();
         using var server = new LanleroApiServer(port, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.json"));
         server.Start();
         var config = NewConfig();

@@ -51,10 +51,7 @@ public class TelemetryTests
         };
         ActivitySource.AddActivityListener(listener);
         // No SQL Server here: the connection goes to a local port nothing listens on.
-        var port = new TcpListener(IPAddress.Loopback, 0);
-        port.Start();
-        var db = new MsSqlFactory($"Data Source=127.0.0.1,{((IPEndPoint)port.LocalEndpoint).Port};Connect Timeout=2");
-        port.Stop();
+        var db = new MsSqlFactory($"Data Source=127.0.0.1,{TestConfig.FreePort()};Connect Timeout=2");
 
         Assert.Throws<DbException>(() => db.ExecuteScalar("SELECT @A", new DbParameter("@A", 7)));
         await Assert.ThrowsAsync<DbException>(() => db.ExecuteNonQueryAsync("DELETE FROM Agenda"));

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using Lanlero.Core.XmlConfiguration;
 using Xunit;
@@ -14,5 +16,17 @@ namespace Lanlero.Tests
         /// </summary>
         public static ConfigurationObject Lanlero
             => (ConfigurationObject)typeof(App.Configuration).GetMethod("GetConfigurationObject", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+
+        /// <summary>
+        /// A port of 127.0.0.1 that nothing listens on at the moment.
+        /// </summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
     }
 }

@@ -194,10 +194,7 @@ namespace Lanlero.Tests
             var db = new SqliteDbFactory("Data Source=" + Path.Combine(root, "lanlero.sqlite"));
             foreach (var statement in sql) db.ExecuteNonQuery(statement);
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            port = TestConfig.FreePort();
             var host = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Lanlero.Stubs.WebHost.exe")}\" --root \"{root}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true });
             host.StandardOutput.ReadLine();
             return host;
