@@ -610,8 +610,9 @@ namespace Lanlero.Stubs.LanleroDb
 
         /// <summary>
         /// Reads the result into a DataTable whose column types follow the declared SQL types; an
-        /// expression column gets the type of its values (SQLite names for it the type of the first
-        /// row's value only), or bool when cast as bit or a CASE over bit columns.
+        /// expression column gets the type of its values (SQLite names for it the type of each row's
+        /// value only; whole and fractional numbers together make a decimal, as SQL Server's decimal
+        /// arithmetic gives), or bool when cast as bit or a CASE over bit columns.
         /// </summary>
         private static DataTable Load(SqliteDataReader reader, string sql, SqliteConnection connection)
         {
@@ -639,7 +640,8 @@ namespace Lanlero.Stubs.LanleroDb
             }
             for (int i = 0; i < reader.FieldCount; i++)
             {
-                Type type = types[i] ?? rows.Select(r => r[i]).FirstOrDefault(v => v != DBNull.Value)?.GetType() ?? typeof(object);
+                Type[] kinds = rows.Select(r => r[i]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToArray();
+                Type type = types[i] ?? (kinds.Contains(typeof(long)) && kinds.Contains(typeof(double)) ? typeof(decimal) : kinds.FirstOrDefault() ?? typeof(object));
                 // Counts and row numbers come as long; SQL Server's COUNT is an int.
                 if (types[i] == null && type == typeof(long) && rows.All(r => r[i] == DBNull.Value || (long)r[i] <= int.MaxValue && (long)r[i] >= int.MinValue))
                 {

@@ -47,9 +47,14 @@ public class HeliosTests
         HeliosDbFactory db = UseHeliosDb();
         db.ExecuteNonQuery("INSERT INTO TabCisOrg (Id, CisloOrg, Nazev, Stav) VALUES (1050, 1600, 'Neaktivní a.s.', 1)");
         db.ExecuteNonQuery("INSERT INTO TabBankSpojeni (ID, IDOrg, IDUstavu, Blokovano, CisloUctu, Mena, DatPorizeni) VALUES (3, 1050, 2, 0, '777777777', 'CZK', '2026-12-01 10:00:00')");
+        // Beside the whole saldo of 9001 (known to Lanlero), one with a fraction, 2419.60 + 0.40 - 1000, of 9002 (unknown).
+        db.ExecuteNonQuery("INSERT INTO TabDokladyZbozi (ID, DruhPohybuZbo, CisloOrg, ZadanaCastkaZaoVal, SumaUhrad, SumaVal, DatUhrady) VALUES (9002, 18, 1500, 0.40, 1000, 2419.60, '2026-12-05 00:00:00')");
+        db.ExecuteNonQuery("INSERT INTO TabUhrady (IDFak, DatPorizeni, CastkaPoBance, VPriprave) VALUES (9002, '2026-12-05 00:00:00', 1000, 0)");
         HeliosService service;
         try { service = new HeliosService(new HeliosConfiguration { IntegrationId = 2, IntegrationUrl = url, IntegrationApiKey = key, DbServerName = "helios", DbName = "Helios001" }); }
         finally { App.MockDb = null; }
+        var messages = new System.Collections.Generic.List<string>();
+        service.OnMessage += (_, e) => messages.Add(e.Message);
         await service.SyncAsync();
 
         Assert.Contains(await new CenterService(url, key).GetCenterListAsync(2, false, false, null), c => c.Code == "400" && c.IntLinkExtId == "8");
@@ -62,6 +67,8 @@ public class HeliosTests
         Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
         Assert.Equal(DBNull.Value, db.GetDataRow("Select IDBankSpoj From TabDokladyZbozi Where DodFak='20260102'")?["IDBankSpoj"]);
         Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));
+        Assert.Contains("Invoice with external id 9002 not found", messages);
+        Assert.NotEqual("2026-11-01T00:00:00", (await new IntegrationService(url, key).GetIntegrationSettingsAsync(2)).Single(s => s.Key == "SaldoSyncDate").Value);
     }
 
     [Fact]
