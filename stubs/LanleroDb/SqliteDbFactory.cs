@@ -378,7 +378,9 @@ namespace Lanlero.Stubs.LanleroDb
         /// and WITH (NOEXPAND), INSERT INTO t (columns) (SELECT …), N'' literals, ISNULL, SCOPE_IDENTITY,
         /// GETDATE, Year, Left, + Cast(… As nvarchar) (to ||), TOP n (to LIMIT n) and OUTPUT INSERTED.*
         /// or .column (to RETURNING), sys.dm_db_index_usage_stats (to StandInIndexUsage), sys.columns
-        /// (from SQLite's table information, object_id being the table's name), OBJECT_ID and
+        /// (from SQLite's table information, object_id being the table's name), INFORMATION_SCHEMA's
+        /// TABLES, COLUMNS, TABLE_CONSTRAINTS and CONSTRAINT_COLUMN_USAGE (from it too, every table in
+        /// dbo and its primary key the constraint PK_table), OBJECT_ID and
         /// OBJECT_NAME (the name), DB_ID() (1), DATEADD (to datetime with a modifier), UPDATE alias …
         /// FROM (see UpdateFrom) and uniqueidentifier columns (compared regardless of case). Brackets,
         /// double quotes and ROW_NUMBER() OVER are SQLite's own.
@@ -392,6 +394,10 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*(?:NOLOCK|NOEXPAND)\s*\)", string.Empty, RegexOptions.IgnoreCase);
             sql = InsertSelect(sql);
             sql = Regex.Replace(sql, @"\bsys\.columns\b", "(SELECT m.name AS object_id, c.name AS name FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view'))", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.TABLES\b", "(SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME FROM sqlite_master WHERE type IN ('table', 'view'))", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.COLUMNS\b", "(SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME, lower(substr(c.type, 1, instr(c.type || '(', '(') - 1)) AS DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view'))", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.TABLE_CONSTRAINTS\b", "(SELECT DISTINCT 'PK_' || m.name AS CONSTRAINT_NAME, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, 'PRIMARY KEY' AS CONSTRAINT_TYPE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table' AND c.pk > 0)", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.CONSTRAINT_COLUMN_USAGE\b", "(SELECT 'PK_' || m.name AS CONSTRAINT_NAME, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table' AND c.pk > 0)", RegexOptions.IgnoreCase);
             sql = ObjectId(sql);
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);

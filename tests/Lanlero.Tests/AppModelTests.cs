@@ -153,5 +153,25 @@ namespace Lanlero.Tests
             Assert.Equal("state=1,2&q=abc", QueryStringModel.GetQueryString(model.Id));
             Assert.Equal(new[] { "1", "2" }, model.Params["state"]);
         }
+
+        /// <summary>
+        /// The direct view made from table Objekty: its data set has a column for each of the table's
+        /// columns, its key is read from the table, and it pages the table's rows, newest first.
+        /// </summary>
+        [Fact]
+        public void DirectViewFromTable_PagesTableRows()
+        {
+            Sql("INSERT INTO Objekty (ObjId, ObjKod) VALUES (1, 'A'), (2, 'B'), (3, 'C')");
+
+            AppView view = AppViewHelper.CreateDirectViewFromTable("Objekty");
+            AppDataSet ds = view.DataSets.Value.Single();
+            Assert.Equal(("ObjId", "Objekty.ObjId"), (view.TablePK, ds.FullPrimaryKey));
+            Assert.Equal(App.Db.GetDataTable("SELECT * FROM Objekty").Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName), ds.GetColumns().Select(c => c.Code));
+            // The helper writes no binding kind; bound as a data set over the table itself.
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'DataSet', ViewBindTable = 'Objekty'");
+            Assert.True(new AppViewBinding(view.ViewId, ds.DsId).BindTableExists.Value);
+            var page = ViewSqlDataProvider.GetData(new AppViewContext(view.Code), null, null, 2, 0, new DbParameter[0], null, false);
+            Assert.Equal(new[] { 3, 2 }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetInt("ObjId")));
+        }
     }
 }
