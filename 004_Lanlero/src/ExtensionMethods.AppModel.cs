@@ -12,10 +12,11 @@ namespace Lanlero
     /// </summary>
     public static partial class ExtensionMethods
     {
-        /// <summary>An enum stored by name or by number.</summary>
+        /// <summary>An enum stored by name or by number; NULL is the enum's first value.</summary>
         public static T GetEnum<T>(this DataRow row, string column) where T : struct
         {
             var value = row[column];
+            if (value == DBNull.Value) return default(T);
             return value is string s ? (T)Enum.Parse(typeof(T), s, true) : (T)Enum.ToObject(typeof(T), Convert.ToInt32(value));
         }
 

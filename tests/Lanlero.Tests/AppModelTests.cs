@@ -167,11 +167,11 @@ namespace Lanlero.Tests
             AppDataSet ds = view.DataSets.Value.Single();
             Assert.Equal(("ObjId", "Objekty.ObjId"), (view.TablePK, ds.FullPrimaryKey));
             Assert.Equal(App.Db.GetDataTable("SELECT * FROM Objekty").Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName), ds.GetColumns().Select(c => c.Code));
-            // The helper writes no binding kind; bound as a data set over the table itself.
-            Sql("UPDATE AppViewBinding SET ViewBindType = 'DataSet', ViewBindTable = 'Objekty'");
-            Assert.True(new AppViewBinding(view.ViewId, ds.DsId).BindTableExists.Value);
             var page = ViewSqlDataProvider.GetData(new AppViewContext(view.Code), null, null, 2, 0, new DbParameter[0], null, false);
             Assert.Equal(new[] { 3, 2 }, page.Rows.Cast<System.Data.DataRow>().Select(r => r.GetInt("ObjId")));
+            // Bound as a data set over a table, the binding finds that table.
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'DataSet', ViewBindTable = 'Objekty'");
+            Assert.True(new AppViewBinding(view.ViewId, ds.DsId).BindTableExists.Value);
         }
     }
 }
