@@ -161,8 +161,9 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// A session the server has ended is left without a throw, by Disconnect and by the
-        /// wrapper's finalizer, which calls it again (a throw there ends the process).
+        /// A session the server has ended is closed without a throw, by Disconnect and by the
+        /// wrapper's finalizer, which calls it again (a throw there ends the process); a later
+        /// Connect opens a new session.
         /// </summary>
         [Fact]
         public void Pop3SessionEndedByServerDisconnectsWithoutThrow()
@@ -174,8 +175,14 @@ namespace Lanlero.Tests
             var client = new OutgoingMailClient(Pop3Account(listener));
             client.Connect();
             Assert.True(server.Wait(5000));
-            listener.Stop();
             client.Disconnect();
+            Assert.False(client.IsConnected);
+            server = Pop3Server(listener, new List<string>(), false);
+            client.Connect();
+            Assert.Equal("Invoice 9", Assert.Single(client.ExtendedMailMessageCollection).Message.Subject);
+            client.Disconnect();
+            Assert.True(server.Wait(5000));
+            listener.Stop();
             client = null;
             GC.Collect();
             GC.WaitForPendingFinalizers();

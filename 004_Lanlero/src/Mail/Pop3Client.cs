@@ -68,9 +68,10 @@ namespace Lanlero.Mail
                     SetMessage("Disconnection - success");
                 }
                 // A session the server has already ended (or whose socket the finalizer thread
-                // has closed) deletes nothing; it is left as it is.
+                // has closed) deletes nothing; it is closed without QUIT.
                 catch (Exception ex)
                 {
+                    _client.Disconnect(false);
                     SetMessage("Disconnection error: " + ex.Message);
                 }
                 ExtendedMailMessageCollection.Clear();
