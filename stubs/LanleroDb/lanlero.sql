@@ -774,7 +774,7 @@ CREATE TABLE ObchProduktyVazby (ProdId int, KatId int, OpvId integer PRIMARY KEY
 CREATE TABLE ObchUcetniSkupiny (UctSkId integer PRIMARY KEY AUTOINCREMENT, UctSkNazev nvarchar(100), SysKey uniqueidentifier DEFAULT (newid()));
 CREATE TABLE ObchUcetniSkupinyPolozky (UctSkPolId integer PRIMARY KEY AUTOINCREMENT, UctSkId int, OpstId int, UcetIdL nvarchar(10), UcetIdP nvarchar(10));
 CREATE TABLE Object (ObjId integer PRIMARY KEY AUTOINCREMENT, ObjCode nvarchar(50), ObjName nvarchar(200), ObjTypeId int, ObjStateId int, PerIdManager int, ObjTreePath nvarchar,
-  RecId uniqueidentifier DEFAULT (newid()), ObjIdParent int);
+  RecId uniqueidentifier DEFAULT (newid()), ObjIdParent int, ObjActive bit DEFAULT 1);
 CREATE TABLE ObjectActivityPlan (ObjActPlanId int PRIMARY KEY, ObjId int, ObjActPlanDays nvarchar(10), ObjActPlanTime datetime, ObjActPlanCheck bit DEFAULT 0, PerId int,
   ObjActName nvarchar(300), ObjActWorkOrder bit DEFAULT 0);
 CREATE TABLE ObjectArea (ObjAreaId integer PRIMARY KEY AUTOINCREMENT, ObjAreaName nvarchar(50), ObjAreaActive bit DEFAULT 1);
@@ -1653,6 +1653,7 @@ CREATE TABLE vDocStavUzivatel (SubjId uniqueidentifier, StavPoradiId int, StavId
   PartId int, ParVybId int);
 CREATE TABLE vPersonContact (PerId int, Email nvarchar(200));
 CREATE TABLE vUzivatelParametryVyber (UsrId int, ParVybId int);
+CREATE TABLE vProduct (ProdId int PRIMARY KEY, PartIdVendor int);
 CREATE TABLE SolverCurrent (RecId uniqueidentifier, SubjId uniqueidentifier);
 CREATE TABLE SolverCurrentUser (RecId uniqueidentifier, UsrId int);
 CREATE TABLE Link (RecId uniqueidentifier, RecIdRef uniqueidentifier);

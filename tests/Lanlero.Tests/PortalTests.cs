@@ -121,6 +121,19 @@ namespace Lanlero.Tests
             Assert.IsType<ProductSqlCondition>(adapters.GetAdapter("Product"));
             Assert.Equal(Environment.NewLine, adapters.GetAdapter("Product").GetSqlCondition());
             Assert.Equal("", adapters.GetAdapter("nothing").GetSqlCondition());
+
+            // In a request asking for active products without a vendor or of vendor 7, each condition runs on the table it names.
+            Sql("INSERT INTO ObchProdukty (ProdId, ProdAktivni) VALUES (1, 1), (2, 0), (3, 1), (4, 1)");
+            Sql("INSERT INTO vProduct (ProdId, PartIdVendor) VALUES (1, NULL), (2, NULL), (3, 7), (4, 8)");
+            Sql("INSERT INTO Object (ObjId, ObjActive) VALUES (1, 1), (2, 0)");
+            System.Web.HttpContext.Current = new System.Web.HttpContext(new System.Web.HttpRequest("", "http://portal.test/", "active=1&NullPartIdVendor=7"), new System.Web.HttpResponse(null));
+            try
+            {
+                int[] Ids(string sql, string code) => App.Db.GetDataTable(sql + adapters.GetAdapter(code).GetSqlCondition()).Rows.Cast<System.Data.DataRow>().Select(r => r.GetInt("Id")).ToArray();
+                Assert.Equal(new[] { 1, 3 }, Ids("SELECT ProdId AS Id FROM vProduct WHERE 1=1", "product"));
+                Assert.Equal(new[] { 1 }, Ids("SELECT ObjId AS Id FROM Object WHERE 1=1", "property"));
+            }
+            finally { System.Web.HttpContext.Current = null; }
         }
 
         /// <summary>
