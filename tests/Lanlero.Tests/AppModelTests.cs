@@ -48,14 +48,17 @@ namespace Lanlero.Tests
             Sql("UPDATE AppView SET ViewPersonalizable = 1");
             Assert.Equal(new[] { "Anchor", "Bolt" }, Names(Page(null, "Item.ItemName", 2, 0)));
             Sql("UPDATE AppView SET ViewPersonalizable = 0");
+            // Bound as the primary one, its table Item, which has no Deleted column, gives an item by its id alone, read directly or through its data sets.
+            Sql("UPDATE AppViewBinding SET ViewBindType = 'Primary'");
+            Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2")));
+            Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2", true)));
 
-            // Its table Person, which has a Deleted column, bound as the primary one, the view reads it as ds still: deleted rows
+            // Its table Person, which has a Deleted column, the view reads it as ds still: deleted rows
             // are left out, the newest come first unless sorted, and an item is read by its id.
             Sql("UPDATE AppView SET ViewTableName = 'Person', ViewTablePK = 'PerId'");
             Sql("UPDATE AppDataSet SET DsTableName = 'Person', DsTablePK = 'PerId'");
             Sql("UPDATE AppDataColumn SET ColCode = replace(ColCode, 'Item', 'Per')");
             Sql("INSERT INTO Person (PerId, PerName, PerPrice, Deleted) SELECT ItemId, ItemName, ItemPrice, CASE ItemId WHEN 4 THEN CURRENT_TIMESTAMP END FROM Item");
-            Sql("UPDATE AppViewBinding SET ViewBindType = 'Primary'");
             Assert.Equal(new[] { "3", "2" }, Names(Page("ds.PerPrice > @Min", null, 9, 0), "PerId"));
             Assert.Equal(new[] { "Anchor" }, Names(Page(null, null, 9, 0, "2"), "PerName"));
             // Read through its data sets, a page starts after the last row of the one before too.

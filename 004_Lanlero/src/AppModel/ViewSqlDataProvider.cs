@@ -57,6 +57,7 @@ namespace Lanlero.AppModel
 						filters += " AND {0}.Deleted IS NULL".FormatWith(direct ? "ds" : primaryDs.TableName);
 				}
 			}
+			if (filters.IsNullOrEmpty()) filters = "1=1";
 			if(!itemId.IsNullOrEmpty())
 			{
 				var primaryDataset = view.SourceView.DataSets.Value.Where(ds => ds.BindType == BindType.Primary).FirstOrDefault();
@@ -68,7 +69,6 @@ namespace Lanlero.AppModel
 					dbParams = dbParams.Concat(itemIdParams);
 				}
 			}
-			if (filters.IsNullOrEmpty()) filters = "1=1";
 			if (direct)
 			{
 				return GetDataFromDirectView(view, columns, tables, filters, order, take, skip, dbParams, selectedItems);
