@@ -109,6 +109,12 @@ public class FileTests
             Assert.Equal(("c.txt", FileSource.Prilohy), (byId.Name, byId.Source));
             Assert.Equal(new byte[] { 3 }, byId.Content);
             Assert.Equal(FileSource.Prilohy, new FileService().Load(recId).Source);
+            // One stored as a file, without a hash, lies in the Files folder beside the library, under its type's folder.
+            Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files", "Faktury", "2026", "03"));
+            File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Files", "Faktury", "2026", "03", "faktura-17.bin"), new byte[] { 4 });
+            App.Db.ExecuteNonQuery("INSERT INTO PrilohyTyp (PrilTypId, PrilTypDir) VALUES (1, 'Faktury')");
+            App.Db.ExecuteNonQuery("INSERT INTO Prilohy (PrilId, PrilTypId, PrilSubDir, PrilSoubor) VALUES (40, 1, '2026/03', 'faktura-17.bin')");
+            Assert.Equal(new byte[] { 4 }, new FileService().Load(40).Content);
         }
         finally
         {

@@ -258,5 +258,33 @@ namespace Lanlero.Tests
                 host.Kill();
             }
         }
+
+        /// <summary>
+        /// WsAttachment in the stand-in host (job 20): GetFile by GET, POST and SOAP reads a file
+        /// stored in the web root's Files folder, which AttachmentsRootDirectory (~\Files\) names.
+        /// </summary>
+        [Fact]
+        public void AttachmentReadFromFilesFolderOfTheWebRoot()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "lanlero-webhost-attachment");
+            using var host = StartWebHost(root, false, out var port);
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(root, "Files", "2026", "03"));
+                File.WriteAllBytes(Path.Combine(root, "Files", "2026", "03", "faktura-17.bin"), new byte[] { 0, 17 });
+                var url = $"http://localhost:{port}/WsAttachment.asmx";
+                var soap = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GetFile xmlns=\"http://lanlero.example/webservices/\"><filePath>2026/03/faktura-17.bin</filePath></GetFile></soap:Body></soap:Envelope>";
+                var soapRequest = new HttpRequestMessage(HttpMethod.Post, url) { Content = new StringContent(soap, Encoding.UTF8, "text/xml") };
+                soapRequest.Headers.Add("SOAPAction", "\"http://lanlero.example/webservices/GetFile\"");
+                // One after another: GetFile opens the file unshared.
+                foreach (var request in new[] { new HttpRequestMessage(HttpMethod.Get, url + "/GetFile?filePath=2026/03/faktura-17.bin"),
+                    new HttpRequestMessage(HttpMethod.Post, url + "/GetFile") { Content = new FormUrlEncodedContent(new Dictionary<string, string> { { "filePath", "2026/03/faktura-17.bin" } }) }, soapRequest })
+                    Assert.Contains(">ABE=<", new HttpClient().SendAsync(request).Result.Content.ReadAsStringAsync().Result);
+            }
+            finally
+            {
+                host.Kill();
+            }
+        }
     }
 }

@@ -45,7 +45,7 @@ namespace Lanlero.Entities
             if (App.BlobStorage.CheckNameWellFormedness(file))
                 return App.BlobStorage.Load(file);
 
-            var path = Path.IsPathRooted(file) ? file : App.Configuration.AttachmentsRootDirectory + file.TrimStart('\\', '/');
+            var path = Path.IsPathRooted(file) ? file : App.Directories.Files + file.TrimStart('\\', '/');
             return System.IO.File.Exists(path) ? System.IO.File.ReadAllBytes(path) : null;
         }
 

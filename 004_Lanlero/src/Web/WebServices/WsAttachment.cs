@@ -17,7 +17,7 @@ namespace Lanlero.Web.WebServices
         public byte[] GetFile(string filePath)
         {
             Log.Debug("GetFile() filePath: " + filePath);
-            string attLocation = App.Configuration.AttachmentsRootDirectory;
+            string attLocation = App.Directories.Files;
 
             Log.Debug("GetFile() attLocation: " + attLocation);
 
