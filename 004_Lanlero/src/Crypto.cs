@@ -85,6 +85,7 @@ namespace Lanlero
         {
 			usrRow = usrRow ?? App.Db.GetDataRow("SELECT UsrPassword, UsrPassExpire, UsrPassChange, UsrPassResetToken FROM Uzivatel WHERE UsrId=@UsrId", 
 				new DbParameter("UsrId", usrId));
+			if (usrRow == null) return PasswordValidity.Invalid;
 			var dbHashedPassword = usrRow.GetString("UsrPassword") ?? "";
 			var passExpire = usrRow.GetDateTimeN("UsrPassExpire");
 			var isForceChange = usrRow.GetBoolean("UsrPassChange");

@@ -81,8 +81,9 @@ namespace Lanlero.Tests
             Assert.NotEqual("secret7", App.Db.ExecuteScalar("SELECT UsrPassword FROM Uzivatel WHERE UsrId=5"));
             Assert.Equal(PasswordManager.PasswordValidity.Valid, PasswordManager.CheckPassword("secret7", 5));
             Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("wrong77", 5));
-            // An unknown user is Invalid; a site without a row is checked against the default pattern.
+            // An unknown user is Invalid, an empty password too; a site without a row is checked against the default pattern.
             Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("secret7", 9));
+            Assert.Equal(PasswordManager.PasswordValidity.Invalid, PasswordManager.CheckPassword("", 9));
             Assert.True(PasswordManager.CheckPasswordComplexity("secret7", 3));
         }
 
