@@ -36,6 +36,8 @@ public class AppContext : ApplicationContext
         {
             this.JobScheduler = new JobScheduler();
             this.JobScheduler.JobMessage += JobMessage;
+            // Exit disposes the form while a job may still run: its later messages go to no form.
+            this.MainForm.Disposed += (s, e) => this.JobScheduler.JobMessage -= JobMessage;
         }
 
         // Must come after MainForm is assigned, since Message writes straight to FormMain.

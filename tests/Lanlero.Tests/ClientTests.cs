@@ -301,10 +301,12 @@ public class ClientTests
         string logs = App.Directories.AppRootDirectory + "\\Temp\\";
         File.Delete(logs + "pohoda-demo-key.log");
         File.Delete(logs + "jobService.log");
+        ClientContext exited = null;
         try
         {
             RunClient(async context =>
             {
+                exited = context;
                 var finished = new TaskCompletionSource<bool>();
                 context.JobScheduler.OnJobFinished += (s, config) => finished.TrySetResult(true);
                 var menu = context.MainForm.ContextMenuStrip.Items.Cast<ToolStripItem>();
@@ -327,6 +329,8 @@ public class ClientTests
                 Assert.Empty(Application.OpenForms);
                 Assert.True(iconDisposed);
             });
+            // A job still running after the exit sends its messages to no form.
+            exited.JobScheduler.Message("Po ukončení");
         }
         finally { IntegrationInstanceService.DeleteIntegration(instance.RecId); }
     }
