@@ -646,8 +646,12 @@ namespace Lanlero.Stubs.LanleroDb
             }
             for (int i = 0; i < reader.FieldCount; i++)
             {
-                Type[] kinds = rows.Select(r => r[i]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToArray();
-                Type type = types[i] ?? (kinds.Contains(typeof(long)) && kinds.Contains(typeof(double)) ? typeof(decimal) : kinds.FirstOrDefault() ?? typeof(object));
+                Type type = types[i];
+                if (type == null)
+                {
+                    Type[] kinds = rows.Select(r => r[i]).Where(v => v != DBNull.Value).Select(v => v.GetType()).Distinct().ToArray();
+                    type = kinds.Contains(typeof(long)) && kinds.Contains(typeof(double)) ? typeof(decimal) : kinds.FirstOrDefault() ?? typeof(object);
+                }
                 // Counts and row numbers come as long; SQL Server's COUNT is an int.
                 if (types[i] == null && type == typeof(long) && rows.All(r => r[i] == DBNull.Value || (long)r[i] <= int.MaxValue && (long)r[i] >= int.MinValue))
                 {
