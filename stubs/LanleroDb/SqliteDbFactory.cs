@@ -40,6 +40,15 @@ namespace Lanlero.Stubs.LanleroDb
         private SqliteConnection _connection;
         private readonly object _lock = new object();
         private const string IndexUsage = "StandInIndexUsage";
+        private const string KeyColumns = "SELECT 'PK_' || m.name AS CONSTRAINT_NAME, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table' AND c.pk > 0";
+        /// <summary>INFORMATION_SCHEMA's views that the code reads, from SQLite's table information.</summary>
+        private static readonly Dictionary<string, string> InformationSchema = new Dictionary<string, string>
+        {
+            ["TABLES"] = "SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME FROM sqlite_master WHERE type IN ('table', 'view')",
+            ["COLUMNS"] = "SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME, lower(substr(c.type, 1, instr(c.type || '(', '(') - 1)) AS DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view')",
+            ["CONSTRAINT_COLUMN_USAGE"] = KeyColumns,
+            ["TABLE_CONSTRAINTS"] = "SELECT DISTINCT CONSTRAINT_NAME, TABLE_SCHEMA, TABLE_NAME, 'PRIMARY KEY' AS CONSTRAINT_TYPE FROM (" + KeyColumns + ")",
+        };
         private readonly Dictionary<string, DateTime> _written = new Dictionary<string, DateTime>(StringComparer.OrdinalIgnoreCase);
         /// <summary>The rows of StandInFunction by name: its parameter names and its body.</summary>
         private readonly Dictionary<string, string[]> _functions = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase);
@@ -394,10 +403,7 @@ namespace Lanlero.Stubs.LanleroDb
             sql = Regex.Replace(sql, @"\s+WITH\s*\(\s*(?:NOLOCK|NOEXPAND)\s*\)", string.Empty, RegexOptions.IgnoreCase);
             sql = InsertSelect(sql);
             sql = Regex.Replace(sql, @"\bsys\.columns\b", "(SELECT m.name AS object_id, c.name AS name FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view'))", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.TABLES\b", "(SELECT 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME FROM sqlite_master WHERE type IN ('table', 'view'))", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.COLUMNS\b", "(SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME, lower(substr(c.type, 1, instr(c.type || '(', '(') - 1)) AS DATA_TYPE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type IN ('table', 'view'))", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.TABLE_CONSTRAINTS\b", "(SELECT DISTINCT 'PK_' || m.name AS CONSTRAINT_NAME, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, 'PRIMARY KEY' AS CONSTRAINT_TYPE FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table' AND c.pk > 0)", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.CONSTRAINT_COLUMN_USAGE\b", "(SELECT 'PK_' || m.name AS CONSTRAINT_NAME, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME FROM sqlite_master m, pragma_table_info(m.name) c WHERE m.type = 'table' AND c.pk > 0)", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bINFORMATION_SCHEMA\.(TABLES|COLUMNS|TABLE_CONSTRAINTS|CONSTRAINT_COLUMN_USAGE)\b", m => "(" + InformationSchema[m.Groups[1].Value.ToUpperInvariant()] + ")", RegexOptions.IgnoreCase);
             sql = ObjectId(sql);
             sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
