@@ -54,6 +54,8 @@ namespace Lanlero.Bootstraper
             _container.Verify();
 
             _wrapper.ContainerInitialized();
+
+            AfterStartup?.Invoke(this, EventArgs.Empty);
         }
     }
 }
