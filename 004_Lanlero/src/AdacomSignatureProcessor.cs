@@ -59,6 +59,10 @@ namespace Lanlero
                     var token = data["token"].ToString();
                     var credentialsResponse = await GetCredentialsAsync(token).ConfigureAwait(false);
 
+                    //value in this property indicates there is some error in request
+                    if (credentialsResponse.Error_Description.HasValue())
+                        throw new Exception(credentialsResponse.Error_Description);
+
                     // Only the first credential listed for the token is used; no credential yields
                     // a null ID sent to the service.
                     var credentialInfoResponse = await GetCredentialInfoAsync(token, credentialsResponse.CredentialIDs.FirstOrDefault()).ConfigureAwait(false);
@@ -131,6 +135,10 @@ var adacom_settings = {JsonConvert.SerializeObject(settings, jsonSettings)};", t
             var otp = paramData.OTP;
 
             CredentialResponse credentialsResponse = Task.Run(() => GetCredentialsAsync(token)).GetAwaiter().GetResult();
+
+            if (credentialsResponse.Error_Description.HasValue())
+                throw new Exception(credentialsResponse.Error_Description);
+
             string credentialId = credentialsResponse.CredentialIDs.FirstOrDefault();
 
             CredentialInfoResponse credentialInfoResponse = Task.Run(() => GetCredentialInfoAsync(token, credentialId)).GetAwaiter().GetResult();
@@ -347,6 +355,10 @@ var adacom_settings = {JsonConvert.SerializeObject(settings, jsonSettings)};", t
                 // A fresh SAD is requested per signature because it is tied to this hash and the
                 // OTP.
                 var authoriseResponse = Task.Run(() => _asp.GetAuthorizeSADAsync(_token, _credentialId, _otp, hash)).GetAwaiter().GetResult();
+
+                if (authoriseResponse.Error_Description.HasValue())
+                    throw new Exception(authoriseResponse.Error_Description);
+
                 var sad = authoriseResponse.SAD;
 
                 // Uses the first algorithm the key reports; it must agree with
