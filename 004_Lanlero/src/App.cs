@@ -102,10 +102,14 @@ namespace Lanlero
 				public static string Encrypt(string originalString) =>Crypto.String2Des(_pwd, $"{_prefix}{originalString}");
 
 				/// <summary>
-				/// Replace removes every occurrence of the prefix, not only the leading one, so a
-				/// plain value that itself contains the prefix text loses it too.
+				/// Only the leading prefix is removed, so a plain value that itself contains the
+				/// prefix text keeps it.
 				/// </summary>
-				public static string Decrypt(string cryptedString) => Crypto.Des2String(_pwd, cryptedString).Replace(_prefix, "");
+				public static string Decrypt(string cryptedString)
+				{
+					var decrypted = Crypto.Des2String(_pwd, cryptedString);
+					return decrypted.StartsWith(_prefix) ? decrypted.Substring(_prefix.Length) : decrypted;
+				}
 
 				/// <summary>
 				/// Tries a decryption and checks for the prefix; how a plain, non-encrypted input
@@ -544,7 +548,7 @@ namespace Lanlero
 							if (System.Web.HttpContext.Current != null)
 								attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir.Replace(@"\", "/"));
 							else
-								attachmentsRootDir = AppRootDirectory + attachmentsRootDir.Substring(2);
+								attachmentsRootDir = AppRootDirectory + (attachmentsRootDir.StartsWith(@"~\") ? attachmentsRootDir.Substring(2) : attachmentsRootDir.TrimStart('\\'));
 						}
 
 					if (!attachmentsRootDir.EndsWith(@"\")) attachmentsRootDir += @"\";
@@ -572,7 +576,7 @@ namespace Lanlero
 						if (System.Web.HttpContext.Current != null)
 							attachmentsRootDir = System.Web.HttpContext.Current.Server.MapPath(attachmentsRootDir.Replace(@"\", "/"));
 						else
-							attachmentsRootDir = AppRootDirectory + attachmentsRootDir.Substring(2);
+							attachmentsRootDir = AppRootDirectory + (attachmentsRootDir.StartsWith(@"~\") ? attachmentsRootDir.Substring(2) : attachmentsRootDir.TrimStart('\\'));
 					}
 
 					if (!attachmentsRootDir.EndsWith(@"\")) attachmentsRootDir += @"\";
