@@ -6,10 +6,10 @@ namespace Lanlero
 	public class AppListService
 	{
         /// <summary>
-        /// Keyed by the raw string; codes and table names share one cache, so a code equal to a
-        /// table name returns whichever entry was stored first.
+        /// Keyed by the raw string; codes and table names are kept in separate caches.
         /// </summary>
         private static ICache<string, AppList> Cache = new TenantCache<string, AppList>();
+        private static ICache<string, AppList> TableCache = new TenantCache<string, AppList>();
 
 		public static AppList GetListByCode(string listCode)
 		{
@@ -36,7 +36,7 @@ namespace Lanlero
 
 		public static AppList GetListByTableName(string tableName)
 		{
-            if (Cache.TryGet(tableName, out var appList)) return appList;
+            if (TableCache.TryGet(tableName, out var appList)) return appList;
 
             appList = new AppList();
 
@@ -51,7 +51,7 @@ namespace Lanlero
 			sql.AppendLine("CASE WHEN al.ListPageDetail IS NOT NULL THEN 0 ELSE 1 END");            // pokud je stejny nazev ListTableName, bystlo si ListCode=ListTableName, pak se uprednostni ten, co ma nastaveny PortalFileName (pres new design)
 
 			appList = Repo.SqlSingle<AppList>(sql, new DbParameter("@ListTableName", tableName));
-            Cache.AddOrUpdate(tableName, appList);
+            TableCache.AddOrUpdate(tableName, appList);
 
 		    return appList;
 		}
