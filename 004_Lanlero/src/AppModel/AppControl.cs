@@ -377,7 +377,7 @@ namespace Lanlero.AppModel
                 .Replace("{PracId}", App.User.PracId.ToString())
                 .Replace("{CurrentDateTime}", curDt.ToString(Global.DateIsoFormat))
                 .Replace("{CurrentDate}", curDt.Date.ToString(Global.DateIsoFormat))
-                .Replace("{CurrentTime}", curDt.ToString(Global.DateIsoFormat))
+                .Replace("{CurrentTime}", curDt.ToString("HH':'mm':'ss"))
                 .Replace("{CurrentMonthStart}", curDtS.ToString(Global.DateIsoFormat))
                 .Replace("{CurrentMonthEnd}", curDtE.ToString(Global.DateIsoFormat));
         }
