@@ -157,7 +157,7 @@ namespace Lanlero.AppModel
                 Name,
                 WidgetType,
                 DashId = Row.GetIntN("DashId"),
-                WidgetSettings = widgetSettings ?? Row.GetString("WidgetSettings").AsJsonObject(),
+                WidgetSettings = (widgetSettings ?? Row.GetString("WidgetSettings")).AsJsonObject(),
                 WidgetColumn = widgetColumn ?? Row.GetIntN("WidgetColumn"),
                 WidgetRow = widgetRow ?? Row.GetIntN("WidgetRow"),
                 WidgetWidth = widgetWidth ?? Row.GetIntN("WidgetWidth"),
