@@ -67,7 +67,7 @@ namespace Lanlero.AppModel
 
             double deg = double.Parse(m.Groups["deg"].Value, CultureInfo.InvariantCulture);
             double min = double.Parse(m.Groups["min"].Value, CultureInfo.InvariantCulture);
-            double sec = double.Parse(m.Groups["sec"].Value, CultureInfo.InvariantCulture);
+            double sec = double.Parse(m.Groups["sec"].Value.Replace(',', '.'), CultureInfo.InvariantCulture);
             double result = deg + min / 60 + sec / 3600;
 
             if (m.Groups["pos"].Success && m.Groups["pos"].Value.Length > 0)
