@@ -299,14 +299,18 @@ namespace Lanlero
             var param = new DbParameterCollection();
 
             param.Add("@Key", key.Name);
-            // Without an agenda the query does not filter on AgendaId, so it may match any
-            // agenda's row for this key. Only the cache entry is keyed with a null agenda.
+            // Without an agenda the query matches only the row whose AgendaId is null, the same
+            // way the cache entry is keyed with a null agenda.
             query.AppendLine("SELECT * FROM AppSettings WHERE SettKey=@Key");
 
             if (agendaId != null)
             {
                 query.AppendLine("AND AgendaId=@AgendaId");
                 param.Add("@AgendaId", agendaId);
+            }
+            else
+            {
+                query.AppendLine("AND AgendaId IS NULL");
             }
 
             var setting = Repo.SqlSingle<Entities.AppSettings>(query, param);

@@ -69,6 +69,11 @@ namespace Lanlero.Tests
             Assert.True(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(3));
             Assert.False(SettingsKey.InvoiceTemplate.ItemsVATEnabled.GetValue(4));
             Assert.Equal(250, App.Settings.GetInt(SettingsKey.Application.Config.SqlDuration.Name));
+
+            // A value set without an agenda is a row of its own; an agenda's row of the key stays.
+            Sql("INSERT INTO AppSettings (SettKey, SettValue, AgendaId) VALUES ('AccessToEmployeesCenterProjects', 'True', 3)");
+            SettingsKey.Project.Global.AccessToEmployeesCenterProjects.SetValue(false);
+            Assert.Equal("False,True", App.Db.ExecuteScalar("SELECT group_concat(SettValue) FROM (SELECT SettValue FROM AppSettings WHERE SettKey='AccessToEmployeesCenterProjects' ORDER BY AgendaId)"));
         }
 
         [Fact]
