@@ -257,10 +257,12 @@ namespace Lanlero.Base.DbModels.Models
 				VALUES (@FileId, @FileName, @InsertedBy, @FileHash, @FileSize, @FileMimeType)",
                 new DbParameter("FileId", this.FileId),
                 new DbParameter("FileName", this.CurrentName),
-                new DbParameter("FileHash", this.CurrentHash),
+                new DbParameter("FileHash", (string)null),
                 new DbParameter("FileSize", this.CurrentSize),
                 new DbParameter("FileMimeType", this.CurrentMimeType),
                 new DbParameter("InsertedBy", usrId.Value));
+
+            this.CurrentHash = null;
         }
 
         /// <summary>
