@@ -66,7 +66,7 @@ namespace Lanlero.Base.Logger
     private static Microsoft.Extensions.Logging.ILogger _logger;
 
     /// <summary>
-    /// One lock shared by all LogBase instances, so synchronous writers in the process append to
+    /// One lock shared by all LogBase instances, so writers in the process append to
     /// the log files one at a time.
     /// </summary>
     private static object _fileLock = new object();
@@ -273,7 +273,11 @@ namespace Lanlero.Base.Logger
       log.LogToSend = false;
       // Entries read like "jdoe (42)" for a user named jdoe with id 42.
       log.LogUserName = App.User.IsAuthenticated ? "{0} ({1})".FormatWith(App.User.LoginName, App.User.UsrId) : "not logged";
-      log.LogHostIP = App.Utils.Web.ClientIPAddress;
+      try
+      {
+        log.LogHostIP = App.Utils.Web.ClientIPAddress;
+      }
+      catch { log.LogHostIP = string.Empty; }
 
       log.LogMethod = LogService.GetCallingMethod(false, exception);
 
@@ -291,14 +295,18 @@ namespace Lanlero.Base.Logger
 
       if (HttpContext.Current != null)
       {
-        log.LogUserAgent = "{0}, version {1}; mobile={2} (manuf: {3}, model: {4})".FormatWith(
-          App.Utils.Web.Browser.Browser,
-          App.Utils.Web.Browser.Version,
-          App.Utils.Web.Browser.IsMobileDevice.ToString(),
-          App.Utils.Web.Browser.IsMobileDevice ? App.Utils.Web.Browser.MobileDeviceManufacturer : "-",
-          App.Utils.Web.Browser.IsMobileDevice ? App.Utils.Web.Browser.MobileDeviceModel : "-");
+        try
+        {
+          log.LogUserAgent = "{0}, version {1}; mobile={2} (manuf: {3}, model: {4})".FormatWith(
+            App.Utils.Web.Browser.Browser,
+            App.Utils.Web.Browser.Version,
+            App.Utils.Web.Browser.IsMobileDevice.ToString(),
+            App.Utils.Web.Browser.IsMobileDevice ? App.Utils.Web.Browser.MobileDeviceManufacturer : "-",
+            App.Utils.Web.Browser.IsMobileDevice ? App.Utils.Web.Browser.MobileDeviceModel : "-");
 
-        log.LogUrl = HttpContext.Current.Request != null ? HttpContext.Current.Request.Url.OriginalString : string.Empty;
+          log.LogUrl = HttpContext.Current.Request != null ? HttpContext.Current.Request.Url.OriginalString : string.Empty;
+        }
+        catch { log.LogUrl = string.Empty; }
 
       }
 
@@ -314,10 +322,18 @@ namespace Lanlero.Base.Logger
 
       // AbsolutePath leaves out the query string so requests to the same page share one
       // identifier.
-      if (HttpContext.Current != null && HttpContext.Current.Request != null)
-        log.LogIdentifier = HttpContext.Current.Request.Url.AbsolutePath;
-      else if (exception != null)
-        log.LogIdentifier = exception.Source;
+      try
+      {
+        if (HttpContext.Current != null && HttpContext.Current.Request != null)
+          log.LogIdentifier = HttpContext.Current.Request.Url.AbsolutePath;
+        else if (exception != null)
+          log.LogIdentifier = exception.Source;
+      }
+      catch
+      {
+        if (exception != null)
+          log.LogIdentifier = exception.Source;
+      }
 
       return log;
     }
@@ -400,11 +416,13 @@ namespace Lanlero.Base.Logger
       {
         string msg = CreateFileMessage(message, exception, ref soubor);
 
-        // Writes without _fileLock, so async writes can collide with other writers and fail
-        // quietly in the catch.
-        using (StreamWriter outfile = new StreamWriter(soubor, true))
+        // Writes under _fileLock, shared with the synchronous path, so writers append one at a time.
+        lock (_fileLock)
         {
-          await outfile.WriteLineAsync(msg.ToString());
+          using (StreamWriter outfile = new StreamWriter(soubor, true))
+          {
+            outfile.WriteLine(msg.ToString());
+          }
         }
 
         FileInfo fi = new FileInfo(soubor);
