@@ -126,6 +126,9 @@ public class DocumentTests
 
             Assert.Equal(("Objednavka.pdf", 3), (document.Name, document.KeyId));
             Assert.Contains("Objednávka OBJ-7", new PdfFileParser().ExtractText(document.Content));
+            // The order's customer contact is the person of its PerId.
+            App.Db.ExecuteNonQuery("INSERT INTO Person (PerId, PerLastName) VALUES (4, 'Dvořák'); UPDATE ObchObjednavky SET PerId=4 WHERE ObjedId=3");
+            Assert.Equal("Dvořák", new Order(3).CustomerPerson.LastName);
         }
         finally
         {

@@ -45,10 +45,10 @@ namespace Lanlero.Base.Resolver
         public State State => _state ?? (_state = new State(RecId, StateId));
         public Object Object => _object ?? (_object = new Object(ObjId));
         /// <summary>
-        /// The customer contact is built from a person id through the id constructor, unlike the
-        /// contract's people, which use LoadFromPerId.
+        /// The customer contact is built from a person id through LoadFromPerId, like the
+        /// contract's people.
         /// </summary>
-        public Person CustomerPerson => _customerPerson ?? (_customerPerson = new Person(PerId));
+        public Person CustomerPerson => _customerPerson ?? (_customerPerson = new Person().LoadFromPerId(PerId));
         /// <summary>
         /// Items are queried once on first read and then kept, so items added after that read are
         /// not seen.
