@@ -85,6 +85,7 @@ public class FileTests
         Assert.Throws<RootAlreadyRegistered>(() => App.VirtualFS.RegisterPath(new OtherResolver()));
         Assert.Equal(BlobResolver.Content, App.VirtualFS.ResolvePath("/Prilohy/a.txt").FileContent.Value);
         Assert.Throws<PathNotFound>(() => App.VirtualFS.ResolvePath("/Jine/a.txt"));
+        Assert.Throws<PathNotFound>(() => App.VirtualFS.ResolvePath("/PrilohyStare/a.txt"));
     }
 
     [Fact]

@@ -82,12 +82,26 @@ namespace Lanlero.Base.Services.IVirtualFS
         {
             foreach (IPathResolver resolver in _resolvers)
             {
-                if (absolutePath.StartsWith(resolver.RootPath.FullPath))
+                if (IsUnderRoot(absolutePath, resolver.RootPath.FullPath))
                 {
                     return resolver;
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Overí, či cesta leží pod rootom s ohľadom na hranice segmentov.
+        /// </summary>
+        private static bool IsUnderRoot(string path, string root)
+        {
+            if (!path.StartsWith(root, System.StringComparison.Ordinal))
+                return false;
+            if (path.Length == root.Length || root.Length == 0)
+                return true;
+            char last = root[root.Length - 1];
+            char next = path[root.Length];
+            return last == '/' || last == '\\' || next == '/' || next == '\\';
         }
 
         #endregion
