@@ -88,7 +88,8 @@ namespace Lanlero
             for (int i = 0; i < members.Length; i++)
             {
                 var member = members[i];
-                if (member.MemberType != MemberTypes.Field && member.MemberType != MemberTypes.Property)
+                if ((member.MemberType != MemberTypes.Field && member.MemberType != MemberTypes.Property)
+                    || (member is PropertyInfo propertyInfo && !propertyInfo.CanWrite))
                 {
                     continue;
                 }

@@ -38,7 +38,8 @@ namespace Lanlero.Entities.Core
 
 			foreach (MemberInfo m in en)
 			{
-				if (m.MemberType != MemberTypes.Property && m.MemberType != MemberTypes.Field)
+				if ((m.MemberType != MemberTypes.Property && m.MemberType != MemberTypes.Field)
+					|| (m is PropertyInfo propertyInfo && !propertyInfo.CanWrite))
 					continue;
 
 				for (int i = 0; i < row.Table.Columns.Count; ++i)
