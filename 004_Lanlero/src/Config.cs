@@ -99,12 +99,17 @@ namespace Lanlero
         {
             // The first read for a tenant loads the whole table. SetValue writes only to the
             // database, so cached values change only when Init runs again.
-            if (!_nastaveni.ContainsKey(TenantManager.TenantId))
-                Init();
+            NameValueCollection nvs;
+            lock (_lock)
+            {
+                if (!_nastaveni.ContainsKey(TenantManager.TenantId))
+                    Init();
 
+                nvs = _nastaveni[TenantManager.TenantId];
+            }
 
             // A key absent from the table returns null from the NameValueCollection indexer.
-            return _nastaveni[TenantManager.TenantId][key];
+            return nvs[key];
         }
 
         public static int GetValueInt(string key, int defaultValue)
