@@ -18,6 +18,7 @@ namespace Lanlero.Core
 
         public AppModuleBase(string id)
         {
+            if (System.Enum.TryParse(id, out AppModuleId parsedId)) Id = parsedId;
             Init(id);
         }
 
