@@ -147,15 +147,17 @@ namespace Lanlero
 
             //výřez pouze toho relevantního
             var lastSettings = passwordPattern.LastIndexOf("."); //řeší pokud obsahuje složené závorky, pak by to nevracelo správně hodnoty
+            if (lastSettings < 0)
+                return result;
             // Only the text after the last dot is parsed for the length range. For example,
             // ".{8,20}" gives "8,20", so min is 8 and max is 20. Lookahead groups placed before it
             // are ignored here, even when they contain dots.
             var cutSettings = passwordPattern.Substring(lastSettings);
             cutSettings = cutSettings.Replace(".", "").Replace("{", "").Replace("}", "");
-            // This needs both a minimum and a maximum. A pattern ending in ".{8,}" leaves one
-            // element, and reading element [1] then throws.
+            // A pattern ending in ".{8,}" leaves one element, and the maximum is then shown
+            // empty.
             var minLength = cutSettings.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries)[0];
-            var maxLength = cutSettings.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries)[1];
+            var maxLength = cutSettings.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries).ElementAtOrDefault(1) ?? "";
 
             result.Add($"{"délka".Translate()} {minLength} - {maxLength} {"znaků".Translate()}");
             // Hints are found by exact substring match, so a lookahead written any other way
