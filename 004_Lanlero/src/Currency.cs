@@ -23,7 +23,7 @@ namespace Lanlero
 
         public static bool operator == (Currency cur1, Currency cur2)
         {
-            if (cur1 is null) return false;
+            if (cur1 is null) return cur2 is null;
             if (cur2 is null) return false;
             
             return cur1.Equals(cur2);
