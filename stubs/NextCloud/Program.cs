@@ -59,7 +59,7 @@ namespace Lanlero.Stubs.NextCloud
         static void Handle(HttpListenerContext context)
         {
             var request = context.Request;
-            var path = Uri.UnescapeDataString(request.Url.AbsolutePath);
+            var path = Uri.UnescapeDataString(request.RawUrl.Split('?', '#')[0]); // Mono's Url turns "%23" into a fragment
             if (path.StartsWith(SharesRoot))
                 Shares(request, context.Response, path.Substring(SharesRoot.Length).Trim('/'));
             else if (path.StartsWith(VersionsRoot))

@@ -251,6 +251,9 @@ public class DocumentTests
             Assert.Equal(new byte[] { 1, 2 }, petr.DownloadFile("Z1/a.txt"));
             storage.DeleteShare("petr", "Zakazky/Z1");
             Assert.Throws<FileNotFoundException>(() => petr.DownloadFile("Z1/a.txt"));
+            storage.UploadFile("Zakazky/Z1", "b#1.txt", new byte[] { 3 });
+            Assert.Contains(storage.GetContentInfoAsync("Zakazky/Z1").Result, c => c.Path == "Zakazky/Z1/b#1.txt");
+            Assert.Equal(new byte[] { 3 }, storage.DownloadFile("Zakazky/Z1/b#1.txt"));
             storage.DeleteContent("Zakazky").Wait();
             Assert.False(storage.DirectoryExists("Zakazky/Z1"));
         }

@@ -128,7 +128,7 @@ namespace Lanlero.DataStorage
             await Log.NextCloudAsync("DownloadFile - path: " + path);
             // Paths go through EditPath before being appended, so "\\dir\\file.txt" becomes
             // ".../files/<account>/dir/file.txt".
-            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + EditPath(path);
+            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + EscapePath(EditPath(path));
             await Log.NextCloudAsync("uri: " + uri);
             var response = await _client.GetAsync(uri);
             if (!response.IsSuccessStatusCode)
@@ -158,7 +158,7 @@ namespace Lanlero.DataStorage
             // The target folder must exist before PUT, since WebDAV does not create missing parent
             // folders on upload.
             await CheckOrCreateFolder(directoryPath);
-            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + directoryPath + "/" + fileName;
+            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + EscapePath(directoryPath) + "/" + Uri.EscapeDataString(fileName);
             await Log.NextCloudAsync("uri: " + uri);
             await SendAsync(uri, content, HttpMethod.Put);
         }
@@ -181,11 +181,11 @@ namespace Lanlero.DataStorage
             // with the target's name is created first.
             await CheckOrCreateFolder(targetPath);
 
-            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + sourcePath;
+            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + EscapePath(sourcePath);
             await Log.NextCloudAsync("uri: " + uri);
             // The Destination header needs the full absolute URL of the target, not a relative
             // path.
-            targetPath = Url + "/remote.php/dav/files/" + AccountName + "/" + targetPath;
+            targetPath = Url + "/remote.php/dav/files/" + AccountName + "/" + EscapePath(targetPath);
             await Log.NextCloudAsync("targetPath: " + targetPath);
 
             var message  = new HttpRequestMessage { Method = new HttpMethod("COPY"), RequestUri = new Uri(uri) };
@@ -216,7 +216,7 @@ namespace Lanlero.DataStorage
             var baseUri = Url + "/remote.php/dav/files/" + AccountName + "/";
             await Log.NextCloudAsync("baseUri: " + baseUri);
 
-            var message = new HttpRequestMessage { Method = new HttpMethod("PROPFIND"), RequestUri = new Uri(baseUri + path) };
+            var message = new HttpRequestMessage { Method = new HttpMethod("PROPFIND"), RequestUri = new Uri(baseUri + EscapePath(path)) };
             // Depth 0 asks only about the item itself, not its children.
             message.Headers.Add("Depth", "0");
             var response = await _client.SendAsync(message);
@@ -399,7 +399,7 @@ namespace Lanlero.DataStorage
             // An empty path would address the whole account folder, so nothing is deleted.
             if (path.IsNullOrEmpty()) return;
 
-            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + path;
+            var uri = Url + "/remote.php/dav/files/" + AccountName + "/" + EscapePath(path);
             await Log.NextCloudAsync("uri: " + uri);
             var response = await _client.DeleteAsync(uri);
             if (!response.IsSuccessStatusCode)
@@ -418,7 +418,7 @@ namespace Lanlero.DataStorage
         {
             await Log.NextCloudAsync("GetContentInfo - path: " + path);
             var baseUri = Url + "/remote.php/dav/files/" + AccountName + "/";
-            var responses = await PropFind(baseUri + EditPath(path), "1", "<d:getlastmodified /><d:getcontenttype /><d:resourcetype /><oc:fileid /><d:getcontentlength /><oc:size />");
+            var responses = await PropFind(baseUri + EscapePath(EditPath(path)), "1", "<d:getlastmodified /><d:getcontenttype /><d:resourcetype /><oc:fileid /><d:getcontentlength /><oc:size />");
 
             var nsd  = (XNamespace)"DAV:";
             var nsoc = (XNamespace)"http://owncloud.org/ns";
@@ -541,7 +541,7 @@ namespace Lanlero.DataStorage
             data.AppendLine("</d:propfind>");
 
             // The PROPFIND body lists oc:fileid, which is the only property read back.
-            var message = new HttpRequestMessage { Method = new HttpMethod("PROPFIND"), RequestUri = new Uri(baseUri + path), Content = new StringContent(data.ToString()) };
+            var message = new HttpRequestMessage { Method = new HttpMethod("PROPFIND"), RequestUri = new Uri(baseUri + EscapePath(path)), Content = new StringContent(data.ToString()) };
             var response = await _client.SendAsync(message);
             if (!response.IsSuccessStatusCode)
             {
@@ -589,7 +589,7 @@ namespace Lanlero.DataStorage
                 var filePath      = string.Empty;
                 foreach (var part in partsFilePath)
                 {
-                    filePath = filePath + part + "/";
+                    filePath = filePath + Uri.EscapeDataString(part) + "/";
                     await Log.NextCloudAsync("Postupné vytváření cesty: " + baseUri + filePath);
 
                     await Log.NextCloudAsync("filePath: " + baseUri + filePath);
@@ -703,6 +703,15 @@ namespace Lanlero.DataStorage
             path = path.TrimEnd('/');
 
             return path;
+        }
+
+
+        /// <summary>
+        /// Escapes each segment, so "#", "%" or "?" in a name stays part of the path.
+        /// </summary>
+        private static string EscapePath(string path)
+        {
+            return string.Join("/", path.Split('/').Select(Uri.EscapeDataString));
         }
 
         #endregion Methods
