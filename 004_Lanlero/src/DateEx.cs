@@ -57,7 +57,7 @@ namespace Lanlero
             if (dayOfYear <= 8 - startWeekDay && startWeekDay > 4)
             {
                 yearNumber = year - 1;
-                if ((startWeekDay == 5) || (startWeekDay == 6 && startWeekDay > 4)) week = 53;
+                if ((startWeekDay == 5) || (startWeekDay == 6 && IsLeapYear(year - 1))) week = 53;
                 else week = 52;
             }
             else yearNumber = year;

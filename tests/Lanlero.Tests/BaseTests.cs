@@ -195,6 +195,7 @@ namespace Lanlero.Tests
             Assert.Equal(new DateTime(2026, 11, 1), new RelativeDateTime("-1M").Evaluate(new DateTime(2026, 12, 13, 18, 40, 0)));
             Assert.Equal(new DateTime(2026, 12, 7), new RelativeDateTime("+0w").Evaluate(new DateTime(2026, 12, 13)));
             Assert.Equal(53, DateEx.ISOWeekNumber(new DateTime(2026, 12, 31)));
+            Assert.Equal(52, DateEx.ISOWeekNumber(new DateTime(2022, 1, 1)));
         }
 
         [Fact]
