@@ -72,8 +72,8 @@ namespace Lanlero
 			get
 			{
 				var sb = new StringBuilder();
-				// Throws when the exception was built with null parameters.
-				foreach (DbParameter parameter in _dbParameters)
+				// Empty when the exception was built with null parameters.
+				foreach (DbParameter parameter in _dbParameters ?? new DbParameter[0])
 				{
 					sb.AppendLine(string.Format(" name: {0}, type: {1}, nullable: {2}, value: {3}", parameter.Name, parameter.DataType, parameter.IsNullable, parameter.Value));
 				}
