@@ -50,7 +50,7 @@ namespace Lanlero
         }
 
         /// <summary>
-        /// direction is accepted but not stored, so Direction stays at its default value.
+        /// direction is stored in Direction.
         /// </summary>
         private DbParameter(string name, object value, bool isNullable, Lanlero.Data.DbType type , System.Data.ParameterDirection direction)
         {
@@ -58,6 +58,7 @@ namespace Lanlero
             Value = value;
             IsNullable = isNullable;
             DataType = type;
+            Direction = direction;
         }
 
         /// <summary>
