@@ -79,8 +79,8 @@ namespace Lanlero.Entities
 			}
 		}
 		/// <summary>
-		/// Writes null through SetValue and marks the column changed. The string field keeps its
-		/// old text.
+		/// Writes null through SetValue and marks the column changed. The string field is cleared
+		/// as well.
 		/// </summary>
 		public void SetAssetInvDescNull() 
 		{
@@ -153,8 +153,8 @@ namespace Lanlero.Entities
 			}
 		}
 		/// <summary>
-		/// This is the way to record a null foreign key. It passes null to the base store, while
-		/// the getter keeps returning the previous id.
+		/// This is the way to record a null foreign key. It passes null to the base store, and
+		/// the getter then returns null.
 		/// </summary>
 		public void SetAssetIdNull() 
 		{
@@ -199,8 +199,8 @@ namespace Lanlero.Entities
 			}
 		}
 		/// <summary>
-		/// Marks PerId null and changed. Reassigning the previous id afterwards does not clear the
-		/// flag, because the value did not differ.
+		/// Marks PerId null and changed. Reassigning the previous id afterwards clears the flag,
+		/// because the stored value is now null.
 		/// </summary>
 		public void SetPerIdNull() 
 		{
