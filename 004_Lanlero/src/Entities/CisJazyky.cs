@@ -35,8 +35,8 @@ namespace Lanlero.Entities
 		private bool _isJazykPoradiChanged = false;
     
 		/// <summary>
-		/// A false default is still reported as null until assigned. Assigning false to a new
-		/// record is skipped by the setter, so the flag never clears that way.
+		/// A false default is still reported as null until assigned. Any assignment through the
+		/// setter, false included, clears the flag.
 		/// </summary>
 		private bool _jazykAktivni = (false);
 		private bool _isJazykAktivniNull = true;
@@ -155,9 +155,8 @@ namespace Lanlero.Entities
 			set
 			{
                 #region Wrapped Code
-                // Assigning 0 to a new record is ignored, because it equals the default. The
-                // column then stays unmarked and reads as null.
-                if ((_jazykPoradi != value))
+                // A first assignment is always marked, even 0, which equals the default.
+                if ((_jazykPoradi != value) || _isJazykPoradiNull)
                 {
     				_isJazykPoradiChanged = true;
     				_isJazykPoradiNull = false;
@@ -187,9 +186,8 @@ namespace Lanlero.Entities
 			set
 			{
                 #region Wrapped Code
-                // Assigning false first is ignored in the same way as 0 above. A new record needs
-                // a true, or a value set after that, before the flag is marked.
-                if ((_jazykAktivni != value))
+                // A first assignment is always marked, even false, in the same way as 0 above.
+                if ((_jazykAktivni != value) || _isJazykAktivniNull)
                 {
     				_isJazykAktivniChanged = true;
     				_isJazykAktivniNull = false;
