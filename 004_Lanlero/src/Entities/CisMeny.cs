@@ -14,7 +14,7 @@ namespace Lanlero.Entities
 		#region Private variables
     
 		/// <summary>
-		/// This class has no Set flags. A value equal to the default, such as null, false or 0, is
+		/// This class has no Set flags. A string value equal to the default null is
 		/// ignored on a new record, and its Null flag stays true.
 		/// </summary>
 		private string _menaKod = null;
@@ -127,8 +127,8 @@ namespace Lanlero.Entities
 			set
 			{
                 #region Wrapped Code
-                // Assigning false to a new record is dropped, because it equals the default.
-                if ((_menaAktivni != value))
+                // The first assignment to a new record is always kept, even when it equals the default.
+                if ((_menaAktivni != value) || _isMenaAktivniNull)
                 {
     				_isMenaAktivniChanged = true;
     				_isMenaAktivniNull = false;
@@ -158,9 +158,9 @@ namespace Lanlero.Entities
 			set
 			{
                 #region Wrapped Code
-                // Assigning 0 to a new record is dropped in the same way. Set another value first
-                // if a 0 must be saved.
-                if ((_menaPoradi != value))
+                // The first assignment to a new record is kept in the same way, so a 0 can be
+                // saved.
+                if ((_menaPoradi != value) || _isMenaPoradiNull)
                 {
     				_isMenaPoradiChanged = true;
     				_isMenaPoradiNull = false;
