@@ -92,5 +92,21 @@ namespace Lanlero.Tests
             Assert.Equal(1, renamed.Save(SqlAction.SqlDelete).AffectedRows);
             Assert.Equal(0, Convert.ToInt32(App.Db.ExecuteScalar("SELECT COUNT(*) FROM ReservationSnack")));
         }
+
+        /// <summary>
+        /// Reading FullAddress of a loaded address without a city, as a form shows it before a save,
+        /// leaves the city NULL in the database.
+        /// </summary>
+        [Fact]
+        public void FullAddressReadKeepsNullCity()
+        {
+            RetVal inserted = new ContactAddress { AddrStreet = "Main 1", AddrZIPCode = "11000" }.Save(false);
+            var loaded = new ContactAddress();
+            loaded.LoadById(inserted.KeyId);
+            Assert.Equal("Main 1" + Environment.NewLine + "11000", loaded.FullAddress);
+            loaded.AddrStreet = "Main 2";
+            Assert.False(loaded.Save(false).IsFault);
+            Assert.Equal(DBNull.Value, App.Db.ExecuteScalar("SELECT AddrCity FROM ContactAddress WHERE AddrId=@Id", new DbParameter("@Id", inserted.KeyId)));
+        }
     }
 }

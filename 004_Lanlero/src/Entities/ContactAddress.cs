@@ -65,19 +65,19 @@ namespace Lanlero.Entities
 				if (!Address.IsNullOrEmpty())
 					list.Add(Address);
 
-				// This getter writes through the AddrCity setter. Reading FullAddress while the
-				// city is null marks AddrCity set, changed and non-null with an empty string. A
-				// later save then writes "" instead of NULL.
-				if (AddrCity.IsNullOrEmpty())
-					AddrCity = string.Empty;
+				// This getter works on a local copy of the city, so reading FullAddress leaves
+				// AddrCity and its change tracking untouched.
+				var city = AddrCity;
+				if (city.IsNullOrEmpty())
+					city = string.Empty;
 
 				// ZIP "11000" with city "X" gives "11000, X". A null ZIP with city "X" gives "X",
 				// because concatenating a null string acts as empty. ZIP only gives "11000" with
 				// no comma.
 				var cityZip = AddrZIPCode;
-				if (!cityZip.IsNullOrEmpty() && AddrCity.Length > 0)
+				if (!cityZip.IsNullOrEmpty() && city.Length > 0)
 					cityZip += ", ";
-				cityZip += AddrCity;
+				cityZip += city;
 
 				// When both ZIP and city are empty, cityZip ends up "" rather than null, so the
 				// Length check cannot throw.
@@ -227,8 +227,7 @@ namespace Lanlero.Entities
 					this._isAddrCitySet = true;
 					this._isAddrCityChanged = true;
 					this._isAddrCityNull = false;
-					// Assigning null or empty here still clears IsAddrCityNull. FullAddress relies
-					// on this when it replaces an empty city.
+					// Assigning null or empty here still clears IsAddrCityNull.
 					this._addrCity = value;
 				}
 			}
