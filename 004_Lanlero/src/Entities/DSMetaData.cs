@@ -63,7 +63,18 @@ namespace Lanlero.Entities
     /// MetadataType.
     /// </summary>
     [MetadataType(typeof(DsObjectOKINMetaData))]
-    public class DsObjectOKIN { }
+    public class DsObjectOKIN
+    {
+        public int ObjId { get; set; }
+
+        public DateTime? DateCreated { get; set; }
+
+        public DateTime? DateActivated { get; set; }
+
+        public DateTime? DateInactivated { get; set; }
+
+        public DateTime? DateCanceled { get; set; }
+    }
 
     public class DsObjectOKINMetaData
     {
