@@ -88,7 +88,7 @@ namespace Lanlero.Entities
 		}
 
 		/// <summary>
-		/// Marks the column empty and changed, but the last parent id stays in the field.
+		/// Marks the column empty and changed, and clears the last parent id from the field.
 		/// </summary>
 		public void SetEntIdParentNull()
 		{
