@@ -298,9 +298,9 @@ namespace Lanlero.Entities
         private bool _isWfDataDateSet = false;
         public Boolean IsWfDataDateNull { get { return _isWfDataDateNull; } }
         /// <summary>
-        /// Clearing leaves the stored date in place and raises the null and changed flags. The next
-        /// assignment of that same date is then skipped by the setter because the set flag is still
-        /// true.
+        /// Clearing sets the date to null through SetValue and raises the null and changed flags. The
+        /// next assignment of that same date is then applied by the setter, as the field no longer
+        /// holds it.
         /// </summary>
         public void SetWfDataDateNull()
         {
