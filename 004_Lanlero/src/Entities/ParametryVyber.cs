@@ -262,8 +262,8 @@ namespace Lanlero.Entities
         /// </summary>
         public void SetParVybPoznamkaNull()
         {
-            // SetValue is called and the flags are raised, but _parVybPoznamka and the Set flag
-            // are kept, so the getter still returns the old text.
+            // SetValue clears _parVybPoznamka through the setter and the flags are raised, so the
+            // getter returns null.
             SetValue("ParVybPoznamka", null);
             _isParVybPoznamkaNull = true;
             _isParVybPoznamkaChanged = true;
@@ -319,7 +319,7 @@ namespace Lanlero.Entities
         /// </summary>
         public void SetRecIdNull()
         {
-            // _recId keeps its previous Guid. Only the flags and the base SetValue record the
+            // SetValue sets _recId to Guid.Empty through the setter; the flags record the
             // null.
             SetValue("RecId", null);
             _isRecIdNull = true;
