@@ -117,8 +117,8 @@ namespace Lanlero.Entities
 
 		/// <summary>
 		/// The base value is cleared before the flags so that the base record and the flags agree
-		/// on null. The field keeps its old value, and a later set to that same value is skipped
-		/// because the set flag is still true.
+		/// on null. SetValue passes the default through the setter, so the field no longer holds
+		/// the old value and a later set to that same value is still written.
 		/// </summary>
 		public void SetRecIdNull()
 		{
