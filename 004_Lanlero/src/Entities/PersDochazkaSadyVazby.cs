@@ -192,8 +192,8 @@ namespace Lanlero.Entities
 		}
 
 		/// <summary>
-		/// Clearing goes through SetValue in the base class rather than the backing field, so
-		/// _limitWeek keeps its old value and the getter can still return it.
+		/// Clearing goes through SetValue in the base class, which resets the backing field through
+		/// the setter, so the getter returns null afterwards.
 		/// </summary>
 		public void SetLimitWeekNull()
 		{
@@ -257,8 +257,8 @@ namespace Lanlero.Entities
 
 		public void SetLimitMonthNull()
 		{
-			// As with LimitWeek, the backing field is left as it was; only the base value store
-			// and the flags record the clear.
+			// As with LimitWeek, the base value store, the backing field and the flags
+			// all record the clear.
 			SetValue("LimitMonth", null);
 			_isLimitMonthNull = true;
 			_isLimitMonthChanged = true;
@@ -317,8 +317,8 @@ namespace Lanlero.Entities
 
 		public void SetLimitYearNull()
 		{
-			// As with LimitWeek, the backing field is left as it was; only the base value store
-			// and the flags record the clear.
+			// As with LimitWeek, the base value store, the backing field and the flags
+			// all record the clear.
 			SetValue("LimitYear", null);
 			_isLimitYearNull = true;
 			_isLimitYearChanged = true;
