@@ -298,8 +298,8 @@ public class PortalLayout : EntityItem
 	{
 		set
 		{
-			// Ints start at 0, so assigning 0 to a new record leaves it unchanged.
-			if (this._portalLayPoradi != value)
+			// Ints start at 0, so an assignment to a new record counts as a change even when it is 0.
+			if (this._portalLayPoradi != value || this._isPortalLayPoradiNull)
 			{
 				this._isPortalLayPoradiChanged = true;
 				this._isPortalLayPoradiNull = false;
