@@ -387,7 +387,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalOdkazAktivni != value))
+				if((_portalOdkazAktivni != value) || _isPortalOdkazAktivniNull)
 				{
 					_isPortalOdkazAktivniChanged = true;
 					_isPortalOdkazAktivniNull = false;
