@@ -117,7 +117,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSekceSloupec != value))
+				if((_portalSekceSloupec != value) || _isPortalSekceSloupecNull)
 				{
 					_isPortalSekceSloupecChanged = true;
 					_isPortalSekceSloupecNull = false;
@@ -146,7 +146,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSekcePoradi != value))
+				if((_portalSekcePoradi != value) || _isPortalSekcePoradiNull)
 				{
 					_isPortalSekcePoradiChanged = true;
 					_isPortalSekcePoradiNull = false;
@@ -232,6 +232,7 @@ namespace Lanlero.Entities
 		public void SetPortalSekceImgBgNull()
 		{
 			SetValue("PortalSekceImgBg", null);
+			_portalSekceImgBg = null;
 			_isPortalSekceImgBgNull = true;
 			_isPortalSekceImgBgChanged = true;
 		}
