@@ -166,8 +166,8 @@ namespace Lanlero.Entities {
 		/// Sets UkonProstId to a null value.
 		/// </summary>
 		public void SetUkonProstIdNull() {
-			// The base record is cleared first and then the local flags are updated. The local
-			// _ukonProstId keeps its old value, so the getter can still return a number while
+			// The base record is cleared first, which sets _ukonProstId to null through the
+			// setter, and then the flags are updated, so the getter returns null while
 			// IsUkonProstIdNull is true.
 			SetValue("UkonProstId", null);
 			_isUkonProstIdNull = true;
