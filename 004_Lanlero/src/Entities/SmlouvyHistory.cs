@@ -400,14 +400,15 @@ namespace Lanlero.Entities
             set
             {
                 // String != is an ordinal, case-sensitive comparison, so "abc" to "ABC" counts as
-                // a change. The same value assigned again after the first time is ignored.
+                // a change. The same value assigned again after the first time is ignored, unless
+                // the column was cleared with SetSmlCisloNull.
                 if (_smlCislo != value || !(_isSmlCisloSet))
                 {
                     _isSmlCisloSet = true;
                     _isSmlCisloChanged = true;
-                    // After SetSmlCisloNull, assigning the same old value does not pass the check
-                    // above, so the Null flag stays true. For example, "A", then
-                    // SetSmlCisloNull(), then "A" again leaves IsSmlCisloNull true.
+                    // After SetSmlCisloNull, assigning the same old value still passes the check
+                    // above, so the Null flag is cleared. For example, "A", then
+                    // SetSmlCisloNull(), then "A" again leaves IsSmlCisloNull false.
                     _isSmlCisloNull = false;
                     _smlCislo = value;
                 }
