@@ -346,7 +346,7 @@ namespace Lanlero.Entities
 						new DbParameter("@Url", u))
 					.FirstOrDefault(row => row.GetString("SiteUrl")
 						.SplitWithRemove(",")
-						.Select(siteUrl => siteUrl.Trim())
+						.Select(siteUrl => siteUrl.Trim().ToLower())
 						.Any(siteUrl => siteUrl == url))
 					.IfNotNull(row => new PortalSite(row));
 
