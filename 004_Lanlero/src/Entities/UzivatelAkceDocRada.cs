@@ -141,8 +141,8 @@ namespace Lanlero.Entities
 		/// </summary>
 		public void SetAkceIdNull()
 		{
-			// The base record is updated before the local flags. _akceId keeps its previous value,
-			// so the getter may return a value while IsAkceIdNull is true.
+			// The base record is updated before the local flags. SetValue clears _akceId through
+			// the setter, so the getter returns null while IsAkceIdNull is true.
 			SetValue("AkceId", null);
 			_isAkceIdNull = true;
 			_isAkceIdChanged = true;
