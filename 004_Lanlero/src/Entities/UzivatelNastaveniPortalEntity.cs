@@ -23,8 +23,8 @@ namespace Lanlero.Entities
 		bool _portalSekceUkazat;
 		
 		/// <summary>
-		/// This class has no Set flags. A change is recorded only when a new value differs from the
-		/// current field value.
+		/// This class has no Set flags. A change is recorded when a new value differs from the
+		/// current field value, and for some fields also on the first assignment while still null.
 		/// </summary>
 		int _usrNastPortalId = -1;
 		bool _isUsrNastPortalIdNull = true;
@@ -129,10 +129,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// The column and order values start at 0. Assigning 0 as the first value records
-				// no change, so a layout at column 0 must be marked some other way or it will not
-				// be counted as changed.
-				if (_portalSekceSloupec != value)
+				// The column and order values start at 0. Assigning 0 as the first value still
+				// records a change, because the field is flagged null until it is first assigned.
+				if (_portalSekceSloupec != value || _isPortalSekceSloupecNull)
 				{
 					_isPortalSekceSloupecChanged = true;
 					_isPortalSekceSloupecNull = false;
@@ -157,7 +156,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_portalSekcePoradi != value)
+				if (_portalSekcePoradi != value || _isPortalSekcePoradiNull)
 				{
 					_isPortalSekcePoradiChanged = true;
 					_isPortalSekcePoradiNull = false;
@@ -183,8 +182,8 @@ namespace Lanlero.Entities
 			set
 			{
 				// PortalSekceUkazat starts false. Setting it to false on a new instance records
-				// nothing; only true is seen as a change.
-				if (_portalSekceUkazat != value)
+				// a change too, because the field is flagged null until it is first assigned.
+				if (_portalSekceUkazat != value || _isPortalSekceUkazatNull)
 				{
 					_isPortalSekceUkazatChanged = true;
 					_isPortalSekceUkazatNull = false;
