@@ -88,7 +88,7 @@ namespace Lanlero.Entities{
 			get{return _zapis;}
 			set
 			{
-				if (_zapis != value)
+				if (_zapis != value || _isZapisNull)
 				{
 					_isZapisChanged = true;
 					_isZapisNull = false;
