@@ -34,7 +34,7 @@ namespace Lanlero.Entities{
 			get{return _usrSkupId;}
 			set
 			{
-				// Setting -1, or 0 on UsrId, PredTypId or a false Zapis, on a fresh object is
+				// Setting -1, or 0 on UsrId or PredTypId, on a fresh object is
 				// skipped: the column stays null and unchanged.
 				if (_usrSkupId != value)
 				{
@@ -90,7 +90,7 @@ namespace Lanlero.Entities{
 			get{return _zapis;}
 			set
 			{
-				if (_zapis != value)
+				if (_zapis != value || _isZapisNull)
 				{
 					_isZapisChanged = true;
 					_isZapisNull = false;
