@@ -108,5 +108,17 @@ namespace Lanlero.Tests
             Assert.False(loaded.Save(false).IsFault);
             Assert.Equal(DBNull.Value, App.Db.ExecuteScalar("SELECT AddrCity FROM ContactAddress WHERE AddrId=@Id", new DbParameter("@Id", inserted.KeyId)));
         }
+
+        /// <summary>
+        /// A new currency saved inactive reads back inactive, though the column defaults to 1.
+        /// </summary>
+        [Fact]
+        public void NewCurrencySavedInactiveStaysInactive()
+        {
+            Assert.False(new CisMeny { MenaKod = "EUR", MenaNazev = "Euro", MenaAktivni = false }.Save(false).IsFault);
+            var loaded = new CisMeny();
+            loaded.LoadById("EUR");
+            Assert.False(loaded.MenaAktivni);
+        }
     }
 }

@@ -15,8 +15,8 @@ namespace Lanlero.Entities
 		private DateTime _expired;
 	
 		/// <summary>
-		/// This class has no Set flags. Change tracking rests only on comparing against the current
-		/// value.
+		/// This class has no Set flags. Change tracking compares against the current value; UsrId
+		/// also keeps its first assignment.
 		/// </summary>
 		private bool _isHashIdNull = true;
 		private bool _isHashIdChanged = false;
@@ -42,8 +42,8 @@ namespace Lanlero.Entities
 		 {
 			get { return _hashId; }
 			set {
-				// There is no first-assignment rule here. Assigning null to an unset HashId, or 0
-				// to UsrId, records no change and leaves the column flagged null.
+				// Assigning null to an unset HashId records no change and leaves the column flagged
+				// null.
 				if (_hashId != value) {
 					_isHashIdChanged = true;
 					_isHashIdNull = false;
@@ -65,9 +65,8 @@ namespace Lanlero.Entities
 		 {
 			get { return _usrId; }
 			set {
-				// The default is 0. A UsrId of 0 is therefore never recorded unless a different
-				// value was set first.
-				if (_usrId != value) {
+				// The first assignment to a new record is always kept, even 0, the default.
+				if (_usrId != value || _isUsrIdNull) {
 					_isUsrIdChanged = true;
 					_isUsrIdNull = false;
 					_usrId = value;

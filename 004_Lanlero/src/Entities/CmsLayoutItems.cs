@@ -6,8 +6,8 @@ namespace Lanlero.Entities
 	#region CmsLayoutItems
 	/// <summary>
 	/// Record for one layout block. A property's changed flag turns on only when its setter
-	/// receives a value different from the stored one, so only those columns are treated as
-	/// changed.
+	/// receives a value different from the stored one, or the first value of LayId or
+	/// LayItemOrder, so only those columns are treated as changed.
 	/// </summary>
 	[Serializable]
 	public class CmsLayoutItems : EntityItem
@@ -29,9 +29,9 @@ namespace Lanlero.Entities
 			get { return _layItemId; }
 			set
 			{
-				// This class has no "set" flag. On a new object, assigning the field's default
-				// (null, or 0 for LayId and LayItemOrder) leaves the changed flag off and the null
-				// flag on. For example, LayItemOrder = 0 is not recorded as a change.
+				// This class has no "set" flag. On a new object, assigning null leaves the changed
+				// flag off and the null flag on. The first assignment to LayId and LayItemOrder is
+				// always kept, even 0.
 				if (_layItemId != value)
 				{
 					_isLayItemIdChanged = true;
@@ -60,7 +60,7 @@ namespace Lanlero.Entities
 			get { return _layId; }
 			set
 			{
-				if (_layId != value)
+				if (_layId != value || _isLayIdNull)
 				{
 					_isLayIdChanged = true;
 					_isLayIdNull = false;
@@ -126,7 +126,7 @@ namespace Lanlero.Entities
 			get { return _layItemOrder; }
 			set
 			{
-				if (_layItemOrder != value)
+				if (_layItemOrder != value || _isLayItemOrderNull)
 				{
 					_isLayItemOrderChanged = true;
 					_isLayItemOrderNull = false;

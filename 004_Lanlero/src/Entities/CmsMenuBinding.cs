@@ -4,7 +4,7 @@ namespace Lanlero.Entities
 {
 	/// <summary>
 	/// Link from a menu to its parent menu. There are no Set flags, so the setters mark a change
-	/// only when the value really differs.
+	/// on the first assignment and then only when the value really differs.
 	/// </summary>
 	[Serializable]
 	public class CmsMenuBinding: EntityItem
@@ -29,9 +29,8 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				// Assigning 0 to a new record changes nothing, so IsMenuIdNull-style flags stay
-				// true and Changed stays false.
-				if ( _menuId != value )
+				// The first assignment to a new record is always kept, even when it equals the default.
+				if ( _menuId != value || _isMenuIdNull )
 				{
 					_isMenuIdChanged = true;
 					_isMenuIdNull = false;
@@ -52,7 +51,7 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				if ( _menuIdParent != value )
+				if ( _menuIdParent != value || _isMenuIdParentNull )
 				{
 					_isMenuIdParentChanged = true;
 					_isMenuIdParentNull = false;

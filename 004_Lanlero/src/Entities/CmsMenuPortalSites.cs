@@ -4,7 +4,7 @@ namespace Lanlero.Entities
 {
 	/// <summary>
 	/// Links a menu to a site. As in CmsMenuBinding, there are no Set flags, so a change counts
-	/// only when the value differs.
+	/// on the first assignment and then only when the value differs.
 	/// </summary>
 	[Serializable]
 	public class CmsMenuPortalSites: EntityItem
@@ -32,9 +32,8 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				// Assigning -1 to a new record is not recorded as a change, because -1 is the
-				// starting value.
-				if ( _menuSitId != value )
+				// The first assignment to a new record is always kept, even -1, the starting value.
+				if ( _menuSitId != value || _isMenuSitIdNull )
 				{
 					_isMenuSitIdChanged = true;
 					_isMenuSitIdNull = false;
@@ -55,7 +54,7 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				if ( _menuId != value )
+				if ( _menuId != value || _isMenuIdNull )
 				{
 					_isMenuIdChanged = true;
 					_isMenuIdNull = false;
@@ -76,8 +75,8 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				// Assigning 0 to a new record leaves SiteId flagged unchanged and null.
-				if ( _siteId != value )
+				// The first assignment to a new record is always kept, even 0.
+				if ( _siteId != value || _isSiteIdNull )
 				{
 					_isSiteIdChanged = true;
 					_isSiteIdNull = false;

@@ -35,7 +35,7 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				if ( _menuId != value )
+				if ( _menuId != value || _isMenuIdNull )
 				{
 					_isMenuIdChanged = true;
 					_isMenuIdNull = false;
@@ -56,7 +56,7 @@ namespace Lanlero.Entities
 			set
 			{
 				
-				if ( _menuIdParent != value )
+				if ( _menuIdParent != value || _isMenuIdParentNull )
 				{
 					_isMenuIdParentChanged = true;
 					_isMenuIdParentNull = false;

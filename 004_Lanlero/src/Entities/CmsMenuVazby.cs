@@ -5,8 +5,8 @@ namespace Lanlero.Entities
 {
 	#region CmsMenuVazby
 	/// <summary>
-	/// Link record between two menus, holding two int ids. It has no "set" flags, so assigning 0 to
-	/// a new instance is not recorded as a change.
+	/// Link record between two menus, holding two int ids. It has no "set" flags; the first
+	/// assignment to a new instance is always recorded, even 0.
 	/// </summary>
 	[Serializable]
 	public class CmsMenuVazby : EntityItem
@@ -27,7 +27,7 @@ namespace Lanlero.Entities
 			get { return _menuId; }
 			set
 			{
-				if (_menuId != value)
+				if (_menuId != value || _isMenuIdNull)
 				{
 					_isMenuIdChanged = true;
 					_isMenuIdNull = false;
@@ -49,7 +49,7 @@ namespace Lanlero.Entities
 			get { return _menuIdMaster; }
 			set
 			{
-				if (_menuIdMaster != value)
+				if (_menuIdMaster != value || _isMenuIdMasterNull)
 				{
 					_isMenuIdMasterChanged = true;
 					_isMenuIdMasterNull = false;

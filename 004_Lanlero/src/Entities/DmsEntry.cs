@@ -48,10 +48,10 @@ namespace Lanlero.Entities
 			get	{ return _entId;  }
 			set
 			{
-				// With no Set flag, assigning a value equal to the current one is never a change.
-				// Assigning -1 to a new record, false to EntIsDir, or null to an optional field
+				// With no Set flag, assigning a value equal to the current one is no change, except
+				// the first assignment of -1 here or false to EntIsDir. Null to an optional field
 				// leaves the field unmarked, so it is not written.
-				if(_entId != value)
+				if(_entId != value || _isEntIdNull)
 				{
 					_isEntIdChanged = true;
 					_isEntIdNull = false;
@@ -277,7 +277,7 @@ namespace Lanlero.Entities
 			get	{ return _entIsDir;  }
 			set
 			{
-				if(_entIsDir != value)
+				if(_entIsDir != value || _isEntIsDirNull)
 				{
 					_isEntIsDirChanged = true;
 					_isEntIsDirNull = false;

@@ -65,9 +65,8 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// With no Set check, assigning -1 to a new object records nothing, and the null
-				// flag stays true.
-				if (_positionId != value )
+				// The first assignment to a new object is always kept, even -1.
+				if (_positionId != value || _isPositionIdNull )
 				{
 
 					_isPositionIdChanged = true;
@@ -170,9 +169,8 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// Assigning false first leaves IsActive unchanged and its null flag true, because
-				// false is already the field value.
-				if (_isActive != value )
+				// The first assignment is always kept, even false, the starting value.
+				if (_isActive != value || _isIsActiveNull )
 				{
 
 					_isIsActiveChanged = true;
@@ -198,9 +196,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// The field starts at the default DateTime, so assigning that same value first is
-				// not recorded.
-				if (_positionActiveFrom != value )
+				// The field starts at the default DateTime; assigning that same value first is
+				// still recorded.
+				if (_positionActiveFrom != value || _isPositionActiveFromNull )
 				{
 
 					_isPositionActiveFromChanged = true;
@@ -374,8 +372,8 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// The field starts at Guid.Empty, and assigning Guid.Empty first is not recorded.
-				if (_recId != value )
+				// The field starts at Guid.Empty; assigning Guid.Empty first is still recorded.
+				if (_recId != value || _isRecIdNull )
 				{
 
 					_isRecIdChanged = true;

@@ -30,8 +30,7 @@ namespace Lanlero.Entities
 			set
 			{
 				// Unlike the other entities, this one has no Set flag, so an assignment equal to
-				// the current value is never recorded. For example, setting Poradi = 0 on a new
-				// object leaves it unchanged and unmarked, because 0 is already the default.
+				// the current value is not recorded. Only Poradi keeps its first assignment, even 0.
 				if (_parametr != value)
 				{
 					_isParametrChanged = true;
@@ -88,10 +87,10 @@ namespace Lanlero.Entities
 				return _poradi;
 			}
 
-			// 0 is the field default, so it cannot be recorded as a first assignment.
+			// The first assignment to a new record is always kept, even when it equals the default.
 			set
 			{
-				if (_poradi != value)
+				if (_poradi != value || _isPoradiNull)
 				{
 					_isPoradiChanged = true;
 					_isPoradiNull = false;

@@ -3,8 +3,8 @@ using System;
 namespace Lanlero.Entities
 {
     /// <summary>
-    /// Reported error record. It has no Set flag, so assigning the current value never marks a
-    /// column changed.
+    /// Reported error record. It has no Set flag, so after the first assignment, assigning the
+    /// current value never marks a column changed.
     /// </summary>
     [Serializable]
     public class PortalChyby : EntityItem
@@ -15,9 +15,8 @@ namespace Lanlero.Entities
             get { return _chybaId; }
             set
             {
-                // With no Set check, ChybaId = -1 on a new record and UsrId = 0 are ignored. The
-                // column is then not marked changed and not marked non-null.
-                if (!(_chybaId == value))
+                // The first assignment to a new record is always kept, even ChybaId = -1 or UsrId = 0.
+                if (!(_chybaId == value) || _isChybaIdNull)
                 {
                     _isChybaIdChanged = true;
                     _isChybaIdNull = false;
@@ -34,7 +33,7 @@ namespace Lanlero.Entities
             get { return _usrId; }
             set
             {
-                if (!(_usrId == value))
+                if (!(_usrId == value) || _isUsrIdNull)
                 {
                     _isUsrIdChanged = true;
                     _isUsrIdNull = false;
@@ -51,9 +50,8 @@ namespace Lanlero.Entities
             get { return _chybaOznamitReseni; }
             set
             {
-                // Assigning false to a fresh record is dropped, because false equals the default.
-                // The Required column keeps its null flag true until it is set to true.
-                if (!(_chybaOznamitReseni == value))
+                // The first assignment to a new record is always kept, even when it equals the default.
+                if (!(_chybaOznamitReseni == value) || _isChybaOznamitReseniNull)
                 {
                     _isChybaOznamitReseniChanged = true;
                     _isChybaOznamitReseniNull = false;
@@ -70,7 +68,7 @@ namespace Lanlero.Entities
             get { return _chybaVyreseno; }
             set
             {
-                if (!(_chybaVyreseno == value))
+                if (!(_chybaVyreseno == value) || _isChybaVyresenoNull)
                 {
                     _isChybaVyresenoChanged = true;
                     _isChybaVyresenoNull = false;
@@ -123,9 +121,8 @@ namespace Lanlero.Entities
             get { return _chybaCas; }
             set
             {
-                // DateTime.MinValue equals the default, so assigning it to a new record is not
-                // recorded.
-                if (_chybaCas != value)
+                // The first assignment to a new record is always kept, even DateTime.MinValue.
+                if (_chybaCas != value || _isChybaCasNull)
                 {
                     _isChybaCasChanged = true;
                     _isChybaCasNull = false;

@@ -87,9 +87,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// Assigning the value already held leaves Changed untouched, so setting 0 or false
-				// on a fresh record marks nothing and that field stays flagged as null.
-				if((_portalOdkazId != value))
+				// The first assignment to a new record is always kept, even when it equals the default.
+				// Later, assigning the value already held leaves Changed untouched.
+				if((_portalOdkazId != value) || _isPortalOdkazIdNull)
 				{
 					// Changed marks the field for the next save; the matching NoChange method
 					// clears it once the stored row agrees.
@@ -126,7 +126,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSouborId != value))
+				if((_portalSouborId != value) || _isPortalSouborIdNull)
 				{
 					_isPortalSouborIdChanged = true;
 					_isPortalSouborIdNull = false;
@@ -155,7 +155,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSekceId != value))
+				if((_portalSekceId != value) || _isPortalSekceIdNull)
 				{
 					_isPortalSekceIdChanged = true;
 					_isPortalSekceIdNull = false;
@@ -184,7 +184,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalPoradi != value))
+				if((_portalPoradi != value) || _isPortalPoradiNull)
 				{
 					_isPortalPoradiChanged = true;
 					_isPortalPoradiNull = false;
@@ -300,7 +300,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalBackId != value))
+				if((_portalBackId != value) || _isPortalBackIdNull)
 				{
 					_isPortalBackIdChanged = true;
 					_isPortalBackIdNull = false;
@@ -329,7 +329,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalTextItalic != value))
+				if((_portalTextItalic != value) || _isPortalTextItalicNull)
 				{
 					_isPortalTextItalicChanged = true;
 					_isPortalTextItalicNull = false;
@@ -358,7 +358,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalTextBold != value))
+				if((_portalTextBold != value) || _isPortalTextBoldNull)
 				{
 					_isPortalTextBoldChanged = true;
 					_isPortalTextBoldNull = false;
@@ -416,7 +416,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalTextZalomit != value))
+				if((_portalTextZalomit != value) || _isPortalTextZalomitNull)
 				{
 					_isPortalTextZalomitChanged = true;
 					_isPortalTextZalomitNull = false;
@@ -445,7 +445,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalZobrazit != value))
+				if((_portalZobrazit != value) || _isPortalZobrazitNull)
 				{
 					_isPortalZobrazitChanged = true;
 					_isPortalZobrazitNull = false;
@@ -474,7 +474,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalOdkazVyska != value))
+				if((_portalOdkazVyska != value) || _isPortalOdkazVyskaNull)
 				{
 					_isPortalOdkazVyskaChanged = true;
 					_isPortalOdkazVyskaNull = false;
@@ -503,7 +503,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalOdkazNacist != value))
+				if((_portalOdkazNacist != value) || _isPortalOdkazNacistNull)
 				{
 					_isPortalOdkazNacistChanged = true;
 					_isPortalOdkazNacistNull = false;

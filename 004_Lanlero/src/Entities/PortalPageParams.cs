@@ -55,9 +55,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// An assignment equal to the current value records nothing, so defaults left as is
-				// are not saved.
-				if((_pageParId != value))
+				// The first assignment is always kept; after it, an assignment equal to the current
+				// value records nothing. Defaults never assigned are not saved.
+				if((_pageParId != value) || _isPageParIdNull)
 				{
 					_isPageParIdChanged = true;
 					_isPageParIdNull = false;
@@ -89,7 +89,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSouborId != value))
+				if((_portalSouborId != value) || _isPortalSouborIdNull)
 				{
 					_isPortalSouborIdChanged = true;
 					_isPortalSouborIdNull = false;

@@ -53,9 +53,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// Assigning the current value changes nothing, so -1 left as is stays flagged as
-				// null.
-				if((_portalSekceId != value))
+				// The first assignment is always kept, even -1; a key never assigned stays flagged
+				// as null.
+				if((_portalSekceId != value) || _isPortalSekceIdNull)
 				{
 					_isPortalSekceIdChanged = true;
 					_isPortalSekceIdNull = false;
@@ -175,7 +175,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if((_portalSekceTypId != value))
+				if((_portalSekceTypId != value) || _isPortalSekceTypIdNull)
 				{
 					_isPortalSekceTypIdChanged = true;
 					_isPortalSekceTypIdNull = false;

@@ -20,8 +20,7 @@ namespace Lanlero.Entities
 
         #region PostaId
         /// <summary>
-        /// Starts at -1, so the first real key assigned always differs from it and marks the key as
-        /// changed. Assigning -1 itself leaves the flags untouched.
+        /// Starts at -1. The first key assigned, even -1, marks the key as changed.
         /// </summary>
         private int _postaId = -1;
         private bool _isPostaIdNull = true;
@@ -37,7 +36,7 @@ namespace Lanlero.Entities
                 // A change is recorded only when the new value differs from the current one.
                 // Re-assigning the same key, for example after a reload, leaves the changed flag
                 // as it was.
-                if (_postaId != value)
+                if (_postaId != value || _isPostaIdNull)
                 {
                      _isPostaIdChanged = true;
                      _isPostaIdNull = false;
@@ -61,8 +60,7 @@ namespace Lanlero.Entities
 
         #region UsrIdZapsal
         /// <summary>
-        /// Defaults to 0. Assigning 0 to a fresh record matches the default, so the field stays
-        /// flagged as null and unchanged even though it is required.
+        /// Defaults to 0. The first assignment to a fresh record is kept, even 0.
         /// </summary>
         private int _usrIdZapsal;
         private bool _isUsrIdZapsalNull = true;
@@ -77,7 +75,7 @@ namespace Lanlero.Entities
             {
                 // Comparison is by value. Only a differing user id marks the field changed and
                 // non-null.
-                if (_usrIdZapsal != value)
+                if (_usrIdZapsal != value || _isUsrIdZapsalNull)
                 {
                      _isUsrIdZapsalChanged = true;
                      _isUsrIdZapsalNull = false;
@@ -266,8 +264,7 @@ namespace Lanlero.Entities
 
         #region RadaId
         /// <summary>
-        /// Defaults to 0. A required series id of 0 assigned to a fresh record is not seen as a
-        /// change, so callers must assign a nonzero series.
+        /// Defaults to 0. The first series id assigned to a fresh record is kept, even 0.
         /// </summary>
         private int _radaId;
         private bool _isRadaIdNull = true;
@@ -281,7 +278,7 @@ namespace Lanlero.Entities
             set
             {
                 // Only a different series id marks the field changed and non-null.
-                if (_radaId != value)
+                if (_radaId != value || _isRadaIdNull)
                 {
                      _isRadaIdChanged = true;
                      _isRadaIdNull = false;
@@ -341,8 +338,8 @@ namespace Lanlero.Entities
 
         #region ObjId
         /// <summary>
-        /// Required field defaulting to 0. Only a nonzero value on a fresh record is flagged as
-        /// changed.
+        /// Required field defaulting to 0. The first value assigned to a fresh record is flagged as
+        /// changed, even 0.
         /// </summary>
         private int _objId;
         private bool _isObjIdNull = true;
@@ -352,7 +349,7 @@ namespace Lanlero.Entities
             get { return _objId; }
             set
             {
-                if (_objId != value)
+                if (_objId != value || _isObjIdNull)
                 {
                      _isObjIdChanged = true;
                      _isObjIdNull = false;
@@ -384,7 +381,7 @@ namespace Lanlero.Entities
             get { return _strId; }
             set
             {
-                if (_strId != value)
+                if (_strId != value || _isStrIdNull)
                 {
                      _isStrIdChanged = true;
                      _isStrIdNull = false;
@@ -516,8 +513,8 @@ namespace Lanlero.Entities
 
         #region PostaDatum
         /// <summary>
-        /// Required date defaulting to DateTime.MinValue. Assigning that same value to a fresh
-        /// record is not flagged as a change.
+        /// Required date defaulting to DateTime.MinValue. The first value assigned to a fresh
+        /// record is flagged as a change, even that one.
         /// </summary>
         private DateTime _postaDatum;
         private bool _isPostaDatumNull = true;
@@ -529,7 +526,7 @@ namespace Lanlero.Entities
             {
                 // DateTime equality compares ticks only, so the same instant with a different Kind
                 // is still not treated as a change.
-                if (_postaDatum != value)
+                if (_postaDatum != value || _isPostaDatumNull)
                 {
                      _isPostaDatumChanged = true;
                      _isPostaDatumNull = false;

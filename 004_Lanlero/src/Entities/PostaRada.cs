@@ -32,7 +32,7 @@ namespace Lanlero.Entities
             get { return _radaId; }
             set
             {
-                if (_radaId != value)
+                if (_radaId != value || _isRadaIdNull)
                 {
                      _isRadaIdChanged = true;
                      _isRadaIdNull = false;
@@ -135,7 +135,7 @@ namespace Lanlero.Entities
             {
                 // An unchanged counter is not flagged. Callers must assign the incremented value
                 // for it to be saved.
-                if (_radaCislo != value)
+                if (_radaCislo != value || _isRadaCisloNull)
                 {
                      _isRadaCisloChanged = true;
                      _isRadaCisloNull = false;
@@ -157,8 +157,8 @@ namespace Lanlero.Entities
 
         #region RadaTypId
         /// <summary>
-        /// Required link to PostaRadaTyp. The default 0 on a fresh record is not flagged as a
-        /// change.
+        /// Required link to PostaRadaTyp. The first value assigned to a fresh record is flagged as
+        /// a change, even the default 0.
         /// </summary>
         private int _radaTypId;
         private bool _isRadaTypIdNull = true;
@@ -171,7 +171,7 @@ namespace Lanlero.Entities
             get { return _radaTypId; }
             set
             {
-                if (_radaTypId != value)
+                if (_radaTypId != value || _isRadaTypIdNull)
                 {
                      _isRadaTypIdChanged = true;
                      _isRadaTypIdNull = false;
@@ -193,8 +193,7 @@ namespace Lanlero.Entities
 
         #region RadaAktivni
         /// <summary>
-        /// Defaults to false. Assigning false to a fresh record leaves the field flagged as null
-        /// and unchanged, even though it is required.
+        /// Defaults to false. The first assignment to a fresh record is kept, even false.
         /// </summary>
         private bool _radaAktivni;
         private bool _isRadaAktivniNull = true;
@@ -208,7 +207,7 @@ namespace Lanlero.Entities
             set
             {
                 // Only a flip of the flag is recorded as a change.
-                if (_radaAktivni != value)
+                if (_radaAktivni != value || _isRadaAktivniNull)
                 {
                      _isRadaAktivniChanged = true;
                      _isRadaAktivniNull = false;

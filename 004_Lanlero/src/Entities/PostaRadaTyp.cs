@@ -33,8 +33,8 @@ namespace Lanlero.Entities
             get { return _radaTypId; }
             set
             {
-                // Only a differing key is recorded. Assigning -1 leaves the field flagged as null.
-                if (_radaTypId != value)
+                // The first key assigned is always recorded, even -1; after it only a differing key.
+                if (_radaTypId != value || _isRadaTypIdNull)
                 {
                      _isRadaTypIdChanged = true;
                      _isRadaTypIdNull = false;

@@ -33,7 +33,7 @@ namespace Lanlero.Entities
             get { return _postaTypId; }
             set
             {
-                if (_postaTypId != value)
+                if (_postaTypId != value || _isPostaTypIdNull)
                 {
                      _isPostaTypIdChanged = true;
                      _isPostaTypIdNull = false;

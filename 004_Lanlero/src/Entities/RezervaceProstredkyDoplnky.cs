@@ -22,15 +22,14 @@ namespace Lanlero.Entities
 		#region Fields
 
 		/// <summary>
-		/// The -1 start value stands for an identity key that is not assigned yet. Setting -1 again
-		/// leaves the column unmarked.
+		/// The -1 start value stands for an identity key that is not assigned yet.
 		/// </summary>
 		private int 		_doplId = -1;		
 		private int 		_doplTypId;		
 		private string 		_doplNazev;		
 		/// <summary>
-		/// The rest of the fields start at their type defaults. Their null flags stay true until a
-		/// setter stores a different value.
+		/// The rest of the fields start at their type defaults. Their null flags stay true until the
+		/// first assignment; a null ProstId does not count.
 		/// </summary>
 		private decimal 		_doplCena;		
 		private bool 		_doplSpotreba;		
@@ -75,9 +74,9 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				// Assigning the value already held does nothing, so a default such as 0 or false
-				// set on a new object stays null and unchanged.
-				if (_doplId != value)
+				// The first assignment to a new object is always kept, even a default such as 0 or
+				// false. Later, assigning the value already held does nothing.
+				if (_doplId != value || _isDoplIdNull)
 				{
 					_isDoplIdChanged = true;
 					_isDoplIdNull = false;
@@ -100,7 +99,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplTypId != value)
+				if (_doplTypId != value || _isDoplTypIdNull)
 				{
 					_isDoplTypIdChanged = true;
 					_isDoplTypIdNull = false;
@@ -140,7 +139,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplCena != value)
+				if (_doplCena != value || _isDoplCenaNull)
 				{
 					_isDoplCenaChanged = true;
 					_isDoplCenaNull = false;
@@ -160,7 +159,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplSpotreba != value)
+				if (_doplSpotreba != value || _isDoplSpotrebaNull)
 				{
 					_isDoplSpotrebaChanged = true;
 					_isDoplSpotrebaNull = false;
@@ -210,7 +209,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplJeden != value)
+				if (_doplJeden != value || _isDoplJedenNull)
 				{
 					_isDoplJedenChanged = true;
 					_isDoplJedenNull = false;
@@ -230,7 +229,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplDny != value)
+				if (_doplDny != value || _isDoplDnyNull)
 				{
 					_isDoplDnyChanged = true;
 					_isDoplDnyNull = false;

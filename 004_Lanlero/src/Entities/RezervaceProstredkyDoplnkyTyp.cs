@@ -8,8 +8,8 @@ namespace Lanlero.Entities
     #region RezervaceProstredkyDoplnkyTyp
 
     /// <summary>
-    /// A category of add-on items. It uses the same tracking as the item record: a value equal to
-    /// the current one leaves the column unchanged.
+    /// A category of add-on items. It uses the same tracking as the item record: after the first
+    /// assignment, a value equal to the current one leaves the column unchanged.
     /// </summary>
     [Serializable]
 	public class RezervaceProstredkyDoplnkyTyp : EntityItem
@@ -22,8 +22,8 @@ namespace Lanlero.Entities
 		#region Fields
 
 		/// <summary>
-		/// The key starts at -1 before the identity is assigned. An unchanged title of null, or an
-		/// order of 0, stays null because the setter sees no difference.
+		/// The key starts at -1 before the identity is assigned. An unchanged title of null stays
+		/// null because the setter sees no difference; the first order assigned is kept, even 0.
 		/// </summary>
 		private int 		_doplTypId = -1;		
 		private string 		_doplTypNazev;		
@@ -56,7 +56,7 @@ namespace Lanlero.Entities
 			set
 			{
 				// With no "set" flag, setting the current value again does not mark the column.
-				if (_doplTypId != value)
+				if (_doplTypId != value || _isDoplTypIdNull)
 				{
 					_isDoplTypIdChanged = true;
 					_isDoplTypIdNull = false;
@@ -99,7 +99,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplTypPoradi != value)
+				if (_doplTypPoradi != value || _isDoplTypPoradiNull)
 				{
 					_isDoplTypPoradiChanged = true;
 					_isDoplTypPoradiNull = false;

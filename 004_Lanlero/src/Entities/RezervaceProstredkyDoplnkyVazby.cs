@@ -21,7 +21,7 @@ namespace Lanlero.Entities
 		#region Fields
 
 		/// <summary>
-		/// Both parts of the key start at -1. Setting -1 leaves them null and unchanged.
+		/// Both parts of the key start at -1. The first assignment is kept, even -1.
 		/// </summary>
 		private int 		_prostId = -1;		
 		private int 		_doplId = -1;		
@@ -45,7 +45,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_prostId != value)
+				if (_prostId != value || _isProstIdNull)
 				{
 					_isProstIdChanged = true;
 					_isProstIdNull = false;
@@ -68,7 +68,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_doplId != value)
+				if (_doplId != value || _isDoplIdNull)
 				{
 					_isDoplIdChanged = true;
 					_isDoplIdNull = false;

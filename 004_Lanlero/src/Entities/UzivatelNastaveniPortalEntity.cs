@@ -52,7 +52,7 @@ namespace Lanlero.Entities
 				// With no Set flag, the first assignment of the current value records nothing. For
 				// example, UsrNastPortalId = -1 on a new instance leaves Changed false and Null
 				// true.
-				if (_usrNastPortalId != value)
+				if (_usrNastPortalId != value || _isUsrNastPortalIdNull)
 				{
 					_isUsrNastPortalIdChanged = true;
 					_isUsrNastPortalIdNull = false;
@@ -79,7 +79,7 @@ namespace Lanlero.Entities
 			{
 				// The field starts at 0. On a new instance, UsrZalozkaId = 0 is ignored and the
 				// field stays flagged null and unchanged.
-				if (_usrZalozkaId != value)
+				if (_usrZalozkaId != value || _isUsrZalozkaIdNull)
 				{
 					_isUsrZalozkaIdChanged = true;
 					_isUsrZalozkaIdNull = false;
@@ -104,7 +104,7 @@ namespace Lanlero.Entities
 			}
 			set
 			{
-				if (_portalSekceId != value)
+				if (_portalSekceId != value || _isPortalSekceIdNull)
 				{
 					_isPortalSekceIdChanged = true;
 					_isPortalSekceIdNull = false;

@@ -37,8 +37,7 @@ namespace Lanlero.Entities
         }
 
         /// <summary>
-        /// Identity key. Assigning the value it already holds marks nothing, so a fresh row
-        /// assigned -1 stays unchanged and still null.
+        /// Identity key. The first assignment to a fresh row is always kept, even -1.
         /// </summary>
         [DbField("UsrOdkazId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int UsrOdkazId
@@ -46,9 +45,8 @@ namespace Lanlero.Entities
             get { return _usrOdkazId; }
             set
             {
-                // Only a differing value marks the column. On a new object, assigning 0 leaves it
-                // unchanged and still reported as null, because 0 is the field's default.
-                if (_usrOdkazId != value)
+                // The first assignment to a new record is always kept, even when it equals the default.
+                if (_usrOdkazId != value || _isUsrOdkazIdNull)
                 {
                     _isUsrOdkazIdChanged = true;
                     _isUsrOdkazIdNull = false;
@@ -72,7 +70,7 @@ namespace Lanlero.Entities
             get { return _usrId; }
             set
             {
-                if (_usrId != value)
+                if (_usrId != value || _isUsrIdNull)
                 {
                     _isUsrIdChanged = true;
                     _isUsrIdNull = false;
@@ -95,7 +93,7 @@ namespace Lanlero.Entities
             get { return _portalOdkazId; }
             set
             {
-                if (_portalOdkazId != value)
+                if (_portalOdkazId != value || _isPortalOdkazIdNull)
                 {
                     _isPortalOdkazIdChanged = true;
                     _isPortalOdkazIdNull = false;

@@ -36,7 +36,7 @@ namespace Lanlero.Entities
         }
 
         /// <summary>
-        /// Identity key, filled in by the database. Assigning -1 to a fresh object marks nothing.
+        /// Identity key, filled in by the database. The first assignment is kept, even -1.
         /// </summary>
         [DbField("UsrZalozkaId", IsPrimaryKey = true, IsIdentity = true, IsRequired = true)]
         public int UsrZalozkaId
@@ -44,7 +44,7 @@ namespace Lanlero.Entities
             get { return _usrZalozkaId; }
             set
             {
-                if (_usrZalozkaId != value)
+                if (_usrZalozkaId != value || _isUsrZalozkaIdNull)
                 {
                     _isUsrZalozkaIdChanged = true;
                     _isUsrZalozkaIdNull = false;
@@ -64,9 +64,8 @@ namespace Lanlero.Entities
             get { return _usrId; }
             set
             {
-                // A change is recorded only when the value differs. Assigning 0 to a new object
-                // leaves UsrId reported as null and unchanged.
-                if (_usrId != value)
+                // The first assignment to a new record is always kept, even when it equals the default.
+                if (_usrId != value || _isUsrIdNull)
                 {
                     _isUsrIdChanged = true;
                     _isUsrIdNull = false;
@@ -105,8 +104,7 @@ namespace Lanlero.Entities
         }
 
         /// <summary>
-        /// Required order value. A new tab assigned order 0 is not marked changed, because 0 equals
-        /// the field default.
+        /// Required order value. The first order assigned to a new tab is kept, even 0.
         /// </summary>
         [DbField("UsrZalozkaPoradi", IsRequired = true)]
         public int UsrZalozkaPoradi
@@ -114,7 +112,7 @@ namespace Lanlero.Entities
             get { return _usrZalozkaPoradi; }
             set
             {
-                if (_usrZalozkaPoradi != value)
+                if (_usrZalozkaPoradi != value || _isUsrZalozkaPoradiNull)
                 {
                     _isUsrZalozkaPoradiChanged = true;
                     _isUsrZalozkaPoradiNull = false;

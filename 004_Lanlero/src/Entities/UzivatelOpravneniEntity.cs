@@ -59,9 +59,8 @@ namespace Lanlero.Entities
             get { return _usrOprId; }
             set
             {
-                // No Set flag in this type, so a first assignment equal to the default is not
-                // recorded.
-                if (_usrOprId != value)
+                // The first assignment to a new record is always kept, even when it equals the default.
+                if (_usrOprId != value || _isUsrOprIdNull)
                 {
                     _isUsrOprIdChanged = true;
                     _isUsrOprIdNull = false;

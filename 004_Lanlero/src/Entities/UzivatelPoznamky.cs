@@ -37,7 +37,7 @@ namespace Lanlero.Entities{
 			{
 				// Assigning the value already held, including 0 on a new object, marks nothing
 				// changed, so the column stays null.
-				if (_usrPoznTypId != value)
+				if (_usrPoznTypId != value || _isUsrPoznTypIdNull)
 				{
 					_isUsrPoznTypIdChanged = true;
 					_isUsrPoznTypIdNull = false;
@@ -56,7 +56,7 @@ namespace Lanlero.Entities{
 			get{return _usrId;}
 			set
 			{
-				if (_usrId != value)
+				if (_usrId != value || _isUsrIdNull)
 				{
 					_isUsrIdChanged = true;
 					_isUsrIdNull = false;

@@ -34,9 +34,8 @@ namespace Lanlero.Entities{
 			get{return _usrSkupId;}
 			set
 			{
-				// Setting -1, or 0 on UsrId or PredTypId, on a fresh object is
-				// skipped: the column stays null and unchanged.
-				if (_usrSkupId != value)
+				// The first assignment to a fresh object is always kept, even -1 or 0.
+				if (_usrSkupId != value || _isUsrSkupIdNull)
 				{
 					_isUsrSkupIdChanged = true;
 					_isUsrSkupIdNull = false;
@@ -55,7 +54,7 @@ namespace Lanlero.Entities{
 			get{return _usrId;}
 			set
 			{
-				if (_usrId != value)
+				if (_usrId != value || _isUsrIdNull)
 				{
 					_isUsrIdChanged = true;
 					_isUsrIdNull = false;
@@ -74,7 +73,7 @@ namespace Lanlero.Entities{
 			get{return _predTypId;}
 			set
 			{
-				if (_predTypId != value)
+				if (_predTypId != value || _isPredTypIdNull)
 				{
 					_isPredTypIdChanged = true;
 					_isPredTypIdNull = false;

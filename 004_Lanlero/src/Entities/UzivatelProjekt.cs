@@ -31,9 +31,8 @@ namespace Lanlero.Entities{
 			get{return _usrProjId;}
 			set
 			{
-				// Writing the current value is ignored, so a new object given ProjId 0 still
-				// reports ProjId as null and unchanged.
-				if (_usrProjId != value)
+				// The first assignment to a new record is always kept, even when it equals the default.
+				if (_usrProjId != value || _isUsrProjIdNull)
 				{
 					_isUsrProjIdChanged = true;
 					_isUsrProjIdNull = false;
@@ -52,7 +51,7 @@ namespace Lanlero.Entities{
 			get{return _usrId;}
 			set
 			{
-				if (_usrId != value)
+				if (_usrId != value || _isUsrIdNull)
 				{
 					_isUsrIdChanged = true;
 					_isUsrIdNull = false;
@@ -68,7 +67,7 @@ namespace Lanlero.Entities{
 			get{return _projId;}
 			set
 			{
-				if (_projId != value)
+				if (_projId != value || _isProjIdNull)
 				{
 					_isProjIdChanged = true;
 					_isProjIdNull = false;

@@ -34,9 +34,9 @@ namespace Lanlero.Entities{
 			get{return _usrZprId;}
 			set
 			{
-				// No set flag here: assigning the default, e.g. Zapis = false or ZprTypId = 0 on a
-				// new object, leaves the column null and unchanged.
-				if (_usrZprId != value)
+				// No set flag here: the first assignment to a new object is always kept, even
+				// the default, e.g. ZprTypId = 0.
+				if (_usrZprId != value || _isUsrZprIdNull)
 				{
 					_isUsrZprIdChanged = true;
 					_isUsrZprIdNull = false;
@@ -52,7 +52,7 @@ namespace Lanlero.Entities{
 			get{return _usrId;}
 			set
 			{
-				if (_usrId != value)
+				if (_usrId != value || _isUsrIdNull)
 				{
 					_isUsrIdChanged = true;
 					_isUsrIdNull = false;
@@ -71,7 +71,7 @@ namespace Lanlero.Entities{
 			get{return _zprTypId;}
 			set
 			{
-				if (_zprTypId != value)
+				if (_zprTypId != value || _isZprTypIdNull)
 				{
 					_isZprTypIdChanged = true;
 					_isZprTypIdNull = false;
@@ -90,7 +90,7 @@ namespace Lanlero.Entities{
 			get{return _zapis;}
 			set
 			{
-				if (_zapis != value)
+				if (_zapis != value || _isZapisNull)
 				{
 					_isZapisChanged = true;
 					_isZapisNull = false;

@@ -40,7 +40,7 @@ namespace Lanlero.Entities{
 			get{return _actionId;}
 			set
 			{
-				if (_actionId != value)
+				if (_actionId != value || _isActionIdNull)
 				{
 					_isActionIdChanged = true;
 					_isActionIdNull = false;
@@ -56,7 +56,7 @@ namespace Lanlero.Entities{
 			get{return _taskId;}
 			set
 			{
-				if (_taskId != value)
+				if (_taskId != value || _isTaskIdNull)
 				{
 					_isTaskIdChanged = true;
 					_isTaskIdNull = false;
@@ -72,9 +72,8 @@ namespace Lanlero.Entities{
 			get{return _actionDateStart;}
 			set
 			{
-				// Setting default(DateTime) on a new object is ignored, leaving the required
-				// column null.
-				if (_actionDateStart != value)
+				// The first assignment to a new object is always kept, even default(DateTime).
+				if (_actionDateStart != value || _isActionDateStartNull)
 				{
 					_isActionDateStartChanged = true;
 					_isActionDateStartNull = false;
@@ -122,8 +121,8 @@ namespace Lanlero.Entities{
 			get{return _sysKey;}
 			set
 			{
-				// Guid.Empty on a new object is treated as no change, leaving SysKey null.
-				if (_sysKey != value)
+				// The first assignment to a new object is always kept, even Guid.Empty.
+				if (_sysKey != value || _isSysKeyNull)
 				{
 					_isSysKeyChanged = true;
 					_isSysKeyNull = false;

@@ -192,9 +192,7 @@ namespace Lanlero.Entities
 		}
 
 		/// <summary>
-		/// The field starts as false, so on a new instance assigning IsActive = false fails the
-		/// comparison below. It leaves IsActive unchanged and still flagged null; only assigning
-		/// true records it.
+		/// The field starts as false. The first assignment on a new instance is kept, even false.
 		/// </summary>
 		[DbField("IsActive")]
 		public bool IsActive
@@ -202,7 +200,7 @@ namespace Lanlero.Entities
 			get { return _isActive; }
 			set
 			{
-				if (_isActive != value)
+				if (_isActive != value || _isIsActiveNull)
 				{
 					_isIsActiveChanged = true;
 					_isIsActiveNull = false;
