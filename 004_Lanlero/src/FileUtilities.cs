@@ -44,7 +44,7 @@ public class FileUtilities
                 }
                 else
                 {
-                    currentPart = currentPart + "\\" + parts[i];
+                    currentPart = currentPart.Length == 0 && !fullPath.StartsWith("\\") ? parts[i] : currentPart + "\\" + parts[i];
                     if (!Directory.Exists(currentPart))
                     {
                         Directory.CreateDirectory(currentPart);
@@ -56,6 +56,7 @@ public class FileUtilities
         // When the file exists, overwriteIfExist takes precedence over newNameIfExist.
         if (File.Exists(fullPath) & overwriteIfExist) File.Delete(fullPath);
         else if (File.Exists(fullPath) && !newNameIfExist) return string.Empty;
+        else if (File.Exists(fullPath)) fullPath = GetFreePath(directory, fullPath.Substring(indexLast + 1));
 
         try
         {
@@ -73,5 +74,18 @@ public class FileUtilities
         fileName = fullPath.Substring(index + 1);
 
         return fileName;
+    }
+
+    private static string GetFreePath(string directory, string name)
+    {
+        var baseName = Path.GetFileNameWithoutExtension(name);
+        var extension = Path.GetExtension(name);
+        var i = 1;
+        string candidate;
+        do
+        {
+            candidate = directory + "\\" + baseName + "(" + i++ + ")" + extension;
+        } while (File.Exists(candidate));
+        return candidate;
     }
 }

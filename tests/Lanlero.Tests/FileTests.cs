@@ -48,6 +48,8 @@ public class FileTests
         Assert.False(FileManager.IsFileLocked(file));
         using (file.Open(FileMode.Open, FileAccess.Read, FileShare.None))
             Assert.True(FileManager.IsFileLocked(file));
+        Assert.NotEqual(saved.Name, FileManager.SaveTempFile("a.txt", new byte[] { 3 }, sub).Name);
+        Assert.Equal(new byte[] { 1, 2 }, File.ReadAllBytes(file.FullName));
     }
 
     [Fact]
