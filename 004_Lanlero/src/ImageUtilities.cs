@@ -108,20 +108,23 @@ namespace Lanlero
 		/// <param name="maxHeight">maxHeight</param>
 		public static void SaveJpeg(string path, byte[] fileBytes, int maxWidth, int maxHeight)
 		{
-			var ms = new System.IO.MemoryStream(fileBytes);
-			var image = System.Drawing.Image.FromStream(ms);
+			using (var ms = new System.IO.MemoryStream(fileBytes))
+			using (var image = System.Drawing.Image.FromStream(ms))
+			{
+				// -1 keeps the original size on that side. With both set to -1, the image is only
+				// re-encoded.
+				if (maxWidth == -1) maxWidth = image.Width;
+				if (maxHeight == -1) maxHeight = image.Height;
+				using (var newImage = ImageUtilities.ResizeImage(image, maxWidth, maxHeight, true))
+				using (var outMs = new System.IO.MemoryStream())
+				{
+					// Saved with the default JPEG quality, not through the quality overload.
+					newImage.Save(outMs, System.Drawing.Imaging.ImageFormat.Jpeg);
 
-			// -1 keeps the original size on that side. With both set to -1, the image is only
-			// re-encoded.
-			if (maxWidth == -1) maxWidth = image.Width;
-			if (maxHeight == -1) maxHeight = image.Height;
-			var newImage = ImageUtilities.ResizeImage(image, maxWidth, maxHeight, true);
-			ms = new System.IO.MemoryStream();
-			// Saved with the default JPEG quality, not through the quality overload.
-			newImage.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-
-			// An existing file at path is replaced.
-			FileUtilities.SaveFile(path, ms.ToArray(), false, true);
+					// An existing file at path is replaced.
+					FileUtilities.SaveFile(path, outMs.ToArray(), false, true);
+				}
+			}
 		}
 
 		/// <summary>
