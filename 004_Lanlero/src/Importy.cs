@@ -50,9 +50,9 @@ namespace Lanlero
 			catch (Exception ex)
 			{
 				Log.Exception(ex);
-				// On failure IsFault stays false; callers see an error only through Message, and
+				// On failure IsFault is set and Message explains the error, and
 				// Data remains null.
-				retVal.IsFault = false;
+				retVal.IsFault = true;
 				retVal.Message = Translate("Nelze načíst seznam importů", TranslateTypes.SystemMessage);
 			}
 
@@ -96,7 +96,7 @@ namespace Lanlero
 			catch (Exception ex)
 			{
 				Log.Exception(ex);
-				retVal.IsFault = false;
+				retVal.IsFault = true;
 				retVal.Message = Translate("Nelze načíst detail importu", TranslateTypes.SystemMessage);
 			}
 
