@@ -12,7 +12,7 @@ namespace Lanlero.Internal.Portal
 	    private DashBoardHelper _dashboard;
         private int UsrId { get; set; }
         private string ProfileName { get; set; }
-        private int ProfileId => _profileId ;
+        internal int ProfileId => _profileId ;
         public bool LeftPanelOn
         {
 	        get

@@ -9,8 +9,8 @@ namespace Lanlero.Internal.Portal
     public class ProfileServices
     {
         /// <summary>
-        /// Keyed by user id only; the profile id passed to GetProfile is stored with the first
-        /// entry and a later call with another profile id gets that same cached profile.
+        /// Keyed by user id only; a call with another profile id than the cached profile's builds
+        /// and caches a new profile.
         /// </summary>
         private static ICache<int, PortalProfile> _profiles = new TenantCache<int, PortalProfile>();
         private static readonly object sync = new object();
@@ -25,7 +25,7 @@ namespace Lanlero.Internal.Portal
             PortalProfile p;
             // The lookup runs outside the lock, so two threads that miss at once each build a
             // profile and the later AddOrUpdate wins.
-            if (!_profiles.TryGet(usrId, out p))
+            if (!_profiles.TryGet(usrId, out p) || p.ProfileId != profileId)
             {
                 lock (sync)
                 {
