@@ -45,14 +45,6 @@ namespace Lanlero.Mail
         }
 
         /// <summary>
-        /// Disconnect only acts while the session is still connected.
-        /// </summary>
-        ~EwsClient()
-        {
-            Disconnect();
-        }
-
-        /// <summary>
         /// Order matters: the session must be connected and logged in before the Inbox is listed.
         /// </summary>
         public void Connect()
