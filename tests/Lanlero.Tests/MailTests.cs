@@ -110,6 +110,30 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
+        /// Mail fetched but not yet handed on stays on the server when the client is abandoned and
+        /// collected; a message without a sender is fetched without one.
+        /// </summary>
+        [Fact]
+        public void MapiClientCollectedBeforeDisconnectKeepsMail()
+        {
+            string box = Path.Combine(Path.GetTempPath(), "lanlero-mail-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(box, "Inbox"));
+            File.WriteAllText(Path.Combine(box, "Inbox", "1.eml"), "To: b@x.test\r\nSubject: Order 8\r\n\r\nHello\r\n");
+
+            new System.Action(() =>
+            {
+                var client = new OutgoingMailClient(new MailAccount { AccConnectProtocolUse = "M", AccMAPIUser = "b@x.test", AccMAPIPass = "p", AccMAPIServer = box });
+                client.Connect();
+                Assert.Empty(Assert.Single(client.ExtendedMailMessageCollection).Message.From);
+            })();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Single(Directory.GetFiles(Path.Combine(box, "Inbox")));
+            Directory.Delete(box, true);
+        }
+
+        /// <summary>
         /// A minimal POP3 server on 127.0.0.1 for one session with one message; with endAfterRetr it
         /// ends the session after sending the message, as a server does on an idle timeout.
         /// </summary>
@@ -161,8 +185,7 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// A session the server has ended is closed without a throw, by Disconnect and by the
-        /// wrapper's finalizer, which calls it again (a throw there ends the process); a later
+        /// A session the server has ended is closed by Disconnect without a throw; a later
         /// Connect opens a new session.
         /// </summary>
         [Fact]

@@ -46,14 +46,6 @@ namespace Lanlero.Mail
         }
 
         /// <summary>
-        /// Disconnect sends deletes for any items still marked.
-        /// </summary>
-        ~MAPIClient()
-        {
-            Disconnect();
-        }
-
-        /// <summary>
         /// SetConfiguration must run first. It sets credentials, the proxy and an optional fixed
         /// URL, and throws when user or password is missing.
         /// </summary>
@@ -162,7 +154,8 @@ namespace Lanlero.Mail
                 rebexMail.BodyText = msg.TextBody;
                 rebexMail.BodyHtml = msg.Body;                
                 rebexMail.Subject = msg[ItemSchema.Subject]?.ToString() ?? string.Empty;
-                rebexMail.From = new Rebex.Mime.Headers.MailAddress(((EmailAddress)msg[EmailMessageSchema.From]).Address, ((EmailAddress)msg[EmailMessageSchema.From]).Name);
+                if (msg.TryGetProperty(EmailMessageSchema.From, out EmailAddress sender) && sender != null && string.IsNullOrEmpty(sender.Address) == false)
+                    rebexMail.From = new Rebex.Mime.Headers.MailAddress(sender.Address, sender.Name);
                 // The EWS item id is used as MessageId, so it names the server item rather than
                 // the Internet header.
                 rebexMail.MessageId = msg.Id.ToString();

@@ -33,13 +33,6 @@ namespace Lanlero.Mail
             _deleteMessageFromServer = deleteMessageFromServer;
             Init();
         }
-        /// <summary>
-        /// The finalizer disconnects the inner client when the wrapper is collected.
-        /// </summary>
-        ~OutgoingMailClient()
-        {
-            Disconnect();
-        }
         public void Connect()
         {
             _client?.Connect();

@@ -67,8 +67,8 @@ namespace Lanlero.Mail
                     _client.Disconnect(true);
                     SetMessage("Disconnection - success");
                 }
-                // A session the server has already ended (or whose socket the finalizer thread
-                // has closed) deletes nothing; it is closed without QUIT.
+                // A session the server has already ended deletes nothing; it is closed without
+                // QUIT.
                 catch (Exception ex)
                 {
                     _client.Disconnect(false);

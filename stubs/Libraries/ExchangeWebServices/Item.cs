@@ -154,6 +154,17 @@ namespace Microsoft.Exchange.WebServices.Data
             }
         }
 
+        /// <summary>False, with the default value, where the indexer would throw.</summary>
+        public bool TryGetProperty<T>(PropertyDefinitionBase propertyDefinition, out T propertyValue)
+        {
+            propertyValue = default(T);
+            object value;
+            try { value = this[propertyDefinition]; }
+            catch (ArgumentException) { return false; }
+            if (value is T typed) propertyValue = typed;
+            return true;
+        }
+
         /// <summary>The local item already holds all its properties, so there is nothing to fetch.</summary>
         public void Load(PropertySet propertySet)
         {
