@@ -450,7 +450,7 @@ namespace Lanlero
         /// Result of comparing money1 and money2.
         public static bool operator ==(Money? money1, Money? money2)
         {
-            if (money1 is null) return false;
+            if (money1 is null) return money2 is null;
 
             if (money2 is null) return false;
 
