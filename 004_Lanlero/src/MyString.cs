@@ -69,6 +69,7 @@ public class MyString
 	{
 		// Produces "{a}|{b}" from ["a", "b"]. The "@__" marker lets Replace cut off the trailing
 		// "|{" after the last value.
+		if (input.Length == 0) return string.Empty;
 		string output = "{";
 		foreach (string s in input)
 		{
@@ -101,7 +102,7 @@ public class MyString
 			// Only the outer braces are stripped. For example, "{a}|{b}" splits into "{a" and
 			// "b}", then becomes a and b. Input without braces is returned as it stands.
 			if ((i == 0) && (s[0] == '{')) s = s.Substring(1);
-			if ((i == subsplit.Length - 1) && (s.Length > 1) && (s[s.Length - 1] == '}')) s = s.Substring(0, s.Length - 1);
+			if ((i == subsplit.Length - 1) && (s.Length > 0) && (s[s.Length - 1] == '}')) s = s.Substring(0, s.Length - 1);
 			parsed.Add(s);
 		}
 
