@@ -26,9 +26,12 @@ namespace Lanlero
 		{
 			// "all" in any letter case drops the object condition; otherwise rows with no object
 			// are kept as shared info.
+			var sqlIdList = ToSqlIdList(objIdList);
 			var where = objIdList.ToLower() == "all"
 				? ""
-				: "(ObjId IS NULL OR ObjId IN (" + ToSqlIdList(objIdList) + ")) AND"
+				: sqlIdList.Length == 0
+				? "ObjId IS NULL AND"
+				: "(ObjId IS NULL OR ObjId IN (" + sqlIdList + ")) AND"
 				;
 
 			// Rows with no info type apply to every module; the ordering puts object-specific and
@@ -44,8 +47,8 @@ namespace Lanlero
 		}
 
 		/// <summary>
-		/// Keeps only parts that parse as int, so "3, x,5" becomes "3,5". If nothing parses, the IN
-		/// list is empty.
+		/// Keeps only parts that parse as int, so "3, x,5" becomes "3,5". If nothing parses, the
+		/// result is empty.
 		/// </summary>
 		private static string ToSqlIdList(string idList)
 		{
