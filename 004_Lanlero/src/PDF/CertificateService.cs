@@ -60,7 +60,10 @@ namespace Lanlero.PDF
                 buffArray = _fileService.Load(fileId.Value, FileSource.BlobStorage)?.Content;
 
             if (buffArray == null)
+            {
+                cert.SetErrorMessage("Certifikát se nepodařilo načíst");
                 return cert;
+            }
 
             using (MemoryStream ms = new MemoryStream(buffArray))
             {
