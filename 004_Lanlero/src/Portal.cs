@@ -276,20 +276,23 @@ namespace Lanlero
             /// <returns></returns>
             public static string GetValue(string key)
             {
-                if (!_nastaveni.ContainsKey(TenantManager.TenantId))
+                lock (_lock)
                 {
-                    Init();
-                }
+                    if (!_nastaveni.ContainsKey(TenantManager.TenantId))
+                    {
+                        Init();
+                    }
 
-                // A missing key returns an empty string, not null, so boolean settings compare
-                // false.
-                var result = _nastaveni[TenantManager.TenantId][key];
-                if (result == null)
-                {
-                    return string.Empty;
-                }
+                    // A missing key returns an empty string, not null, so boolean settings compare
+                    // false.
+                    var result = _nastaveni[TenantManager.TenantId][key];
+                    if (result == null)
+                    {
+                        return string.Empty;
+                    }
 
-                return result;
+                    return result;
+                }
             }
 
             public static string GetValue(string key, int index)
