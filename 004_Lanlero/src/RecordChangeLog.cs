@@ -169,7 +169,7 @@ namespace Lanlero
         {
             if (item.Title == "[NewRecord]")
                 return "Nový záznam".Translate();
-            return $"{item.Title}: {FormatOutputValue(item.OldValue, item.OldText, item.FormatOutput)} > {FormatOutputValue(item.NewValue, item.NewText, item.FormatOutput)}";
+            return $"{System.Net.WebUtility.HtmlEncode(item.Title)}: {System.Net.WebUtility.HtmlEncode(FormatOutputValue(item.OldValue, item.OldText, item.FormatOutput))} > {System.Net.WebUtility.HtmlEncode(FormatOutputValue(item.NewValue, item.NewText, item.FormatOutput))}";
         }
         /// <summary>
         /// Order of precedence: the explicit text, then a placeholder for null, then a formatter or
