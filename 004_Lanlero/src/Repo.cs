@@ -253,8 +253,7 @@ public class Repo
         //filterda aggregation varsa datagrid columnlardan yolla gelmis olabilir append ederiz
         if (par.Filter.AggregationDataList.Any())
         {
-            if (par.AggregationData == null) par.AggregationData = new List<AggregationData>();
-            ((List<AggregationData>)par.AggregationData).AddRange(par.Filter.AggregationDataList);
+            par.AggregationData = (par.AggregationData ?? Enumerable.Empty<AggregationData>()).Concat(par.Filter.AggregationDataList).ToList();
         }
 
 
@@ -356,6 +355,8 @@ public class Repo
             CTE = cte,
             AggregationData = aggregationData
         };
+        if (filter.AggregationDataList.Any())
+            par.AggregationData = (par.AggregationData ?? Enumerable.Empty<AggregationData>()).Concat(filter.AggregationDataList).ToList();
         string query = PagedListInternalSQL(par);
 
         // Without a mapper, rows go through the general Map, which reads column 0 for strings,
@@ -371,6 +372,17 @@ public class Repo
                 result.TotalRows = table.Rows[0].GetInt("TotalRows");
             else
                 result.TotalRows = table.Rows.Count;
+
+            var dic = new Dictionary<string, object>();
+            if (par.AggregationData != null)
+            {
+                foreach (AggregationData ad in par.AggregationData)
+                {
+                    if (ad.Alias.HasValue() && ad.Aggregation.HasValue())
+                        dic.Add(ad.Alias, table.Columns.Contains(ad.Alias) && table.Rows[0][ad.Alias] != DBNull.Value ? table.Rows[0][ad.Alias] : null);
+                }
+            }
+            result.AggregationResults = dic;
         }
 
         return result;

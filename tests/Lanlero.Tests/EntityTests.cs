@@ -55,6 +55,22 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
+        /// A paged list read asynchronously returns the totals of its aggregations, as the synchronous one does.
+        /// </summary>
+        [Fact]
+        public void PagedListAsyncReturnsAggregations()
+        {
+            new CostElement { CostElCode = "A1", CostElName = "Material" }.Save(false);
+            new CostElement { CostElCode = "B2", CostElName = "Energy" }.Save(false);
+            var filter = new ListFilter();
+            filter.ListInfo.PageIndex = 1;
+            filter.ListInfo.PageSize = 1;
+            var page = Repo.PagedListAsync<CostElement>(filter, "CostElCode", "SELECT * FROM CostElement",
+                new[] { new Lanlero.Core.ListView.AggregationData { Alias = "Codes", Aggregation = "COUNT(CostElCode)" } }).Result;
+            Assert.Equal(2L, Convert.ToInt64(page.AggregationResults["Codes"]));
+        }
+
+        /// <summary>
         /// Save with the change log on: the insert logs a new record, the update each written
         /// column with its old value from the loaded row and its new value, under the RecId.
         /// </summary>
