@@ -99,7 +99,7 @@ namespace Lanlero.Scripting
         {
             // Each entry must be a type name that Type.GetType can resolve, or this throws when
             // the engine is built.
-            IEnumerable<Assembly> assemblies = _settings.Assemblies.Select(x => Type.GetType(x).Assembly);
+            IEnumerable<Assembly> assemblies = (_settings.Assemblies ?? new string[0]).Select(x => Type.GetType(x).Assembly);
 
             // Zero or less leaves scripts without a time limit.
             if (_settings.ScriptTimeoutMilliSeconds > 0)
