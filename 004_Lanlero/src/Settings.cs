@@ -75,7 +75,7 @@ namespace Lanlero
                 data.Add(row);
             }
 
-            lock (_lock)
+            lock (_setttings)
             {
                 if (_setttings.ContainsKey(TenantManager.TenantId))
                     _setttings[TenantManager.TenantId] = data;
@@ -93,7 +93,7 @@ namespace Lanlero
             if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
             var res = new SettingsCollection();
             SettingsEntity[] data;
-            // Readers lock the dictionary itself, not _lock, and copy the list so the loop runs
+            // Readers lock the dictionary itself, as Init does, and copy the list so the loop runs
             // over a stable snapshot.
             lock (_setttings)
             {
