@@ -35,6 +35,7 @@ namespace Lanlero
         string _controlId;
         string _source;
         string _langOverride = string.Empty;
+        string _currentLang = string.Empty;
 
         /// <summary>
         /// Constructor v podstate volan pro kazdou zmenu translatu
@@ -46,7 +47,8 @@ namespace Lanlero
             _controlId = controlId;
             _source = source;
 
-            _lang = GetCurrentLangId();
+            _currentLang = GetCurrentLangId();
+            _lang = _currentLang;
         }
 
         public string T(string text, TranslateTypes type = TranslateTypes.StaticText, string controlId = null, string source = null)
@@ -148,7 +150,7 @@ namespace Lanlero
 
             string lang;
             if (langId.IsNullOrEmpty())
-                lang = !string.IsNullOrEmpty(_langOverride) ? _langOverride : _lang;
+                lang = !string.IsNullOrEmpty(_langOverride) ? _langOverride : _currentLang;
             else
                 lang = langId;
 
@@ -294,8 +296,8 @@ namespace Lanlero
                 return text;
             }
 
-            // Change checks run only for SysAdmin users. App.User must not be null here.
-            if (App.User.IsInRole(Rights.SysAdmin))
+            // Change checks run only for SysAdmin users.
+            if (App.User != null && App.User.IsInRole(Rights.SysAdmin))
                 _dictionaries.CheckChanges(fromLang);
 
             item.CheckSource(source, controlId);
