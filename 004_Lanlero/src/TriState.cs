@@ -59,11 +59,11 @@ namespace Lanlero
         }
 
         /// <summary>
-        /// Expects a boxed TriState. A null or another type throws on the cast.
+        /// Expects a boxed TriState. A null or another type returns false.
         /// </summary>
         public override bool Equals(object? o)
         {
-            TriState s = (TriState)o!;
+            if (!(o is TriState s)) return false;
             return value == s.value;
         }
 
