@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Web;
 using System.Collections.Specialized;
@@ -17,10 +18,9 @@ namespace Lanlero
         /// </summary>
         private static string _varCookieName = string.Empty;
         /// <summary>
-        /// A single shared instance, so values stored through it are seen by every request that
-        /// uses it in this process.
+        /// One instance per signed-in user id (-1 without a request), kept for the whole process.
         /// </summary>
-        private static UserVar _userVar = null;
+        private static readonly ConcurrentDictionary<int, UserVar> _userVars = new ConcurrentDictionary<int, UserVar>();
 
         public NameValueCollection _values;
         private bool _isHttpContext = false;
@@ -35,14 +35,11 @@ namespace Lanlero
 
                 UserVar ret = null;
 
-                // Only paths longer than five characters that start with "/api/" use the shared
+                // Only paths longer than five characters that start with "/api/" use the user's
                 // instance. The bare path "/api/" takes the per-request branch.
                 if (hc == null || (hc != null && hc.Request.Path.Length > 5 && hc.Request.Path.Substring(0, 5) == "/api/"))
                 {
-                    if (_userVar == null)
-                        _userVar = new UserVar(false);
-
-                    ret = _userVar;
+                    ret = _userVars.GetOrAdd((hc?.User?.Identity as UserDetail)?.UsrId ?? -1, x => new UserVar(false));
                 }
                 else
                 {
