@@ -35,6 +35,14 @@ namespace Lanlero.Web.WebServices
 
             Log.Debug("GetFile() filePath: " + filePath);
 
+            string rootFull = Path.GetFullPath(attLocation);
+            if (!rootFull.EndsWith(Path.DirectorySeparatorChar.ToString())) rootFull += Path.DirectorySeparatorChar;
+            filePath = Path.GetFullPath(filePath);
+            if (!filePath.StartsWith(rootFull, StringComparison.OrdinalIgnoreCase))
+            {
+                return null;
+            }
+
             if (!File.Exists(filePath))
             {
                 Log.Debug("GetFile() Soubor neexistuje");
