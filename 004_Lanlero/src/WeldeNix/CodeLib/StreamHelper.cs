@@ -22,9 +22,9 @@ namespace WeldeNix.CodeLib
 
 		public static byte[] ReadBytes(Stream stream, int count)
 		{
-			// The cap is the whole stream length, not the bytes left after the position. For
-			// example, Length 100 and count 256 give a 100-byte buffer.
-			int length = System.Math.Min((int)stream.Length, count);
+			// The cap is the bytes left after the position. For example, Length 100, Position 0
+			// and count 256 give a 100-byte buffer.
+			int length = (int)System.Math.Min(stream.Length - stream.Position, count);
 			byte[] buffer = new byte[length];
 			stream.Read(buffer, 0, buffer.Length);
 			return buffer;

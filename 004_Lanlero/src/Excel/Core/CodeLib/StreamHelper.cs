@@ -24,9 +24,8 @@ namespace Lanlero.Excel.Core.CodeLib
 
         public static byte[] ReadBytes(Stream stream, int count)
         {
-            // Capped by the stream's total length, not by the bytes left after Position. Bytes
-            // that Read does not fill stay zero.
-            int length = Math.Min((int)stream.Length, count);
+            // Capped by the bytes left after Position.
+            int length = (int)Math.Min(stream.Length - stream.Position, count);
             var buffer = new byte[length];
             stream.Read(buffer, 0, buffer.Length);
             return buffer;
