@@ -83,6 +83,7 @@ namespace Lanlero.Workflow
                 };
                 workflowService.SignAndSavePdfDocument(signatureProcessor, document, signDefinition, System.Guid.Empty, parameters.ModuleId, true);
             }
+            prilIdListToSign.Remove(-1);
             if (prilIdListToSign.Count > 0)
             {
                 // Each ID is signed and saved on its own; an exception stops the remaining ones,
