@@ -62,6 +62,21 @@ public class WorkflowTests
     }
 
     [Fact]
+    public void Condition_IsEmptyNeedsNoValue()
+    {
+        App.MockDb = new Lanlero.Stubs.LanleroDb.SqliteDbFactory();
+        try
+        {
+            // A ticket without attribute values passes IsEmpty; the rule has no value to compare.
+            Assert.True(ConditionEvaluator.Evaluate(AppModuleId.Helpdesk, new GlobalMetadataModel(), new[] { Rule(1, "Ticket.AttributeValues", Operator.IsEmpty) }));
+        }
+        finally
+        {
+            App.MockDb = null;
+        }
+    }
+
+    [Fact]
     public async Task TokenAction_SignedLinkRunsItsAction()
     {
         var recId = Guid.NewGuid();

@@ -147,7 +147,7 @@ namespace Lanlero.Workflow
                     {
                         // Commas and semicolons both separate list items, so "1,2;3" gives three
                         // values; a single value is the first item.
-                        var wfCondValueTyped = wcr.WfCondValue?.Replace(",", ";").SplitWithRemove(';');
+                        var wfCondValueTyped = wcr.WfCondValue?.Replace(",", ";").SplitWithRemove(';') ?? Enumerable.Empty<string>();
                         // String is IEnumerable of char, so it is excluded here and treated as a
                         // scalar.
                         if (modelValue.GetType() != typeof(string) && modelValue is IEnumerable)
@@ -242,8 +242,8 @@ namespace Lanlero.Workflow
                     if (AreDecimals(modelValue, value) == true)
                     {
                         // Kvuli porovnavani vzdy dostat obe hodnoty jako decimal a ne jeden jako string (z metaobjektu) a druhy jako decimal (JS skript).
-                        modelValue = Convert.ChangeType(modelValue.ToString().Replace(".", ","), typeof(decimal));
-                        value = Convert.ChangeType(value.ToString().Replace(".", ","), typeof(decimal));
+                        modelValue = decimal.Parse(modelValue.ToString().Replace(",", "."), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+                        value = decimal.Parse(value.ToString().Replace(",", "."), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     if (@operator == Operator.LessThan)
