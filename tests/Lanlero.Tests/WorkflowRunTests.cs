@@ -63,6 +63,23 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void AddState_LastSolverIsTheLastOneFilled()
+        {
+            var recId = Guid.NewGuid();
+            CreateDocument(recId);
+            var solver = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("UPDATE DocStavPoradi SET StavPoradiLastSolver = 1 WHERE StavPoradiId = 1");
+            App.Db.ExecuteNonQuery("INSERT INTO DocDokladyStav (StavId, UsrId, RecId, SubjIdSolver) VALUES (1, 5, @RecId, @Solver), (1, 5, @RecId, NULL)",
+                new DbParameter("@RecId", recId), new DbParameter("@Solver", solver));
+
+            // The newest state has no solver; the new state takes the last one that was filled.
+            RetVal rv = new WorkflowFactory().AddState(new WfParameters { RecId = recId, StateId = 2, StavPoradiId = 1, UsrId = 5 });
+
+            Assert.False(rv.IsFault, rv.Message);
+            Assert.Equal(solver, App.Db.GetDataRow("SELECT * FROM JobVacancy")["SubjIdSolver"]);
+        }
+
+        [Fact]
         public void Initialize_PutsDocumentIntoInitialState()
         {
             var recId = Guid.NewGuid();

@@ -35,7 +35,7 @@ namespace Lanlero.Workflow
                     queryPar.Add(new DbParameter("@DokId", par.DokId));
 
                     // Nastavuji aktuální stav na AP z posledního stavu který AP vyplněnejj
-                    newState.SubjIdSolver = Repo.SqlSingle<Guid>(@"SELECT TOP 1 SubjIdSolver FROM DocDokladyStav WHERE DokId=@DokId OR RecId=@RecId ORDER BY DokStavId DESC", queryPar);
+                    newState.SubjIdSolver = Repo.SqlSingle<Guid>(@"SELECT TOP 1 SubjIdSolver FROM DocDokladyStav WHERE (DokId=@DokId OR RecId=@RecId) AND SubjIdSolver IS NOT NULL ORDER BY DokStavId DESC", queryPar);
                 }
                 else if (par.SetLastSolver == Lanlero.Entities.AgendaLastSolverType.TYPE_LAST_SOLVER_STATE.ToString())
                 {
