@@ -122,7 +122,8 @@ namespace Lanlero.Workflow
             sql.AppendLine("From WorkflowData wd");
             sql.AppendLine("Inner Join WorkflowTargetAction wta On wta.WfTransTargetId=wd.WfTransTargetId");
             sql.AppendLine("Inner Join WorkflowAction wa On wa.WfActionId=wta.WfActionId");
-            sql.AppendLine("Where wd.DokStavId=@DokStavId And wd.SubjId In ('" + string.Join("','", App.User.SubjIdList) + "')");
+            var activeSubjIdList = wfData.Where(x => App.User.SubjIdList.Contains(x.SubjId)).Select(x => x.SubjId).Distinct();
+            sql.AppendLine("Where wd.DokStavId=@DokStavId And wd.IsComplete=0 And wd.SubjId In ('" + string.Join("','", activeSubjIdList) + "')");
 
             // Distinct removes duplicates when several of the user's rows lead to the same action.
             result = Repo.SqlMany<WorkflowAction>(sql, p).Distinct().ToList();
