@@ -12,22 +12,23 @@ namespace Lanlero.Workflow
     /// </summary>
     public static class WorkflowExtensionService
     {
-        private static List<IWorkflowEntityExtension> _extensionModelList;
+        private static volatile List<IWorkflowEntityExtension> _extensionModelList;
         private static IEnumerable<IWorkflowEntityExtension> ExtensionModelList
         {
             get
             {
                 if (_extensionModelList == null)
                 {
-                    _extensionModelList = new List<IWorkflowEntityExtension> ();
+                    var list = new List<IWorkflowEntityExtension> ();
                     // Only types in this namespace that implement the interface are taken.
                     // BaseExtension is left out because its TableName is never set. Each type
                     // needs a public parameterless constructor.
                     var types = Assembly.GetExecutingAssembly().GetTypes().Where(t => t.Namespace == "Lanlero.Workflow.Extension" && typeof(IWorkflowEntityExtension).IsAssignableFrom(t) && !t.IsInterface && t != typeof(BaseExtension));
                     foreach (var type in types)
                     {
-                        _extensionModelList.Add((IWorkflowEntityExtension)Activator.CreateInstance(type));
+                        list.Add((IWorkflowEntityExtension)Activator.CreateInstance(type));
                     }
+                    _extensionModelList = list;
                 }
                 return _extensionModelList;
             }
