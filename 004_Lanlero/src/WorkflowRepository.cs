@@ -259,9 +259,9 @@ namespace Lanlero
 
             if (processId != null)
             {
-                // Both the source and the target state must belong to the process, so transitions
-                // leaving the process are dropped.
-                sql.AppendLine("And Exists (Select Top 1 1 From DocRadaStavySeznam Where StavId=dsp.StavId And DokRadaStavId=@ProcessId)");
+                // The target state, and the source state when set, must belong to the process, so
+                // transitions leaving the process are dropped.
+                sql.AppendLine("And (dsp.StavId Is Null Or Exists (Select Top 1 1 From DocRadaStavySeznam Where StavId=dsp.StavId And DokRadaStavId=@ProcessId))");
                 sql.AppendLine("And Exists (Select Top 1 1 From DocRadaStavySeznam Where StavId=dsp.StavIdNasled And DokRadaStavId=@ProcessId)");
                 dbParams.Add("@ProcessId", processId);
             }

@@ -80,6 +80,19 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void InitialTransitionsOfTheAgendasProcess()
+        {
+            var recId = Guid.NewGuid();
+            CreateDocument(recId);
+            CreateTargets();
+            App.Db.ExecuteNonQuery("INSERT INTO DocStavPoradi (StavId, StavIdNasled) VALUES (NULL, 2)");
+            App.Db.ExecuteNonQuery("UPDATE JobVacancy SET StateId = NULL");
+
+            // A record without a state gets the initial transitions into its process (states 2 and 3).
+            Assert.Equal(new[] { 3 }, new WorkflowRepository().GetDocStavPoradi(recId, "").Select(x => x.StavPoradiId));
+        }
+
+        [Fact]
         public void Initialize_PutsDocumentIntoInitialState()
         {
             var recId = Guid.NewGuid();
