@@ -166,13 +166,13 @@ namespace Lanlero.Domain
         /// </summary>
         public ItemListItem ConvertCurrencies(ICurrencyConverter currencyConverter)
         {
-            // Every converted amount must be non-null here, or the call fails.
+            // Every converted amount except ItemDiscount must be non-null here, or the call fails.
             ItemPrice.Convert(currencyConverter);
             ItemPriceTax.Convert(currencyConverter);
             ItemTotalNet.Convert(currencyConverter);
             ItemTotal.Convert(currencyConverter);
-            // ItemDiscount is not converted, so after this call it may be in a different currency
-            // from the other amounts.
+            // ItemDiscount is converted only when present, since rows without a discount leave it null.
+            ItemDiscount?.Convert(currencyConverter);
             ItemSalePrice.Convert(currencyConverter);
             ItemSaleTotal.Convert(currencyConverter);
             return this;
