@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 
 namespace Lanlero.Integration.InvoiceManager
 {
@@ -22,23 +23,23 @@ namespace Lanlero.Integration.InvoiceManager
 
         public bool Equals(InvoiceFileModelDTO other)
         {
-            // byte[].Equals compares array references, not contents. Two instances holding
-            // identical bytes in separate arrays are therefore unequal here.
-            if (this.Content.Equals(other.Content) && this.Name.Equals(other.Name) && IsPreview.Equals(other.IsPreview))
+            // Content is compared by its bytes, so two instances holding identical bytes
+            // in separate arrays are equal here.
+            if (((IStructuralEquatable)this.Content).Equals(other.Content, StructuralComparisons.StructuralEqualityComparer) && this.Name.Equals(other.Name) && IsPreview.Equals(other.IsPreview))
                 return true;
 
             return false;
         }
 
         /// <summary>
-        /// The hash uses Name and the Content array reference but not IsPreview. Equal objects
+        /// The hash uses Name and the Content bytes but not IsPreview. Equal objects
         /// still hash alike, because Equals requires both of these to match.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 13;
             hash = hash * 7 + this.Name.GetHashCode();
-            hash = hash * 7 + this.Content.GetHashCode();
+            hash = hash * 7 + ((IStructuralEquatable)this.Content).GetHashCode(StructuralComparisons.StructuralEqualityComparer);
             return hash;
         }
     }
