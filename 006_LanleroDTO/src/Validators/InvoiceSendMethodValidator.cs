@@ -36,11 +36,13 @@ namespace Lanlero.DTO.Validators
         }
 
         /// <summary>
-        /// An empty list passes. A null list is passed straight to foreach. The first unknown
+        /// An empty list passes. A null list passes. The first unknown
         /// element fails the check.
         /// </summary>
         public override bool IsValid(FluentValidation.ValidationContext<T> context, System.Collections.Generic.IEnumerable<TCollectionElement> list)
         {
+            if (list == null)
+                return true;
             foreach (var item in list)
             {
                 if (!_codeList.Select(x => x.ToLower()).Contains(item.ConvertTo<string>(null, "", null, true)?.ToLower()))
