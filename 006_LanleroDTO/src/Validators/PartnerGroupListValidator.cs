@@ -33,11 +33,13 @@ namespace Lanlero.DTO.Validators
         }
 
         /// <summary>
-        /// An empty list passes. A null list is passed straight to foreach. The first element that
+        /// An empty list passes. A null list passes as well. The first element that
         /// does not match stops the check.
         /// </summary>
         public override bool IsValid(FluentValidation.ValidationContext<T> context, System.Collections.Generic.IEnumerable<TCollectionElement> list)
         {
+            if (list == null)
+                return true;
             foreach (var item in list)
             {
                 // Each element is converted to a string and compared case-insensitively; a null
