@@ -154,7 +154,7 @@ var certificate_settings = {JsonConvert.SerializeObject(settings, jsonSettings)}
                     // the last alias seen and GetKey fails, reported as a bad password.
                     foreach (string item in pk12.Aliases)
                     {
-                        alias = (string)item;
+                        alias = item;
 
                         if (pk12.IsKeyEntry(alias))
                         {

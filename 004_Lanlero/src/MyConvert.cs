@@ -525,7 +525,7 @@ public static class MyConvert
         {
             DateTime d;
             if (DateTime.TryParse(dateTime.ToString(), out d))
-                return DayOfWeek((DateTime)d);
+                return DayOfWeek(d);
             else
                 return defaultValue;
         }
@@ -546,7 +546,7 @@ public static class MyConvert
         {
             DateTime d;
             if (DateTime.TryParse(dateTime.ToString(), out d))
-                return DayOfWeek((DateTime)d, numOfChars);
+                return DayOfWeek(d, numOfChars);
             else
                 return defaultValue;
         }

@@ -510,8 +510,8 @@ namespace Lanlero
             if (!_actions.TryGet(cacheKey, out RightStateResult workflowRightState))
             {
                 DbParameterCollection dbParams = new DbParameterCollection();
-                dbParams.Add("@AkceId", (object)right);
-                dbParams.Add("@DokRadaId", (object)agendaId);
+                dbParams.Add("@AkceId", right);
+                dbParams.Add("@DokRadaId", agendaId);
 
                 StringBuilder sql = new StringBuilder();
                 sql.AppendLine("SELECT a.DrsaId, a.OnlySolver");
@@ -528,7 +528,7 @@ namespace Lanlero
                 if (stateId != null && stateId != -1)
                 {
                     sql.AppendLine("And a.StavId=@StavId");
-                    dbParams.Add("@StavId", (object)stateId);
+                    dbParams.Add("@StavId", stateId);
                 }    
 
                 DocRadaStavyAkce permission = Repo.SqlSingle<DocRadaStavyAkce>(sql, dbParams);
@@ -594,8 +594,8 @@ namespace Lanlero
             }
 
             DbParameterCollection dbParams = new DbParameterCollection();
-            dbParams.Add("@DokRadaId", (object)agendaId);
-            dbParams.Add("@ParPolId", (object)parPolId);
+            dbParams.Add("@DokRadaId", agendaId);
+            dbParams.Add("@ParPolId", parPolId);
 
             StringBuilder sql = new StringBuilder();
             sql.AppendLine("Select a.DrsaId");
@@ -609,7 +609,7 @@ namespace Lanlero
             if (stateId != null && stateId != -1)
             {
                 sql.AppendLine("And a.StavId=@StavId");
-                dbParams.Add("@StavId", (object)stateId);
+                dbParams.Add("@StavId", stateId);
             }
 
             var permission = DbFactory.Instance.ExecuteScalar(sql, dbParams.Items);

@@ -80,12 +80,12 @@ namespace Lanlero
             parameters.Add("@LinkId", this.LinkId == -1 ? DBNull.Value : (object)this.LinkId, true);
             // Strings are passed as nullable, so an empty string is stored as NULL if the factory
             // applies CheckDataParameters.
-            parameters.Add("@SetKey", (object)this.Key, true);
-            parameters.Add("@SetParam", (object)this.Param, true);
-            parameters.Add("@SetValue1", (object)this.Value1, true);
-            parameters.Add("@SetValue2", (object)this.Value2, true);
-            parameters.Add("@SetValue3", (object)this.Value3, true);
-            parameters.Add("@SetValue4", (object)this.Value4, true);
+            parameters.Add("@SetKey", this.Key, true);
+            parameters.Add("@SetParam", this.Param, true);
+            parameters.Add("@SetValue1", this.Value1, true);
+            parameters.Add("@SetValue2", this.Value2, true);
+            parameters.Add("@SetValue3", this.Value3, true);
+            parameters.Add("@SetValue4", this.Value4, true);
 
 
             // SetId -1 means the row is not in the database yet.

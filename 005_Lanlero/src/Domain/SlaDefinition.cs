@@ -75,7 +75,7 @@ namespace Lanlero.Domain
                 // HH:mm; for example 8.5 hours shows as 08:30.
                 var from = new DateTime().AddTicks(SlaBhFrom.Value.Ticks);
                 var to = new DateTime().AddTicks(SlaBhTo.Value.Ticks);
-                DescPart = (string)"Aktivní v časech: od {0} do {1}".Translate().ToString().FormatWith(from.ToString("HH:mm"), to.ToString("HH:mm"));
+                DescPart = "Aktivní v časech: od {0} do {1}".Translate().ToString().FormatWith(from.ToString("HH:mm"), to.ToString("HH:mm"));
             }
             else
             {
