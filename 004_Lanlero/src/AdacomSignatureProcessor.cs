@@ -37,9 +37,9 @@ namespace Lanlero
             settings.OAuthLoginUrl = $"{settings.BaseUrl}/oauth2/authorize?response_type=code&scope=service&client_id={settings.ClientId}&state={Guid.NewGuid()}&redirect_uri={settings.RedirectUri}";
         }
 
-        public void InitSettingsData(Dictionary<string, object> paramSigantureData)
+        public void InitSettingsData(Dictionary<string, object> paramSignatureData)
         {
-            string jsonValue = JsonConvert.SerializeObject(paramSigantureData);
+            string jsonValue = JsonConvert.SerializeObject(paramSignatureData);
 
             paramData = JsonConvert.DeserializeObject<AdacomParamDataModel>(jsonValue);
         }
@@ -270,7 +270,7 @@ var adacom_settings = {JsonConvert.SerializeObject(settings, jsonSettings)};", t
             return await PostDataAsync<CredentialAuthorizeResponse>("/csc/v1/credentials/authorize", req, token).ConfigureAwait(false);
         }
 
-        private async Task<SignatureHashResponse> GetSignHashAsync(string token, string credentialId, string sad, List<string> hashList, string singAlgo)
+        private async Task<SignatureHashResponse> GetSignHashAsync(string token, string credentialId, string sad, List<string> hashList, string signAlgo)
         {
 
             var req = new SignatureHashRequest()
@@ -278,7 +278,7 @@ var adacom_settings = {JsonConvert.SerializeObject(settings, jsonSettings)};", t
                 CredentialID = credentialId,
                 SAD = sad,
                 Hash = hashList,
-                SignAlgo = singAlgo //1.2.840.113549.1.1.11 - RSA ecnryption
+                SignAlgo = signAlgo //1.2.840.113549.1.1.11 - RSA ecnryption
             };
 
             return await PostDataAsync<SignatureHashResponse>("/csc/v1/signatures/signHash", req, token).ConfigureAwait(false);

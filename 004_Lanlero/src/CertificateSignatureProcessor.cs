@@ -32,9 +32,9 @@ namespace Lanlero
         /// Round-trips the loose dictionary through JSON so its keys bind to the typed model by
         /// name; keys with no matching property are dropped.
         /// </summary>
-        public void InitSettingsData(Dictionary<string, object> paramSigantureData)
+        public void InitSettingsData(Dictionary<string, object> paramSignatureData)
         {
-            string jsonValue = JsonConvert.SerializeObject(paramSigantureData);
+            string jsonValue = JsonConvert.SerializeObject(paramSignatureData);
 
             paramData = JsonConvert.DeserializeObject<CertificateParamDataModel>(jsonValue);
         }

@@ -530,8 +530,8 @@ namespace Lanlero
             foreach (var x in roleAkceList)
                 Rights.AddRight(x.AkceId, x.PermissionPartner);
 
-            var allowerdPartners = App.Db.GetDataRows("SELECT AkceId, PartId FROM vUserPartnerAllowed WHERE UsrId=@UsrId", new DbParameter("@UsrId", UsrId));
-            foreach (var item in allowerdPartners)
+            var allowedPartners = App.Db.GetDataRows("SELECT AkceId, PartId FROM vUserPartnerAllowed WHERE UsrId=@UsrId", new DbParameter("@UsrId", UsrId));
+            foreach (var item in allowedPartners)
             {
                 // Assumes every AkceId in vUserPartnerAllowed also arrived through the role query
                 // above. The indexer is given a right that must already exist in Rights.

@@ -52,7 +52,7 @@ namespace Lanlero.Base.Resolver
         /// The record's states keyed by state code; a state passed several times gives its newest
         /// entry.
         /// </summary>
-        protected Dictionary<string, State> GetWorklfowListDictionary()
+        protected Dictionary<string, State> GetWorkflowListDictionary()
         {
             var result = new Dictionary<string, State>();
             if (RecId == Guid.Empty)

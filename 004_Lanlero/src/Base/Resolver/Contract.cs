@@ -97,7 +97,7 @@ namespace Lanlero.Base.Resolver
         /// <summary>
         /// Workflow states are keyed by string and loaded once per contract.
         /// </summary>
-        public Dictionary<string, State> Workflow => _workflow ?? (_workflow = GetWorklfowListDictionary());
+        public Dictionary<string, State> Workflow => _workflow ?? (_workflow = GetWorkflowListDictionary());
 
         private Person _author;
         private Person _budgetOwner;

@@ -54,7 +54,7 @@ namespace Lanlero.Base.Resolver
         /// not seen.
         /// </summary>
         public List<OrderItem> Items => _items ?? (_items = GetItemList());
-        public Dictionary<string, State> Workflow => _workflow ?? (_workflow = GetWorklfowListDictionary());
+        public Dictionary<string, State> Workflow => _workflow ?? (_workflow = GetWorkflowListDictionary());
 
         private Person _author;
         private Agenda _agenda;

@@ -68,7 +68,7 @@ namespace Lanlero.Base.Resolver
 		/// <summary>
 		/// Computed once, on first access.
 		/// </summary>
-		public Dictionary<string, State> Workflow { get => _workflow = _workflow ?? GetWorklfowListDictionary(); }
+		public Dictionary<string, State> Workflow { get => _workflow = _workflow ?? GetWorkflowListDictionary(); }
 
 		private Dictionary<string, string> _attributes { get; set; }
 		/// <summary>
