@@ -14,7 +14,7 @@ using File = System.IO.File;
 namespace Lanlero.Tests
 {
     /// <summary>
-    /// Excel reports (job 31) in the ASP.NET runtime of 004_Lanlero/web, where the services map
+    /// Excel reports (job 31) in the ASP.NET runtime of Lanlero.Base/web, where the services map
     /// their templates (~/reports/templates) through HttpServerUtility.MapPath.
     /// </summary>
     [Collection("App.MockDb")]
@@ -45,15 +45,15 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// A web root with 004_Lanlero/web's web.config, bin and report templates (put there by the
+        /// A web root with Lanlero.Base/web's web.config, bin and report templates (put there by the
         /// build), and this assembly. bin links to the native SQLite this AppDomain loaded: Mono
         /// fails calls into a second copy of the library in one process.
         /// </summary>
         private static ExcelHost StartHost()
         {
             var web = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(web, "004_Lanlero", "web", "web.config"))) web = Path.GetDirectoryName(web);
-            web = Path.Combine(web, "004_Lanlero", "web");
+            while (!File.Exists(Path.Combine(web, "Lanlero.Base", "web", "web.config"))) web = Path.GetDirectoryName(web);
+            web = Path.Combine(web, "Lanlero.Base", "web");
             var root = Path.Combine(Path.GetTempPath(), "lanlero-excel-test");
             if (Directory.Exists(root)) Directory.Delete(root, true);
             Directory.CreateDirectory(Path.Combine(root, "bin"));

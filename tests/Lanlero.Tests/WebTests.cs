@@ -25,7 +25,7 @@ namespace Lanlero.Tests
 {
     /// <summary>
     /// Web endpoints (jobs 11, 19, 20) in the ASP.NET runtime and in the stand-in host, as
-    /// 004_Lanlero/web configures them, and the Web API plumbing (job 36): a JSON PATCH body read
+    /// Lanlero.Base/web configures them, and the Web API plumbing (job 36): a JSON PATCH body read
     /// into a Delta by DeltaContractResolver and applied by CrudService.Patch.
     /// </summary>
     [Collection("App.MockDb")]
@@ -118,14 +118,14 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// 004_Lanlero/web as the build leaves it (web.config, .asmx, bin, report templates,
+        /// Lanlero.Base/web as the build leaves it (web.config, .asmx, bin, report templates,
         /// otel-config.yaml) copied to root; its web.config, with IsMultitenant set, for the caller to save.
         /// </summary>
         private static XDocument CopyWebRoot(string root, bool multitenant)
         {
             var source = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(source, "004_Lanlero", "web", "web.config"))) source = Path.GetDirectoryName(source);
-            source = Path.Combine(source, "004_Lanlero", "web");
+            while (!File.Exists(Path.Combine(source, "Lanlero.Base", "web", "web.config"))) source = Path.GetDirectoryName(source);
+            source = Path.Combine(source, "Lanlero.Base", "web");
             if (Directory.Exists(root)) Directory.Delete(root, true);
             foreach (var file in Directory.GetFiles(source).Concat(Directory.GetFiles(Path.Combine(source, "bin"))).Concat(Directory.GetFiles(Path.Combine(source, "reports", "templates"))).Where(f => !f.EndsWith(".sqlite")))
             {
@@ -138,7 +138,7 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// A copy of 004_Lanlero/web (web.config, .asmx, the bin the build fills) in a temp folder,
+        /// A copy of Lanlero.Base/web (web.config, .asmx, the bin the build fills) in a temp folder,
         /// multitenant, run in the ASP.NET runtime.
         /// </summary>
         private static AspNetHost StartMultitenantHost()
@@ -184,7 +184,7 @@ namespace Lanlero.Tests
         }
 
         /// <summary>
-        /// 004_Lanlero/web as the build leaves it (web.config, bin, report templates, otel-config.yaml)
+        /// Lanlero.Base/web as the build leaves it (web.config, bin, report templates, otel-config.yaml)
         /// in a temp folder, with these statements run on its stand-in database (lanlero.sqlite),
         /// served by the stand-in host's exe (stubs/WebHost) on a free port.
         /// </summary>

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraRichEdit (DevExpress, a paid library no registry serves). Own code,
-// written from the callers in 004_Lanlero (DocXToPdfConversion, DocumentConversion): a loaded DOCX
+// written from the callers in Lanlero.Base (DocXToPdfConversion, DocumentConversion): a loaded DOCX
 // is turned into PDF by LibreOffice when installed, else plainly (see OfficePdfConverter).
 using System;
 using System.IO;

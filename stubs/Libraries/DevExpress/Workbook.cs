@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.Spreadsheet (DevExpress, a paid library no registry serves). Own code,
-// written from the caller in 004_Lanlero (DevExpressTemplateProvider): a loaded XLSX is turned into
+// written from the caller in Lanlero.Base (DevExpressTemplateProvider): a loaded XLSX is turned into
 // PDF by LibreOffice when installed, else plainly (see OfficePdfConverter).
 using System;
 using System.IO;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UI (DevExpress, a paid library no registry serves). Own code,
-// written from the caller in 004_Lanlero (DevExpressTemplateProvider). A report designed in
+// written from the caller in Lanlero.Base (DevExpressTemplateProvider). A report designed in
 // DevExpress cannot be rendered without it, so export says so.
 using System;
 using System.IO;

@@ -1,6 +1,6 @@
 // Stand-in for the Microsoft EWS Managed API (Microsoft.Exchange.WebServices.Data / .Autodiscover),
 // which no package registry serves and whose server cannot be had here. Own code, written from the
-// callers in 004_Lanlero (MAPIClient, MAPIDemoClient, ExtendedMailMessage). The "server" is a local
+// callers in Lanlero.Base (MAPIClient, MAPIDemoClient, ExtendedMailMessage). The "server" is a local
 // folder mailbox (see LocalMailStore): autodiscover points Url at the mailbox folder (a file: URL);
 // an http(s) Url cannot be served here.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the Microsoft EWS Managed API items (Microsoft.Exchange.WebServices.Data), which no
-// package registry serves. Own code, written from the callers in 004_Lanlero (MAPIClient,
+// package registry serves. Own code, written from the callers in Lanlero.Base (MAPIClient,
 // ExtendedMailMessage): an item is read from a local .eml file with MimeKit.
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 // Stand-in for Novacode DocX (the old MS-PL DocX library), which no package registry serves. Own code,
-// written from the callers in 004_Lanlero (DocXTemplateProvider, DocTemplateService); the document
+// written from the callers in Lanlero.Base (DocXTemplateProvider, DocTemplateService); the document
 // work is done with DocumentFormat.OpenXml.
 using System;
 using System.Collections.Generic;

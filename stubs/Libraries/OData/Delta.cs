@@ -1,5 +1,5 @@
 // Stand-in for the ASP.NET Web API OData library (System.Web.Http.OData.Delta<T>), which no package
-// registry serves. Own code, written from the callers in 004_Lanlero (CrudService, ICrudService,
+// registry serves. Own code, written from the callers in Lanlero.Base (CrudService, ICrudService,
 // DeltaContractResolver): it records which properties of T were set and copies only those on Patch.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for OpenXmlPowerTools (its HtmlConverter), which no package registry serves. Own code,
-// written from the caller in 004_Lanlero (DocxFileParser.ExportToHtml): a small DOCX-to-XHTML
+// written from the caller in Lanlero.Base (DocxFileParser.ExportToHtml): a small DOCX-to-XHTML
 // converter over DocumentFormat.OpenXml - paragraphs (headings, alignment), runs (bold, italic,
 // underline, colour, size), line breaks, tables and images. Lists, numbering and languages are
 // written as plain paragraphs.

@@ -1,5 +1,5 @@
 // Stand-in for Rebex.Net's EWS client (Rebex, a paid library no registry serves; no Exchange server can
-// be had here). Own code, written from the callers in 004_Lanlero (EwsClient, ExtendedMailMessage):
+// be had here). Own code, written from the callers in Lanlero.Base (EwsClient, ExtendedMailMessage):
 // the "server" is a local folder mailbox (see LocalMailStore), the mailbox chosen by the impersonated
 // SMTP address, and the messages parsed with MimeKit.
 using System;

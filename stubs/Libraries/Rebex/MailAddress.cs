@@ -1,5 +1,5 @@
 // Stand-in for Rebex.Mime.Headers (Rebex Mail, a paid library no registry serves). Own code, written
-// from the callers in 004_Lanlero (MAPIClient, SendMailValidator); address parsing is MimeKit's.
+// from the callers in Lanlero.Base (MAPIClient, SendMailValidator); address parsing is MimeKit's.
 using System.Collections;
 using System.Collections.Generic;
 using MimeKit;

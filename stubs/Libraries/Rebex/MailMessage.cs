@@ -1,5 +1,5 @@
 // Stand-in for Rebex.Mail (Rebex Mail, a paid library no registry serves). Own code, written from the
-// callers in 004_Lanlero (MAPIClient, EwsClient, MailBoxComplexEntity, SendMailValidator); the MIME
+// callers in Lanlero.Base (MAPIClient, EwsClient, MailBoxComplexEntity, SendMailValidator); the MIME
 // reading and writing is handed to MimeKit.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for System.Web.Helpers.Crypto (ASP.NET Web Pages), which no package registry serves.
-// Own code, written from the callers in 004_Lanlero (PasswordManager in Crypto.cs): PBKDF2 with
+// Own code, written from the callers in Lanlero.Base (PasswordManager in Crypto.cs): PBKDF2 with
 // HMAC-SHA1 and 1000 iterations, stored as base64(0x00 + salt[16] + subkey[32]).
 using System;
 using System.Security.Cryptography;

@@ -1,5 +1,5 @@
 // Stand-in for iTextSharp's text-extraction namespace (iTextSharp.text.pdf.parser), which the served
-// iTextSharp.LGPLv2.Core lacks. Own code, written from the callers in 004_Lanlero (PdfFileParser,
+// iTextSharp.LGPLv2.Core lacks. Own code, written from the callers in Lanlero.Base (PdfFileParser,
 // PdfSigner): the page text is read by PdfPig and handed to the render listener word by word, each
 // with its baseline in PDF user space.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for iTextSharp's PrivateKeySignature (iTextSharp.text.pdf.security), which the served
-// iTextSharp.LGPLv2.Core lacks. Own code, written from the caller in 004_Lanlero
+// iTextSharp.LGPLv2.Core lacks. Own code, written from the caller in Lanlero.Base
 // (CertificateSignatureProcessor): signs with a BouncyCastle private key.
 using System;
 using Org.BouncyCastle.Crypto;

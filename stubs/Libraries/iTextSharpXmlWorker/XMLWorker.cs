@@ -1,5 +1,5 @@
 // Stand-in for iTextSharp XML Worker (iTextSharp.tool.xml, HTML to PDF), which no package registry
-// serves for net48 beside iTextSharp.LGPLv2.Core. Own code, written from the callers in 004_Lanlero
+// serves for net48 beside iTextSharp.LGPLv2.Core. Own code, written from the callers in Lanlero.Base
 // (PdfFileParser.ExportToPdf): the HTML is read with HtmlAgilityPack and written through
 // iTextSharp.LGPLv2.Core as paragraphs of its text (headings, bold, italic, line breaks, list items,
 // table rows and images); CSS files are accepted but not applied.
