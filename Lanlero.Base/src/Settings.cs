@@ -16,8 +16,7 @@ namespace Lanlero
         /// Per-tenant cache keyed by TenantManager.TenantId, each entry holding every
         /// PortalSettings row loaded for that tenant.
         /// </summary>
-        private static Dictionary<string, SettingsCollection> _setttings = new Dictionary<string, SettingsCollection>();
-        private static object _lock = new object();
+        private static Dictionary<string, SettingsCollection> _settings = new Dictionary<string, SettingsCollection>();
 
         /// <summary>
         /// Loads the current tenant's settings on first access; with an empty tenant id Init
@@ -28,10 +27,10 @@ namespace Lanlero
             get
             {
             
-                if (!_setttings.ContainsKey(TenantManager.TenantId)) 
+                if (!_settings.ContainsKey(TenantManager.TenantId)) 
                     Init();
 
-                return _setttings[TenantManager.TenantId];
+                return _settings[TenantManager.TenantId];
             }
             
         }
@@ -75,12 +74,12 @@ namespace Lanlero
                 data.Add(row);
             }
 
-            lock (_setttings)
+            lock (_settings)
             {
-                if (_setttings.ContainsKey(TenantManager.TenantId))
-                    _setttings[TenantManager.TenantId] = data;
+                if (_settings.ContainsKey(TenantManager.TenantId))
+                    _settings[TenantManager.TenantId] = data;
                 else
-                    _setttings.Add(TenantManager.TenantId, data);
+                    _settings.Add(TenantManager.TenantId, data);
             }
         }
 
@@ -90,14 +89,14 @@ namespace Lanlero
         /// </summary>
         public static SettingsCollection GetItems(string key, int profileId, int portalSouborId)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             var res = new SettingsCollection();
             SettingsEntity[] data;
             // Readers lock the dictionary itself, as Init does, and copy the list so the loop runs
             // over a stable snapshot.
-            lock (_setttings)
+            lock (_settings)
             {
-                data = _setttings[TenantManager.TenantId].ToArray();
+                data = _settings[TenantManager.TenantId].ToArray();
             }
 
             for (var i = 0; i < data.Length; i++)
@@ -111,12 +110,12 @@ namespace Lanlero
 
         public static SettingsCollection GetItemsBySiteId(int siteId)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             var res = new SettingsCollection();
             SettingsEntity[] data;
-            lock (_setttings)
+            lock (_settings)
             {
-                data = _setttings[TenantManager.TenantId].ToArray();
+                data = _settings[TenantManager.TenantId].ToArray();
             }
 
             for (var i = 0; i < data.Length; i++)
@@ -157,11 +156,11 @@ namespace Lanlero
         /// </summary>
         public static SettingsEntity GetValue(string key, string param, string defaultValue)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             SettingsEntity[] data;
-            lock (_setttings)
+            lock (_settings)
             {
-                data = _setttings[TenantManager.TenantId].ToArray();
+                data = _settings[TenantManager.TenantId].ToArray();
             }
 
             for (var i = 0; i < data.Length; i++)
@@ -179,11 +178,11 @@ namespace Lanlero
         /// </summary>
         public static string GetValueByDokRadaId(int dokRadaId, string key, string param, string defaultValue)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             SettingsEntity[] data;
-            lock (_setttings)
+            lock (_settings)
             {
-                data = _setttings[TenantManager.TenantId].ToArray();
+                data = _settings[TenantManager.TenantId].ToArray();
             }
 
             for (var i = 0; i < data.Length; i++)
@@ -207,13 +206,13 @@ namespace Lanlero
         /// </summary>
         public static void SetValue(int profileId, int portalSouborId, int dokRadaId, int usrId, string key, string param, string value1, string value2, string value3, string value4)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             var clear = string.IsNullOrEmpty(value1) && string.IsNullOrEmpty(value2) && string.IsNullOrEmpty(value3) && string.IsNullOrEmpty(value4);
             // Iterates the live collection, not a copy; Delete and Save change it, which is why
             // each branch returns at once.
-            for (var i = 0; i < _setttings[TenantManager.TenantId].Count; i++)
+            for (var i = 0; i < _settings[TenantManager.TenantId].Count; i++)
             {
-                var row = _setttings[TenantManager.TenantId][i];
+                var row = _settings[TenantManager.TenantId][i];
                 if (row.ProfileId == profileId && row.PortalSouborId == portalSouborId && row.DokRadaId == dokRadaId && row.UsrId == usrId && row.Key == key && row.Param == param)
                 {
                     if (clear)
@@ -254,16 +253,16 @@ namespace Lanlero
         /// </summary>
         public static string[] GetPageSortInformation(int pageId)
         {
-            if (!_setttings.ContainsKey(TenantManager.TenantId)) Init();
+            if (!_settings.ContainsKey(TenantManager.TenantId)) Init();
             SettingsEntity sortField = null;
             var userId = UserManager.CurrentUser.UsrId;
             var sortColumn = string.Empty;
             var sortOrder = string.Empty;
             // pokud bude existovat pro daneho uživatele - použit vždy to
             // jinak použit společné....
-            for (var i = 0; i < _setttings[TenantManager.TenantId].Count; i++)
+            for (var i = 0; i < _settings[TenantManager.TenantId].Count; i++)
             {
-                var row = _setttings[TenantManager.TenantId][i];
+                var row = _settings[TenantManager.TenantId][i];
                 // UsrId -1 marks a shared row; a row for the current user wins and ends the
                 // search, otherwise the last shared match is used.
                 if (row.PortalSouborId == pageId && row.Key == "PageSort" && (row.UsrId == -1 || row.UsrId == userId))
@@ -281,10 +280,10 @@ namespace Lanlero
                 sortOrder = sortField.Value2;
                 // Value1 holds the SetId of another settings row whose Param is the column name;
                 // if several match, the last one is kept.
-                for (var i = 0; i < _setttings[TenantManager.TenantId].Count; i++)
+                for (var i = 0; i < _settings[TenantManager.TenantId].Count; i++)
                 {
-                    if (_setttings[TenantManager.TenantId][i].SetId.ToString() == sortField.Value1)
-                        sortColumn = _setttings[TenantManager.TenantId][i].Param;
+                    if (_settings[TenantManager.TenantId][i].SetId.ToString() == sortField.Value1)
+                        sortColumn = _settings[TenantManager.TenantId][i].Param;
                 }
             }
 
@@ -296,7 +295,7 @@ namespace Lanlero
         /// </summary>
         public static SettingsEntity NewRow()
         {
-            return new SettingsEntity(_setttings[TenantManager.TenantId]);
+            return new SettingsEntity(_settings[TenantManager.TenantId]);
         }
     }
 
