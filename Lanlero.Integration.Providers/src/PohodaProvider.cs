@@ -40,8 +40,7 @@ public class PohodaProvider : IAccountingSystemProvider
 
         WaitForFileReady(xmlResponsePath);
 
-        var invoiceResultModel = ReadInvoiceResult(xmlResponsePath);
-        return invoiceResultModel;
+        return ReadInvoiceResult(xmlResponsePath);
     }
 
     public async Task<IEnumerable<ProjectIntegrationModel>> GetProjectListAsync(ProjectFilter filter)

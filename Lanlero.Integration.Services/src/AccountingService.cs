@@ -161,8 +161,7 @@ public abstract class AccountingService
 	public async Task<IEnumerable<IntegrationSettingsDTO>> GetIntegrationSettingsAsync(int integrationId)
 	{
 		Message("Stahování konfiguračních dat");
-		var settings = await _integrationService.GetIntegrationSettingsAsync(integrationId);
-		return settings;
+		return await _integrationService.GetIntegrationSettingsAsync(integrationId);
 	}
 
 	#endregion Methods

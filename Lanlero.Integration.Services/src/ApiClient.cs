@@ -58,8 +58,7 @@ namespace Lanlero.Integration.Services
                 var response = await client.GetAsync(new Uri(BaseUrl + "/" + apiRoute));
                 if (response.IsSuccessStatusCode)
                 {
-                    var data = await response.Content.ReadAsByteArrayAsync();
-                    return data;
+                    return await response.Content.ReadAsByteArrayAsync();
 
                 }
                 throw new Exception($"{response.StatusCode} - {response.ReasonPhrase}");
@@ -78,22 +77,18 @@ namespace Lanlero.Integration.Services
                 client.DefaultRequestHeaders.Add("X-HTTP-Method-Override", HttpMethod.Delete.Method);
                 client.Timeout = TimeSpan.FromMinutes(2);
 
-                var response = await client.PostAsync(new Uri(BaseUrl + "/" + apiRoute), null);
-
-                return response;
+                return await client.PostAsync(new Uri(BaseUrl + "/" + apiRoute), null);
             }
         }
 
         public async Task<T> PostAsync<T>(string apiRoute, object data)
         {
-            T result = await GetResponse<T>(apiRoute, data, HttpMethod.Post);
-            return result;
+            return await GetResponse<T>(apiRoute, data, HttpMethod.Post);
         }
 
         public async Task<T> PutAsync<T>(string apiRoute, object data)
         {
-            T result = await GetResponse<T>(apiRoute, data, HttpMethod.Put);
-            return result;
+            return await GetResponse<T>(apiRoute, data, HttpMethod.Put);
         }
 
         /// <summary>

@@ -31,14 +31,12 @@ public class BankAccountService
 
     public async Task<BankAccountDTO> CreateAccount(BankAccountDTO model)
     {
-        var response = await _client.PostAsync<BankAccountDTO>(ApiUrl.CreateBankAccount(), model);
-        return response;
+        return await _client.PostAsync<BankAccountDTO>(ApiUrl.CreateBankAccount(), model);
     }
 
     public async Task<BankAccountDTO> UpdateAccount(Guid uid, BankAccountUpdateDTO model)
     {
-        var response = await _client.PutAsync<BankAccountDTO>(ApiUrl.UpdateBankAccount(uid), model);
-        return response;
+        return await _client.PutAsync<BankAccountDTO>(ApiUrl.UpdateBankAccount(uid), model);
     }
 
     /// <summary>
@@ -47,7 +45,6 @@ public class BankAccountService
     /// </summary>
     public async Task<HttpResponseMessage> DeleteAccount(Guid uid)
     {
-        var response = await _client.DeleteAsync(ApiUrl.DeleteBankAccount(uid));
-        return response;
+        return await _client.DeleteAsync(ApiUrl.DeleteBankAccount(uid));
     }
 }

@@ -31,14 +31,12 @@ public class CenterService
 
     public async Task<CenterDTO> CreateCenter(CenterDTO model)
     {
-        var response = await _client.PostAsync<CenterDTO>(ApiUrl.CreateCenter(), model);
-        return response;
+        return await _client.PostAsync<CenterDTO>(ApiUrl.CreateCenter(), model);
     }
 
     public async Task<CenterDTO> UpdateCenter(Guid uid, CenterUpdateDTO model)
     {
-        var response = await _client.PutAsync<CenterDTO>(ApiUrl.UpdateCenter(uid), model);
-        return response;
+        return await _client.PutAsync<CenterDTO>(ApiUrl.UpdateCenter(uid), model);
     }
 
     /// <summary>
@@ -46,7 +44,6 @@ public class CenterService
     /// </summary>
     public async Task<HttpResponseMessage> DeleteCenter(Guid uid)
     {
-        var response = await _client.DeleteAsync(ApiUrl.DeleteCenter(uid));
-        return response;
+        return await _client.DeleteAsync(ApiUrl.DeleteCenter(uid));
     }
 }

@@ -28,14 +28,12 @@ public class IntegrationService
 
     public async Task<IntegrationDTO> GetIntegrationAsync()
     {
-        var result = await _client.GetAsync<IntegrationDTO>(ApiUrl.GetIntegration());
-        return result;
+        return await _client.GetAsync<IntegrationDTO>(ApiUrl.GetIntegration());
     }
 
     public async Task<IntegrationLinkDTO> SaveIntegrationLinkAsync(IntegrationLinkDTO model)
     {
-        var result = await _client.PostAsync<IntegrationLinkDTO>(ApiUrl.SaveIntegrationLink(), model);
-        return result;
+        return await _client.PostAsync<IntegrationLinkDTO>(ApiUrl.SaveIntegrationLink(), model);
     }
 
     /// <summary>
@@ -43,8 +41,7 @@ public class IntegrationService
     /// </summary>
     public async Task<List<IntegrationLinkDTO>> SaveIntegrationLinksAsync(List<IntegrationLinkDTO> models)
     {
-        var result = await _client.PostAsync<List<IntegrationLinkDTO>>(ApiUrl.SaveIntegrationLinks(), models);
-        return result;
+        return await _client.PostAsync<List<IntegrationLinkDTO>>(ApiUrl.SaveIntegrationLinks(), models);
     }
 
     /// <summary>
@@ -59,8 +56,7 @@ public class IntegrationService
             Key = key,
             Value = value,
         };
-        var result = await _client.PostAsync<IntegrationSettingsDTO>(ApiUrl.SaveIntegrationSettings(), model);
-        return result;
+        return await _client.PostAsync<IntegrationSettingsDTO>(ApiUrl.SaveIntegrationSettings(), model);
     }
 
     /// <summary>
@@ -68,7 +64,6 @@ public class IntegrationService
     /// </summary>
     public async Task<IEnumerable<IntegrationSettingsDTO>> GetIntegrationSettingsAsync(int intId)
     {
-        var result = await _client.GetAsync<IEnumerable<IntegrationSettingsDTO>>(ApiUrl.GetIntegrationSettings(intId));
-        return result;
+        return await _client.GetAsync<IEnumerable<IntegrationSettingsDTO>>(ApiUrl.GetIntegrationSettings(intId));
     }
 }

@@ -50,8 +50,7 @@ public class InvoiceService
 
     private async Task<byte[]> GetContentAttachmentAsync(Guid recId)
     {
-        var result = await _client.GetAsyncByteArray(ApiUrl.GetAttachment(recId));
-        return result;
+        return await _client.GetAsyncByteArray(ApiUrl.GetAttachment(recId));
     }
     
     /// <summary>
@@ -64,7 +63,6 @@ public class InvoiceService
     
     public async Task<ResponseDTO> UpdatePaymentStatusAsync(AppModuleId module, PaymentStatusIntegrationListDTO model)
     {
-        var result = await _client.PutAsync<ResponseDTO>(ApiUrl.UpdatePaymentStatus(module), model);
-        return result;
+        return await _client.PutAsync<ResponseDTO>(ApiUrl.UpdatePaymentStatus(module), model);
     }
 }

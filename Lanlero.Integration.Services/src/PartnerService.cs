@@ -31,14 +31,12 @@ public class PartnerService
 
     public async Task<PartnerDTO> CreatePartner(PartnerDTO model)
     {
-        var response = await _client.PostAsync<PartnerDTO>(ApiUrl.CreatePartner(), model);
-        return response;
+        return await _client.PostAsync<PartnerDTO>(ApiUrl.CreatePartner(), model);
     }
 
     public async Task<PartnerDTO> UpdatePartner(Guid uid, PartnerUpdateDTO model)
     {
-        var response = await _client.PutAsync<PartnerDTO>(ApiUrl.UpdatePartner(uid), model);
-        return response;
+        return await _client.PutAsync<PartnerDTO>(ApiUrl.UpdatePartner(uid), model);
     }
 
     /// <summary>
@@ -46,7 +44,6 @@ public class PartnerService
     /// </summary>
     public async Task<HttpResponseMessage> DeletePartner(Guid uid)
     {
-        var response = await _client.DeleteAsync(ApiUrl.DeletePartner(uid));
-        return response;
+        return await _client.DeleteAsync(ApiUrl.DeletePartner(uid));
     }
 }

@@ -32,14 +32,12 @@ public class ProjectIntegrationService
 
     public async Task<ProjectDTO> CreateProject(ProjectDTO model)
     {
-        var response = await _client.PostAsync<ProjectDTO>(ApiUrl.CreateProject(), model);
-        return response;
+        return await _client.PostAsync<ProjectDTO>(ApiUrl.CreateProject(), model);
     }
 
     public async Task<ProjectDTO> UpdateProject(Guid uid, ProjectUpdateDTO model)
     {
-        var response = await _client.PutAsync<ProjectDTO>(ApiUrl.UpdateProject(uid), model);
-        return response;
+        return await _client.PutAsync<ProjectDTO>(ApiUrl.UpdateProject(uid), model);
     }
 
     /// <summary>
@@ -47,7 +45,6 @@ public class ProjectIntegrationService
     /// </summary>
     public async Task<HttpResponseMessage> DeleteProject(Guid uid)
     {
-        var response = await _client.DeleteAsync(ApiUrl.DeleteProject(uid));
-        return response;
+        return await _client.DeleteAsync(ApiUrl.DeleteProject(uid));
     }
 }
