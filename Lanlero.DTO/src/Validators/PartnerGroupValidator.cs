@@ -28,7 +28,7 @@ namespace Lanlero.DTO.Validators
         {
             // The value is converted to a string first, so non-string inputs are compared by their
             // text form.
-            var codeAsString = ExtensionMethods.ConvertTo<string>(value, (string)null, "", null, true);
+            var codeAsString = ExtensionMethods.ConvertTo<string>(value, null, "", null, true);
             // A null or unconvertible value matches nothing and fails, so the group is mandatory.
             if (!_codeList.Select(x => x.ToLower()).Contains(codeAsString?.ToLower()))
             {
