@@ -51,9 +51,7 @@ namespace Lanlero.Bootstraper
                 {
                     Log.Debug("Register module: " + m.FullName);
 
-                    var m1 = (TInterface)Activator.CreateInstance(m);
-
-                    initializer(m1);
+                    initializer((TInterface)Activator.CreateInstance(m));
                 }
 
             }

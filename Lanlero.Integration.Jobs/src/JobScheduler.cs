@@ -150,8 +150,7 @@ namespace Lanlero.Integration.Jobs
                 return;
             }
 
-            JobBase jt = (JobBase)job;
-            AddTask(jt, jobConfig);
+            AddTask((JobBase)job, jobConfig);
         }
 
         public void AddTask(JobBase job, JobConfig config)

@@ -80,8 +80,7 @@ namespace Lanlero.Integration.Jobs
 
         public void Add(string key, string value)
         {
-            JobSettings item = new JobSettings(key, value);
-            Add(item);
+            Add(new JobSettings(key, value));
         }
 
         public new void Add(JobSettings settings)
