@@ -175,9 +175,8 @@ namespace Lanlero.Integration.Jobs
         {
             JobBase t = (JobBase)sender;
 
-            // Change(-1, -1) means Timeout.Infinite for both values, which stops further ticks
-            // without disposing the timer.
-            t.Timer.Change(-1, -1);
+            // Timeout.Infinite for both values stops further ticks without disposing the timer.
+            t.Timer.Change(Timeout.Infinite, Timeout.Infinite);
             lock (_jobCollection)
                 _jobCollection.Remove(t);
         }
@@ -189,7 +188,7 @@ namespace Lanlero.Integration.Jobs
             if (!config.IsActive)
             {
                 if (job.Timer != null)
-                    job.Timer.Change(-1, -1);
+                    job.Timer.Change(Timeout.Infinite, Timeout.Infinite);
 
                 return;
             }
@@ -240,7 +239,7 @@ namespace Lanlero.Integration.Jobs
                 foreach (var j in _jobCollection)
                 {
                     if (j.Timer != null)
-                        j.Timer.Change(-1, -1);
+                        j.Timer.Change(Timeout.Infinite, Timeout.Infinite);
                 }
             }
 
@@ -267,7 +266,7 @@ namespace Lanlero.Integration.Jobs
                 // Also stops the poll timer, which ends the polling loop.
                 foreach (var t in _timerCollection)
                 {
-                    t.Change(-1, -1);
+                    t.Change(Timeout.Infinite, Timeout.Infinite);
                 }
                 _timerCollection.Clear();
                 lock (_jobCollection)
