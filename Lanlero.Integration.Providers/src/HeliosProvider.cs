@@ -164,8 +164,8 @@ namespace Lanlero.Integration.Providers
             data.Add("@Kurz", exRate.Value);//Kurz,
             data.Add("@JednotkaMeny", 1);//JednotkaMeny,
             data.Add("@KurzEuro", 0);//KurzEuro,
-            // A currency other than CZK selects value 6, and an empty currency or CZK selects 2.
-            data.Add("@VstupniCena", !string.IsNullOrEmpty(model.CurrencyId) && model.CurrencyId != "CZK" ? 6 : 2);//VstupniCena,
+            // A currency other than CZK selects CC_bez_dani_valuty, and an empty currency or CZK selects CC_bez_dani.
+            data.Add("@VstupniCena", !string.IsNullOrEmpty(model.CurrencyId) && model.CurrencyId != "CZK" ? (int)PriceType.CC_bez_dani_valuty : (int)PriceType.CC_bez_dani);//VstupniCena,
             data.Add("@ZaokrouhleniFak", 2);//ZaokrouhleniFak,
             data.Add("@ZaokrouhleniFakVal", 2);//ZaokrouhleniFakVal,
             data.Add("@ZdrojCisKV", heliosAgenda.ZdrojCisKV);//ZdrojCisKV,
@@ -486,8 +486,8 @@ namespace Lanlero.Integration.Providers
             data.Add("@Popis", name);
             // An empty note falls back to the item name.
             data.Add("@Poznamka", note.IsNullOrEmpty() ? name : note);
-            // An empty currency or CZK writes 0, and any other currency writes 4.
-            data.Add("@VstupniCena", isCZK ? 0 : 4);
+            // An empty currency or CZK writes JC_bez_dani, and any other currency writes JC_bez_dani_valuty.
+            data.Add("@VstupniCena", isCZK ? (int)PriceType.JC_bez_dani : (int)PriceType.JC_bez_dani_valuty);
             data.Add("@Mnozstvi", qty);
             data.Add("@MJ", qtyUnit);
             data.Add("@SazbaDPH", vatRate2, true);
