@@ -99,19 +99,19 @@ namespace Lanlero.Bootstraper
                         var componentExports = new ImportDefinition(export => true, typeof(IModule).FullName,
                             ImportCardinality.ZeroOrMore, false, false);
 
-                        var modules = hosting.GetExports(componentExports);
+                        var exports = hosting.GetExports(componentExports);
 
                         // Exports are created lazily when Value is read, inside the using block,
                         // so configuration must finish before the composition container is
                         // disposed.
-                        var modules2
-                            = from export in modules
+                        var modules
+                            = from export in exports
                               let module = (IModule)export.Value
                               where module != null
                               select module;
 
 
-                        foreach (var module in modules2)
+                        foreach (var module in modules)
                         {
                             Log.Debug("Register module: " + module.GetType().FullName);
                             module.Configure(container);

@@ -473,12 +473,12 @@ namespace Lanlero.Integration.Providers
             decimal priceTotal = price * qty;
             decimal priceVatTotal = priceVat * qty;
 
-            decimal? vatRate2 = vatRate;
+            decimal? ordinaryVatRate = vatRate;
 
             // For reverse charge, the real rate goes to SazbaDPHproPDP. The ordinary rate is
             // written as 0 on received invoices and as null on issued ones.
             if (isPDP)
-                vatRate2 = module == AppModuleId.InvoiceReceived ? (decimal?)0 : null;
+                ordinaryVatRate = module == AppModuleId.InvoiceReceived ? (decimal?)0 : null;
 
             data.Add("@IDDoklad", helInvoiceId);
             data.Add("@Poradi", index);
@@ -490,7 +490,7 @@ namespace Lanlero.Integration.Providers
             data.Add("@VstupniCena", isCZK ? (int)PriceType.JC_bez_dani : (int)PriceType.JC_bez_dani_valuty);
             data.Add("@Mnozstvi", qty);
             data.Add("@MJ", qtyUnit);
-            data.Add("@SazbaDPH", vatRate2, true);
+            data.Add("@SazbaDPH", ordinaryVatRate, true);
             data.Add("@SazbaDPHproPDP", isPDP ? vatRate : null, true);
             // _VatList is filled by CheckVat, so CheckVat must run before any item is saved. The
             // dictionary indexer throws if the rate is not a key, and a null rate writes null
