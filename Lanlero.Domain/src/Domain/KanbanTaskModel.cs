@@ -116,11 +116,11 @@ namespace Lanlero.Domain
     {
       if (ItemDescriptioin.HasValue())
       {
-        string tmp = ItemDescriptioin.RemoveHtmlTags(" ");
-        if (tmp.Length > 500)
-          tmp = string.Concat(tmp.Substring(0, 500), "...");
+        string text = ItemDescriptioin.RemoveHtmlTags(" ");
+        if (text.Length > 500)
+          text = string.Concat(text.Substring(0, 500), "...");
 
-        return tmp;
+        return text;
       }
 
       return string.Empty;
@@ -140,28 +140,28 @@ namespace Lanlero.Domain
       if (name.IsNullOrEmpty())
         return string.Empty;
 
-      string tmp = string.Empty;
+      string initials = string.Empty;
       var items = name.SplitWithRemove(' ');
 
       if (items.Length == 1)
       {
         // Pokud je kolego ve stavu jednoho slova, zaměníme na nejvýše 2 znaky
-        tmp = name.Length < 2 ? $"{name}X" : name.Substring(0, 2);
+        initials = name.Length < 2 ? $"{name}X" : name.Substring(0, 2);
       }
       else
       {
         // With two or more words this join has at least two characters, so taking two is in range.
-        tmp = items.Select(p => p.Substring(0, 1)).JoinToString("", "").Substring(0, 2);
+        initials = items.Select(p => p.Substring(0, 1)).JoinToString("", "").Substring(0, 2);
       }
 
-      return tmp?.ToUpper();
+      return initials?.ToUpper();
     }
 
     /// <summary>
     /// A style service is created and the style string parsed on every call, and both colour
     /// properties call this.
     /// </summary>
-    private string GetTypeColor(EnumColorType ct)
+    private string GetTypeColor(EnumColorType colorType)
     {
       if (UkonTypStyl.IsNullOrEmpty())
       {
@@ -169,11 +169,11 @@ namespace Lanlero.Domain
       }
 
       var styleService = new StyleService();
-      var s = styleService.GetStyleModel(UkonTypStyl);
-      if (ct == EnumColorType.Text)
-        return s.FontColor;
+      var style = styleService.GetStyleModel(UkonTypStyl);
+      if (colorType == EnumColorType.Text)
+        return style.FontColor;
       else
-        return s.BgColor;
+        return style.BgColor;
     }
 
 

@@ -30,7 +30,7 @@ namespace Lanlero.Domain
       for (DateTime date = source.UdDatumOd.Date; date <= source.UdDatumDo.Date; date = date.AddDays(1))
       {
         // Each day's share is clipped to the entry's own start and end.
-        DateTime pom = date >= source.UdDatumOd ? date : source.UdDatumOd;
+        DateTime start = date >= source.UdDatumOd ? date : source.UdDatumOd;
         DateTime end = date.AddDays(1) <= source.UdDatumDo ? date.AddDays(1) : source.UdDatumDo;
 
         var value = Values.FirstOrDefault(x => x.Year == date.Year && x.Month == date.Month && x.Day == date.Day);
@@ -42,7 +42,7 @@ namespace Lanlero.Domain
         }
 
         // An entry ending exactly at midnight also adds a zero-hour value for the next day.
-        value.AddHours((end - pom).TotalHours, source);
+        value.AddHours((end - start).TotalHours, source);
       }
     }
   }
