@@ -110,8 +110,7 @@ namespace Lanlero.Integration.Jobs
 
             // The job types live in this assembly. Types are matched by exact, case-sensitive full
             // name.
-            Assembly a = typeof(JobBase).Assembly;
-            Type[] types = a.GetTypes();
+            Type[] types = typeof(JobBase).Assembly.GetTypes();
 
             Type jobType = null;
             foreach (var t in types)
