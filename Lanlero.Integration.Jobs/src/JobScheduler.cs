@@ -172,12 +172,12 @@ namespace Lanlero.Integration.Jobs
 
         private void Task_OnActionEnd(object sender, JobActionEventArgs e)
         {
-            JobBase t = (JobBase)sender;
+            JobBase job = (JobBase)sender;
 
             // Timeout.Infinite for both values stops further ticks without disposing the timer.
-            t.Timer.Change(Timeout.Infinite, Timeout.Infinite);
+            job.Timer.Change(Timeout.Infinite, Timeout.Infinite);
             lock (_jobCollection)
-                _jobCollection.Remove(t);
+                _jobCollection.Remove(job);
         }
 
         private void SetTimer(JobBase job)

@@ -94,15 +94,15 @@ namespace Lanlero.Integration.Jobs
         /// </summary>
         public JobSettingsCollection Select(string key)
         {
-            var r = new JobSettingsCollection(_parentSettings);
+            var matches = new JobSettingsCollection(_parentSettings);
 
             for (int i = 0; i < this.Count; i++)
             {
                 if (this[i].Key.ToLower() == key.ToLower())
-                    r.Add(this[i]);
+                    matches.Add(this[i]);
             }
 
-            return r;
+            return matches;
         }
     }
 }
