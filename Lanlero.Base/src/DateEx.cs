@@ -119,15 +119,13 @@ namespace Lanlero
         /// <returns>String</returns>
         public static string DisplayISODate(DateTime dt)
         {
-            string ret;
             int nYear = dt.Year;
             int nWeekDay;
             int nWeek = ISOWeekNumber(dt);
             nWeekDay = WeekDay(dt);
             // The year is dt.Year, not the week-based year, so 31 Dec 2024 gives "2024-1-2". "d0"
             // adds no padding.
-            ret = nYear.ToString("d0") + "-" + nWeek.ToString("d0") + "-" + nWeekDay.ToString("d0");
-            return ret;
+            return nYear.ToString("d0") + "-" + nWeek.ToString("d0") + "-" + nWeekDay.ToString("d0");
         }
         /// <summary>
         /// Aktuálnímu času přidáme požadovanou hodnotu (když je x minut, bude tento symbol x, potřebné symboly budou za hodnotou)

@@ -159,8 +159,7 @@ namespace Lanlero
                 }
                 var objVal = property.GetValue(obj);
                 objVal = obj.GetPropertyValue(propertyName);
-                T retVal = objVal.ConvertTo<T>(default(T));
-                return retVal;
+                return objVal.ConvertTo<T>(default(T));
             }
             catch (Exception exc)
             {
@@ -196,8 +195,7 @@ namespace Lanlero
                     Debug.WriteLine($"!!! Property with name {propertyName} does not exists on object of type {objType.ToString()}");
                     return null;
                 }
-                var objVal = property.GetValue(obj);
-                return objVal;
+                return property.GetValue(obj);
             }
             catch (Exception exc)
             {

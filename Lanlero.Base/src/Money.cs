@@ -347,8 +347,7 @@ namespace Lanlero
         {
             Ensure.That(NumericTypeHelper.CanCastTo<decimal>(operand), "Cannot convert operand type to Money amount type.");
 
-            var operandValue = NumericTypeHelper.ConvertTo<decimal>(operand);
-            return operandValue;
+            return NumericTypeHelper.ConvertTo<decimal>(operand);
         }
 
 

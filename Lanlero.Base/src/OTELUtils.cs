@@ -437,8 +437,7 @@ namespace Lanlero
                         // Limiting the split to two parts keeps colons in the value, so "endpoint:
                         // host:4317" gives "host:4317".
                         var parts = trimmedLine.Split(new[] { ':' }, 2); // Split into 'endpoint' and the value
-                        var endpoint = parts[1].Trim();
-                        return endpoint;
+                        return parts[1].Trim();
                     }
                 }
             }

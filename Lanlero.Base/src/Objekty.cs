@@ -18,8 +18,7 @@ namespace Lanlero
 			var dpc = new DbParameterCollection();
 			dpc.Add("@ObjId", objId);
 
-			var dt = db.GetDataTable(query, dpc.Items);
-			return dt;
+			return db.GetDataTable(query, dpc.Items);
 		}
 
 		public DataTable GetObjektyInformace(string objIdList, AppModuleId moduleId)
@@ -42,8 +41,7 @@ namespace Lanlero
 			var dpc = new DbParameterCollection();
 			dpc.Add("@ObjInfoTyp", moduleId.ToString());
 
-			var dt = db.GetDataTable(query, dpc.Items);
-			return dt;
+			return db.GetDataTable(query, dpc.Items);
 		}
 
 		/// <summary>
@@ -215,8 +213,7 @@ namespace Lanlero
 
 			sb.AppendLine("ORDER BY o.ObjPoradi, o.ObjNazev");
 
-			var dt = db.GetDataTable(sb.ToString(), dpc.Items);
-			return dt;
+			return db.GetDataTable(sb.ToString(), dpc.Items);
 		}
 
 		public DataRow NactiDetailObjektu(int objId)
@@ -242,8 +239,7 @@ namespace Lanlero
 				sb.Append(exDataFilterCollection.GetSqlExpression(dpc, "", null, null));
 			}
 
-			var dt = db.GetDataTable(sb.ToString(), dpc.Items);
-			return dt; 
+			return db.GetDataTable(sb.ToString(), dpc.Items);
 		}
 
 		/// <summary>

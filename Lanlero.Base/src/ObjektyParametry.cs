@@ -26,8 +26,7 @@ namespace Lanlero
 				sb.Append(" WHERE op.ObjId=@ObjId");
 				dpc.Add("@ObjId", objId);
 			}
-			DataTable dt = db.GetDataTable(sb.ToString(), dpc.Items);
-			return dt;
+			return db.GetDataTable(sb.ToString(), dpc.Items);
 		}
 		/// <summary>
 		/// A parId of -1 returns the values of all parameters; ParNazev is null for a value whose
@@ -43,8 +42,7 @@ namespace Lanlero
 				sb.Append(" WHERE oph.ParId=@ParId");
 				dpc.Add("@ParId", parId);
 			}
-			DataTable dt = db.GetDataTable(sb.ToString(), dpc.Items);
-			return dt;
+			return db.GetDataTable(sb.ToString(), dpc.Items);
 		}
 		/// <summary>
 		/// Inner joins on both parameters and the value, so a combination row whose ParId, ParIdDet
@@ -56,8 +54,7 @@ namespace Lanlero
 			StringBuilder sb = new StringBuilder();
 			sb.Append("SELECT ophp.*, oph.ParHodId, oph.ParHodZkratka, oph.ParHodNazev, op1.ParId AS ParId1, op1.ParNazev AS ParNazev1, op2.ParId AS ParId2, op2.ParNazev AS ParNazev2 FROM ObjektyParametrHodnotaPovoleno ophp, ObjektyParametrHodnota oph, ObjektyParametr op1, ObjektyParametr op2");
 			sb.Append(" WHERE ophp.ParId=op1.ParId AND ophp.ParIdDet=op2.ParId AND ophp.ParHodId=oph.ParHodId");
-			DataTable dt = db.GetDataTable(sb.ToString(), dpc.Items);
-			return dt;
+			return db.GetDataTable(sb.ToString(), dpc.Items);
 		}
 		public void SmazatParametrHodnotaPovoleno(int ophpId)
 		{

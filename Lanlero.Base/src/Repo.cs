@@ -293,57 +293,48 @@ public class Repo
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, string sql, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, null, null, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, null, null, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, string sql, Func<DataRow, TModel> mapper, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, null, mapper, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, null, mapper, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, string sql, IEnumerable<AggregationData> aggregationData, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, aggregationData, null, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, aggregationData, null, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, string sql, IEnumerable<AggregationData> aggregationData, Func<DataRow, TModel> mapper, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, aggregationData, mapper, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, new StringBuilder(sql), null, aggregationData, mapper, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, null, null, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, null, null, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, StringBuilder cte, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, sql, cte, null, null, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, sql, cte, null, null, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, Func<DataRow, TModel> mapper, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, null, mapper, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, null, mapper, parameters);
     }
 
     public static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, IEnumerable<AggregationData> aggregationData, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, aggregationData, null, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, aggregationData, null, parameters);
     }
 
     private static async Task<PagedList<TModel>> PagedListAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, IEnumerable<AggregationData> aggregationData,
         Func<DataRow, TModel> mapper, params DbParameter[] parameters)
     {
-        var result = await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, aggregationData, mapper, parameters);
-        return result;
+        return await PagedListInternalAsync<TModel>(filter, defaultSort, sql, null, aggregationData, mapper, parameters);
     }
 
     private static async Task<PagedList<TModel>> PagedListInternalAsync<TModel>(ListFilter filter, string defaultSort, StringBuilder sql, StringBuilder cte,

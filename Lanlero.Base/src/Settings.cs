@@ -169,8 +169,7 @@ namespace Lanlero
                     return data[i];
             }
 
-            var row = new SettingsEntity(defaultValue);
-            return row;
+            return new SettingsEntity(defaultValue);
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace Lanlero
             {
                 if (!typeof(ISignatureProcessor).IsAssignableFrom(signatureProcessorAttr.ProcessorType))
                     return null;
-                var processor = (ISignatureProcessor)Activator.CreateInstance(signatureProcessorAttr.ProcessorType);
-                return processor;
+                return (ISignatureProcessor)Activator.CreateInstance(signatureProcessorAttr.ProcessorType);
             }
             return null;
         }

@@ -34,8 +34,7 @@ namespace Lanlero
             if (evaluator == null)
                 throw new TokenActionException("Vybraná akce není implementována".Translate() + "(" + tokenAction + ")");
 
-            var result = await Task.Run(() => evaluator.Execute(tokenActionConfig));
-            return result;
+            return await Task.Run(() => evaluator.Execute(tokenActionConfig));
         }
 
      

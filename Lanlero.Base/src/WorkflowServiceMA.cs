@@ -548,8 +548,7 @@ namespace Lanlero
                 }
             }
 
-            List<WorkflowSolverDTO> _result = result.Distinct().ToList();
-            return _result;
+            return result.Distinct().ToList();
         }
     }
 }

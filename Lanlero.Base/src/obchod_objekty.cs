@@ -7,8 +7,7 @@ namespace Lanlero
 		public DataTable LoadType()
 		{
 			var q = "SELECT * FROM ObjektyTyp;";
-			var dt = db.GetDataTable(q);
-			return dt;
+			return db.GetDataTable(q);
 		}
 
 		/// <summary>
@@ -111,8 +110,7 @@ namespace Lanlero
 			// Added in both branches, although only the child query uses it.
 			dpc.Add("@ObjIdMaster", objId);
 
-			var dt = db.GetDataTable(query, dpc.Items);
-			return dt;
+			return db.GetDataTable(query, dpc.Items);
 		}
 	}
 }

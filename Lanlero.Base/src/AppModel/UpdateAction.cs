@@ -16,8 +16,7 @@ namespace Lanlero.AppModel
 
         public override AppAction Negate()
         {
-            var neg = new AppAction(BaseAction.Row) { TargetValue = null };
-            return neg;
+            return new AppAction(BaseAction.Row) { TargetValue = null };
         }
 
         public override AppAction Add(TypedAppAction other)

@@ -155,8 +155,7 @@ namespace Lanlero.AppModel
 			}
 			sb.AppendLine(@")");
 			sb.AppendLine(@"SELECT (SELECT COUNT(*) FROM MyPaging) AS Total, * FROM MyPaging " + pagingClause + ";");
-			var dt = DbFactory.Instance.GetDataTable(sb.ToString(), dbParams);
-			return dt;
+			return DbFactory.Instance.GetDataTable(sb.ToString(), dbParams);
 		}
 
 		private static string GetWhereClauseBySelectedItems(AppViewContext view, IEnumerable<int> selectedItems)

@@ -142,8 +142,7 @@ namespace Lanlero.DocTemplate
 			var options = new ReportOptions { PrintDirectly = false };
 			if (Image != null)
 				options.CustomParams.Add("Signature", Image);
-			var resApi = ReportManager.GetReport(repRecId, options, recId);
-			return resApi;
+			return ReportManager.GetReport(repRecId, options, recId);
 		}
 
 		/// <summary>

@@ -23,13 +23,11 @@ namespace Lanlero.Mail
         {
             if (mac.AccCredType == MailAccountCredentialTypeEnum.GoogleOAuth.ToString())
             {
-                var token = GetGoogleToken(email, mac.AccCredPrivateKey, mac.AccCredSAEmail);
-                return token;
+                return GetGoogleToken(email, mac.AccCredPrivateKey, mac.AccCredSAEmail);
             }
             else if (mac.AccCredType == MailAccountCredentialTypeEnum.ExchangeOAuth.ToString())
             {
-                var token = GetExchangeToken(mac.AccCredTenantId, mac.AccCredClientId, mac.AccCredSecret);
-                return token;
+                return GetExchangeToken(mac.AccCredTenantId, mac.AccCredClientId, mac.AccCredSecret);
             }
             else
                 return string.Empty;

@@ -83,8 +83,7 @@ namespace Lanlero.Scripting
             // Wraps the expression in a function so its value can be read back, e.g. "1+2" returns
             // 3; a trailing semicolon or statements in the text break the wrapper.
             script = "function GetResult() { return " + script + " }";
-            var result = _engine.Execute(script).Invoke("GetResult").ToObject();
-            return result;
+            return _engine.Execute(script).Invoke("GetResult").ToObject();
         }
 
         private void RegisterScriptObjects(ScriptObject[] scriptObjects)

@@ -188,8 +188,7 @@ namespace Lanlero.Workflow
             query.AppendLine($"\tAnd p.IsDeleted=0");
 
             // vypis seznamu aktivnich stavu
-            var stateActiveList = Repo.SqlMany<int>(query, param).ToList();
-            return stateActiveList;
+            return Repo.SqlMany<int>(query, param).ToList();
         }
 
         private static List<ActionSolverModel> GetActionSolverListInternal(Guid recId, int stateId, List<string> sqlScriptList)
@@ -371,8 +370,7 @@ namespace Lanlero.Workflow
             if (data.IsNullOrEmpty() == false) transitionTargetConfig = Newtonsoft.Json.JsonConvert.DeserializeObject<WorkflowTargetData>(data);
 
             var targetEvalConfig = new TargetEvaluatorConfig(recId, recIdData, transitionTargetConfig, module, model, stateId);
-            var targetEvalModel = evaluator.Evaluate(targetEvalConfig);
-            return targetEvalModel;
+            return evaluator.Evaluate(targetEvalConfig);
         }
 
         public class ActionSolverModel

@@ -537,8 +537,7 @@ namespace Lanlero.Base.Logger
       }
 
       // If no X-Forwarded-For header, fall back to REMOTE_ADDR
-      string ipAddress = request.ServerVariables["REMOTE_ADDR"];
-      return ipAddress;
+      return request.ServerVariables["REMOTE_ADDR"];
     }
 
   }

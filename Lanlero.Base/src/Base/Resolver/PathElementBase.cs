@@ -18,8 +18,7 @@ namespace Lanlero.Base.Resolver
                 outputEntries.Add(Apply(targetEntry));
             }
 
-            var selection = new Selection(outputEntries);
-            return selection;
+            return new Selection(outputEntries);
         }
     }
 }

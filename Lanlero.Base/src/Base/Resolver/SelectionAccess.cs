@@ -10,8 +10,7 @@ namespace Lanlero.Base.Resolver
             // The target must be enumerable; it is wrapped as a Selection.
             var enumerable = target as IEnumerable;
 
-            var selection = new Selection(enumerable);
-            return selection;
+            return new Selection(enumerable);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace Lanlero.Base.Resolver
                 }
             }
 
-            var selection = new Selection(outputEntries);
-            return selection;
+            return new Selection(outputEntries);
         }
     }
 }

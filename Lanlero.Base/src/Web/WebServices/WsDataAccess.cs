@@ -39,8 +39,7 @@ namespace Lanlero.Web.WebServices
         public DataSet SPGetDataSet(string storedProcedureName, DbParameter[] dbParameters)
         {
             CheckDbParameters(dbParameters);
-            var ds = db.SPGetDataSet(storedProcedureName, dbParameters);
-            return ds;
+            return db.SPGetDataSet(storedProcedureName, dbParameters);
         }
 
         [WebMethod]
