@@ -148,8 +148,7 @@ var adacom_settings = {JsonConvert.SerializeObject(settings, jsonSettings)};", t
 
             foreach (string s in credentialInfoResponse.Cert.Certificates)
             {
-                var cert = parser.ReadCertificate(Convert.FromBase64String(s));
-                chain.Add(cert);
+                chain.Add(parser.ReadCertificate(Convert.FromBase64String(s)));
             }
 
             return new SignatureProcessorDataModel()

@@ -259,8 +259,7 @@ namespace Lanlero
         /// </summary>
         public void UpsertString(ExtendedKey eKey, string value, int? settIdParent = null, bool checkType = true)
         {
-            var eValue = new ExtendedValue(value, settIdParent);
-            _cache.AddOrUpdate(eKey, eValue);
+            _cache.AddOrUpdate(eKey, new ExtendedValue(value, settIdParent));
         }
         public SettingsNode GetNode(ExtendedKey eKey, bool failInAbsence = false)
             => throw new NotSupportedException();
@@ -328,8 +327,7 @@ namespace Lanlero
             var ekey = new ExtendedKey(key.Name, agendaId: agendaId);
             // The cached value has no parent id and no key parameters, whatever the table row
             // holds.
-            var evalue = new ExtendedValue(value.ToString(), null);
-            _cache.AddOrUpdate(ekey, evalue);
+            _cache.AddOrUpdate(ekey, new ExtendedValue(value.ToString(), null));
         }
         #endregion
     }

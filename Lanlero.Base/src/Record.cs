@@ -162,8 +162,7 @@ namespace Lanlero
             // Refreshes only entries already cached by GUID; uncached entities are skipped.
             if (guidCache.Exists(rowGuid))
             {
-                var model = CreateRecordModel(entity);
-                StoreData(model);
+                StoreData(CreateRecordModel(entity));
             }
         }
 

@@ -20,8 +20,7 @@ namespace Lanlero
 		public RemoteAccessBase()
 		{
 			UseDefaultCredentials = true;
-			string url = App.Configuration.DatabaseConnections["Lanlero.Intranet"].WebServiceUrl;
-			this.Url = url;
+			this.Url = App.Configuration.DatabaseConnections["Lanlero.Intranet"].WebServiceUrl;
 
 			// Sets a process-wide callback, so every HTTPS call in the AppDomain uses it, not only
 			// this client.

@@ -70,8 +70,7 @@ namespace Lanlero
             {
                 // Each row keeps a reference to this collection so its Save and Delete update the
                 // cache.
-                var row = new SettingsEntity(dr, data);
-                data.Add(row);
+                data.Add(new SettingsEntity(dr, data));
             }
 
             lock (_settings)

@@ -71,8 +71,7 @@ namespace Lanlero
             {
                 // Passing null as prilId makes SaveInternal create a new attachment rather than a
                 // new version.
-                var prilId = SaveInternal(document.Name, document.Content, prilTypId, document.KeyId, module, null);
-                document.PrilId = prilId;
+                document.PrilId = SaveInternal(document.Name, document.Content, prilTypId, document.KeyId, module, null);
             }
 
             return document;

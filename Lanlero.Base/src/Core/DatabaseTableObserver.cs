@@ -28,8 +28,7 @@ namespace Lanlero.Core
 
         private DatabaseTableObserver()
         {
-            string t = typeof(TEntity).Name;
-            DatabaseWatchman.Instance.Register(this, t);
+            DatabaseWatchman.Instance.Register(this, typeof(TEntity).Name);
         }
         public void DataChanged()
         {

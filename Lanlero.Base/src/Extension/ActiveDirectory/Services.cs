@@ -71,8 +71,7 @@ namespace Lanlero.Extension.ActiveDirectory
             UserObjectCollection users = new UserObjectCollection();
             foreach (SearchResult result in results)
             {
-                UserObject user = new UserObject(result.GetDirectoryEntry());
-                users.Add(user);
+                users.Add(new UserObject(result.GetDirectoryEntry()));
             }
 
 

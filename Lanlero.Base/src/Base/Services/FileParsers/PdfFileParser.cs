@@ -40,8 +40,7 @@ namespace Lanlero.Base.Services.FileParsers
             for (int i = 1; i <= reader.NumberOfPages; i++)
             {
                 SimpleTextExtractionStrategy strategy = new SimpleTextExtractionStrategy();
-                string currentText = PdfTextExtractor.GetTextFromPage(reader, i, strategy);
-                sb.Append(currentText);
+                sb.Append(PdfTextExtractor.GetTextFromPage(reader, i, strategy));
             }
 
             return sb.ToString();
@@ -235,8 +234,7 @@ namespace Lanlero.Base.Services.FileParsers
                             }
                             catch (System.Exception e)
                             {
-                                string message = e.Message;
-                                Log.Info("PDF parser Error: " + message);
+                                Log.Info("PDF parser Error: " + e.Message);
                             }
                         }
                     }
