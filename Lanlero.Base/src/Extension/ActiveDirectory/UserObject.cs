@@ -148,16 +148,16 @@ namespace Lanlero.Extension.ActiveDirectory
             if (value1 > -1)
             {
                 // Bit 0x0010 is the lockout flag.
-                if ((value1 & 0x0010) == 0x0010)
+                if ((value1 & (int)UserAccountFlags.LOCKOUT) == (int)UserAccountFlags.LOCKOUT)
                     this.IsLocked = true;
             }
             value1 = this.GetIntProperty("userAccountControl");
             if (value1 > -1)
             {
-                if ((value1 & 0x0010) == 0x0010)
+                if ((value1 & (int)UserAccountFlags.LOCKOUT) == (int)UserAccountFlags.LOCKOUT)
                     this.IsLocked = true;
                 // Bit 0x0002 marks a disabled account, which the sync skips.
-                if ((value1 & 0x0002) == 0x0002)
+                if ((value1 & (int)UserAccountFlags.ACCOUNTDISABLE) == (int)UserAccountFlags.ACCOUNTDISABLE)
                     this.IsDisabled = true;
             }
         }
