@@ -28,7 +28,7 @@ namespace Lanlero
         public static int ISOWeekNumber(DateTime dt)
         {
             int year = dt.Year;
-            int mouth = dt.Month;
+            int month = dt.Month;
             int day = dt.Day;
 
             int dayOfYear, startWeekDay;
@@ -40,8 +40,8 @@ namespace Lanlero
 
             // Day of the year, starting at 1. For example, 15 March gives 15 + 59 = 74, or 75 in a
             // leap year.
-            dayOfYear = day + MonthOfDays[mouth - 1];
-            if (IsLeapYear(year) && mouth > 2) dayOfYear++;
+            dayOfYear = day + MonthOfDays[month - 1];
+            if (IsLeapYear(year) && month > 2) dayOfYear++;
             yearNumber = (year - 1) % 100;
             tmp = year - 1 - yearNumber;
             nextYear = yearNumber + yearNumber / 4;
@@ -95,14 +95,14 @@ namespace Lanlero
         public static int WeekDay(DateTime dt)
         {
             int year = dt.Year;
-            int mouth = dt.Month;
+            int month = dt.Month;
             int day = dt.Day;
 
             int dayOfYear, monthWeekDay, weekDay, daysInYear, tmp, yearNumber, nextYear;
             int[] MonthOfDays = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
 
-            dayOfYear = day + MonthOfDays[mouth - 1];
-            if (IsLeapYear(year) && mouth > 2) dayOfYear++;
+            dayOfYear = day + MonthOfDays[month - 1];
+            if (IsLeapYear(year) && month > 2) dayOfYear++;
             yearNumber = (year - 1) % 100;
             tmp = year - 1 - yearNumber;
             nextYear = yearNumber + yearNumber / 4;

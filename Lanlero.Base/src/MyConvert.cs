@@ -210,20 +210,20 @@ public static class MyConvert
     [Obsolete("Use function MoneyToString instead of this")]
     public static string MoneyToStr2(object money, decimal defaultValue, bool withoutZeros)
     {
-        decimal iam;
+        decimal amount;
 
         string s = String.Empty;
         if (money == null || money == DBNull.Value)
-            iam = 0;
+            amount = 0;
         else if (money.GetType() == typeof(decimal))
-            iam = (decimal)money;
+            amount = (decimal)money;
         else
-        if (!decimal.TryParse(money.ToString(), NumberStyles.Any, null, out iam))
-            iam = 0;
+        if (!decimal.TryParse(money.ToString(), NumberStyles.Any, null, out amount))
+            amount = 0;
 
         // The second section formats negatives in parentheses without a minus sign, for example -5
         // gives "(5,00)" under a comma-decimal culture.
-        s = string.Format("{0:#,##0.00;(#,##0.00);}", iam);
+        s = string.Format("{0:#,##0.00;(#,##0.00);}", amount);
 
         // A whole amount becomes the Czech ",-" form, for example 1500 gives "1 500,- Kč". This
         // again relies on a comma decimal separator.

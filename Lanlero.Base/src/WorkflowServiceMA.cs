@@ -403,7 +403,7 @@ namespace Lanlero
             if (config.ActionSolvers)
             {
                 var list = Workflow.ParallelWorkflowService.GetActionSolverList(recId, docStavPoradi.StavIdNasled);
-                var indendt = 0;
+                var indent = 0;
                 var branchId = Guid.Empty;
 
                 foreach (var item in list)
@@ -411,9 +411,9 @@ namespace Lanlero
                     // Indent counts the position within each parallel branch and restarts at 0
                     // when the branch changes, e.g. branches A,A,B give 0,1,0.
                     if (item.BranchId != branchId)
-                        indendt = 0;
+                        indent = 0;
 
-                    result.Add(new WorkflowSolverDTO() { Id = item.SubjId, Indent = indendt++ });
+                    result.Add(new WorkflowSolverDTO() { Id = item.SubjId, Indent = indent++ });
                     branchId = item.BranchId;
                 }
             }
