@@ -118,7 +118,7 @@ namespace Lanlero
                 Stopwatch stopwatch = new Stopwatch();
                 stopwatch.Start();
 
-                text = InnerTranslate2(text, type, controlId, source, langId);
+                text = InnerTranslateUntimed(text, type, controlId, source, langId);
 
                 if (HttpContext.Current.Items.Contains("TranslateTime"))
                 {
@@ -132,14 +132,14 @@ namespace Lanlero
             }
             else
             {
-                text = InnerTranslate2(text, type, controlId, source, langId);
+                text = InnerTranslateUntimed(text, type, controlId, source, langId);
             }
             #endregion
 
             return text;
         }
 
-        private string InnerTranslate2(string text, TranslateTypes type, string controlId = null, string source = null, string langId = null)
+        private string InnerTranslateUntimed(string text, TranslateTypes type, string controlId = null, string source = null, string langId = null)
         {
             //Pokud je text delší jak 300 znaků, nebude se překládat
             if (text.Length >= 300)
