@@ -250,15 +250,9 @@ public class Repo
     {
         var result = new PagedList<TModel>();
 
-        //filterda aggregation varsa datagrid columnlardan yolla gelmis olabilir append ederiz
-        if (par.Filter.AggregationDataList.Any())
-        {
-            par.AggregationData = (par.AggregationData ?? Enumerable.Empty<AggregationData>()).Concat(par.Filter.AggregationDataList).ToList();
-        }
-
-
         // The SQL must be built before the dictionary is filled, because building it also adds the
-        // paging and aggregation parameters to par.Values.
+        // filter's aggregations to par.AggregationData and the paging and aggregation parameters
+        // to par.Values.
         string myPagingQuery = PagedListInternalSQL(par);
 
         var dic = new Dictionary<string, object>();
@@ -346,8 +340,6 @@ public class Repo
             CTE = cte,
             AggregationData = aggregationData
         };
-        if (filter.AggregationDataList.Any())
-            par.AggregationData = (par.AggregationData ?? Enumerable.Empty<AggregationData>()).Concat(filter.AggregationDataList).ToList();
         string query = PagedListInternalSQL(par);
 
         // Without a mapper, rows go through the general Map, which reads column 0 for strings,
@@ -381,6 +373,12 @@ public class Repo
 
     private static string PagedListInternalSQL<TModel>(PagingParameters<TModel> par)
     {
+        //filterda aggregation varsa datagrid columnlardan yolla gelmis olabilir append ederiz
+        if (par.Filter.AggregationDataList.Any())
+        {
+            par.AggregationData = (par.AggregationData ?? Enumerable.Empty<AggregationData>()).Concat(par.Filter.AggregationDataList).ToList();
+        }
+
         var str = new StringBuilder();
         // ARITHABORT is set inside the batch itself, so every paged query runs with it on whatever
         // the connection's default is.
