@@ -48,7 +48,6 @@ namespace Lanlero
             _source = source;
 
             _currentLang = GetCurrentLangId();
-            _lang = _currentLang;
         }
 
         public string T(string text, TranslateTypes type = TranslateTypes.StaticText, string controlId = null, string source = null)
