@@ -103,7 +103,7 @@ public static class MyConvert
     public static string EmailToLink(object email)
     {
         if (!(email != null && email != DBNull.Value) || email.ToString().IsNullOrEmpty()) return "";
-        return string.Format("<a href=\"mailto:{0}\">{1}</a>", email, email);
+        return string.Format("<a href=\"mailto:{0}\">{0}</a>", System.Net.WebUtility.HtmlEncode(email.ToString()));
     }
 
     #region money

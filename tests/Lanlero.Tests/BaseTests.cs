@@ -190,6 +190,12 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void EmailLinkShowsStoredNameAsText()
+        {
+            Assert.Equal("<a href=\"mailto:Jan Novak &lt;novak@firma.cz&gt;\">Jan Novak &lt;novak@firma.cz&gt;</a>", MyConvert.EmailToLink("Jan Novak <novak@firma.cz>"));
+        }
+
+        [Fact]
         public void RelativeDateGoesToStartOfLastMonth()
         {
             Assert.Equal(new DateTime(2026, 11, 1), new RelativeDateTime("-1M").Evaluate(new DateTime(2026, 12, 13, 18, 40, 0)));
