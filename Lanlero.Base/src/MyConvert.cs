@@ -1002,7 +1002,8 @@ public static class MyConvert
 
     public static string StringBetween(string input, string begin, string end)
     {
-        return input.Substring(input.IndexOf(begin, input.IndexOf(end) - input.IndexOf(begin) + 1));
+        int start = input.IndexOf(begin) + begin.Length;
+        return input.Substring(start, input.IndexOf(end, start) - start);
     }
 
     [Obsolete("This method utilizes hardcoded list of letters with diacritical marks to replace. Extension method string.RemoveDiacriticalMarks make use of Unicode character characterization, so it should be more reliable.")]

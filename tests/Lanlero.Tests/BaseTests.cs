@@ -196,6 +196,13 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void StringBetweenReturnsTextBetweenMarkers()
+        {
+            Assert.Equal("42", MyConvert.StringBetween("id=[42];", "[", "]"));
+            Assert.Equal("Sklad B", MyConvert.StringBetween("<b>Sklad B</b>", "<b>", "</b>"));
+        }
+
+        [Fact]
         public void RelativeDateGoesToStartOfLastMonth()
         {
             Assert.Equal(new DateTime(2026, 11, 1), new RelativeDateTime("-1M").Evaluate(new DateTime(2026, 12, 13, 18, 40, 0)));
