@@ -165,7 +165,7 @@ namespace Lanlero
             {
                 // Without HttpContext the value's string form goes into the request cache's
                 // "Session" area, which GetSessionValueIntN reads back.
-                Lanlero.Base.RequestCache.GetOrAdd<string, string>("Session", key, x => val.ToString());
+                Lanlero.Base.RequestCache.Set<string, string>("Session", key, val.ToString());
             }
         }
 

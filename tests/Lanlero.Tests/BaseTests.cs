@@ -203,6 +203,15 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void UserVarOutsideRequestKeepsLastOrderId()
+        {
+            UserVar.Current.ObjedId = 5;
+            UserVar.Current.ObjedId = 7;
+
+            Assert.Equal(7, UserVar.Current.ObjedId);
+        }
+
+        [Fact]
         public void RelativeDateGoesToStartOfLastMonth()
         {
             Assert.Equal(new DateTime(2026, 11, 1), new RelativeDateTime("-1M").Evaluate(new DateTime(2026, 12, 13, 18, 40, 0)));

@@ -90,6 +90,21 @@ namespace Lanlero.Base
 		}
 
 		/// <summary>
+		/// Uloží záznam do cache, dřívější hodnotu pod stejným klíčem přepíše
+		/// </summary>
+		public static void Set<TKey, TValue>(string dicName, TKey key, TValue value)
+		{
+			var storage = GetStorage();
+
+			if(storage[dicName] == null)
+			{
+				storage.Add(dicName, new ConcurrentDictionary<TKey, TValue>());
+			}
+
+			((ConcurrentDictionary<TKey, TValue>)storage[dicName])[key] = value;
+		}
+
+		/// <summary>
 		/// Invaliduje cache pro celý request nebo konkrétní slovník
 		/// </summary>
 		public static void Invalidate(string dicName = null)
