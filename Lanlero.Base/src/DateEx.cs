@@ -123,8 +123,11 @@ namespace Lanlero
             int nWeekDay;
             int nWeek = ISOWeekNumber(dt);
             nWeekDay = WeekDay(dt);
-            // The year is dt.Year, not the week-based year, so 31 Dec 2024 gives "2024-1-2". "d0"
-            // adds no padding.
+            // The year is the week-based year: week 1 in December belongs to the next year, week
+            // 52 or 53 in January to the previous one, so 31 Dec 2024 gives "2025-1-2". "d0" adds
+            // no padding.
+            if (nWeek == 1 && dt.Month == 12) nYear++;
+            else if (nWeek >= 52 && dt.Month == 1) nYear--;
             return nYear.ToString("d0") + "-" + nWeek.ToString("d0") + "-" + nWeekDay.ToString("d0");
         }
         /// <summary>

@@ -218,6 +218,8 @@ namespace Lanlero.Tests
             Assert.Equal(new DateTime(2026, 12, 7), new RelativeDateTime("+0w").Evaluate(new DateTime(2026, 12, 13)));
             Assert.Equal(53, DateEx.ISOWeekNumber(new DateTime(2026, 12, 31)));
             Assert.Equal(52, DateEx.ISOWeekNumber(new DateTime(2022, 1, 1)));
+            Assert.Equal("2025-1-2", DateEx.DisplayISODate(new DateTime(2024, 12, 31)));
+            Assert.Equal("2021-52-6", DateEx.DisplayISODate(new DateTime(2022, 1, 1)));
         }
 
         [Fact]
