@@ -46,7 +46,7 @@ namespace Lanlero.Extension.ActiveDirectory
             var conn = new LdapConnection(host);
             var entry = new DirectoryEntry(path, username, oldPassword);
             entry.Options.PasswordPort = 636;
-            entry.Invoke(@"ChangePassword", new object[] { newPassword, oldPassword });
+            entry.Invoke(@"ChangePassword", new object[] { oldPassword, newPassword });
             entry.CommitChanges();
             entry.Close();
 
