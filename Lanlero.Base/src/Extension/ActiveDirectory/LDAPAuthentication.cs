@@ -67,8 +67,8 @@ namespace Lanlero.Extension.ActiveDirectory
         {
             DirectoryAttributeModification delete = new DirectoryAttributeModification();
             delete.Name = "unicodePwd";
-            delete.Add(GetPasswordData(newPassword));
-            delete.Operation = DirectoryAttributeOperation.Replace;
+            delete.Add(GetPasswordData(oldPassword));
+            delete.Operation = DirectoryAttributeOperation.Delete;
 
 
             DirectoryAttributeModification add = new DirectoryAttributeModification();
@@ -76,7 +76,7 @@ namespace Lanlero.Extension.ActiveDirectory
             add.Add(GetPasswordData(newPassword));
             add.Operation = DirectoryAttributeOperation.Add;
 
-            var request = new ModifyRequest(userDN, new[] { delete });
+            var request = new ModifyRequest(userDN, new[] { delete, add });
             DirectoryResponse response = connection.SendRequest(request);
         }
 
