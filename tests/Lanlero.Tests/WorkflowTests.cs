@@ -77,6 +77,25 @@ public class WorkflowTests
     }
 
     [Fact]
+    public void Condition_CenterGroupWithTwoMembers()
+    {
+        App.MockDb = new Lanlero.Stubs.LanleroDb.SqliteDbFactory();
+        try
+        {
+            var recId = Guid.NewGuid();
+            App.Db.ExecuteNonQuery("INSERT INTO Center (CenterId, CenterName, RecId) VALUES (1, 'Sales', @RecId)", new DbParameter("@RecId", recId));
+            App.Db.ExecuteNonQuery("INSERT INTO vUser (UsrId, SubjId, PerId) VALUES (1, @A, 10), (2, @B, 11)", new DbParameter("@A", Guid.NewGuid()), new DbParameter("@B", Guid.NewGuid()));
+            App.Db.ExecuteNonQuery("INSERT INTO GroupMember (GroupMemberId, RecIdRef, GroupId, SubjId) SELECT UsrId, @RecId, 3, SubjId FROM vUser", new DbParameter("@RecId", recId));
+
+            Assert.Equal(new[] { 10, 11 }, new Resolver().Resolve(new { Center = new CenterMetadataModel(1) }, "Center.CenterMembers(3)"));
+        }
+        finally
+        {
+            App.MockDb = null;
+        }
+    }
+
+    [Fact]
     public async Task TokenAction_SignedLinkRunsItsAction()
     {
         var recId = Guid.NewGuid();

@@ -38,19 +38,18 @@ namespace Lanlero.Workflow
 
         [ConditionOption("Člen střediska (hodnota PerId)", true, UIControlEnum.MyTextBox, null, null, false, 0, true,
             UIControlEnum.MyObject, "Group", "Active And IsMemberGroup")]
-        [OperatorsAttribute(true, Operator.Equal, Operator.NotEqual)]
-        public Dictionary<int, int> CenterMembers { get => _centerMembers ?? (_centerMembers = GetCenterMembers(_entity?.CenterId)); }
-        private Dictionary<int, int> _centerMembers { get; set; }
+        [OperatorsAttribute(true, Operator.In, Operator.NotIn)]
+        public Dictionary<int, List<int>> CenterMembers { get => _centerMembers ?? (_centerMembers = GetCenterMembers(_entity?.CenterId)); }
+        private Dictionary<int, List<int>> _centerMembers { get; set; }
 
         /// <summary>
-        /// Keyed by GroupId with the member's PerId as value; ToDictionary throws if a group has
-        /// more than one member in the centre.
+        /// Keyed by GroupId with the PerIds of the group's members in the centre as value.
         /// </summary>
-        private Dictionary<int, int> GetCenterMembers(int? centerId)
+        private Dictionary<int, List<int>> GetCenterMembers(int? centerId)
         {
             // No centre means no members, without a database query.
             if (!centerId.HasValue)
-                return new Dictionary<int, int>();
+                return new Dictionary<int, List<int>>();
 
             var query = new System.Text.StringBuilder();
             query.AppendLine("Select gm.GroupId, u.PerId");
@@ -59,7 +58,7 @@ namespace Lanlero.Workflow
             query.AppendLine("Inner Join vUser u On u.SubjId=gm.SubjId");
             query.AppendLine("Where c.CenterId=@CenterId And gm.GroupId Is Not Null And u.PerId Is Not Null");
             var rows = App.Db.GetDataRows(query, new DbParameter("@CenterId", centerId, true));
-            return rows.ToDictionary(x => x.GetInt(nameof(Entities.Group.GroupId)), x => x.GetInt(nameof(Person.PerId)));
+            return rows.GroupBy(x => x.GetInt(nameof(Entities.Group.GroupId))).ToDictionary(g => g.Key, g => g.Select(x => x.GetInt(nameof(Person.PerId))).ToList());
         }
     }
 }
