@@ -960,10 +960,11 @@ namespace Lanlero
                 {
                     strSQL = "UPDATE UzivatelNastaveni SET UsrNastHodnota=@Hodnota WHERE UsrId=@UsrId AND UsrNastKod=@Kod";
 
-                    // An empty text leaves out the text filter, so the UPDATE changes every row
-                    // with this code for the user, not only the row with empty text.
+                    // An empty text is stored as NULL, and read as empty also when stored empty.
                     if (text != string.Empty)
                         strSQL += " AND UsrNastText=@Text";
+                    else
+                        strSQL += " AND (UsrNastText IS NULL OR UsrNastText='')";
                 }
 
                 polozka.Hodnota = hodnota;

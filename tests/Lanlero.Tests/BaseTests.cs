@@ -241,5 +241,15 @@ namespace Lanlero.Tests
             Assert.True(user.IsInGroup("MGR"));
             Assert.Equal("1,2,3", user.DmsStavIdList);
         }
+
+        [Fact]
+        public void UserSettingWithoutTextSavedApartFromItsTextVariants()
+        {
+            Sql("INSERT INTO UzivatelNastaveni (UsrId, UsrNastKod, UsrNastText, UsrNastHodnota) VALUES (5, 'Grid', '', '10'), (5, 'Grid', 'Orders', '20')");
+
+            new UserDetail(5).Settings.SaveValue("Grid", "30");
+
+            Assert.Equal("30,20", App.Db.ExecuteScalar("SELECT group_concat(UsrNastHodnota) FROM (SELECT UsrNastHodnota FROM UzivatelNastaveni ORDER BY Id)"));
+        }
     }
 }
