@@ -337,8 +337,8 @@ namespace Lanlero
                 sql.AppendLine("Select s.SubjId, s.Name");
 
                 // Exactly one of the two subordinate flags is expected here to form a single FROM
-                // clause.
-                if (dsp.StavPoradiSubordinateSolver)
+                // clause; the recipient mode without either takes the recipient's subordinates.
+                if (dsp.StavPoradiSubordinateSolver || !dsp.StavPoradiSubordinateSolverRight)
                     sql.AppendLine("From F_GetSubordinate(@UsrId, 1) x");
 
                 if (dsp.StavPoradiSubordinateSolverRight)

@@ -206,6 +206,28 @@ namespace Lanlero.Tests
         }
 
         [Fact]
+        public void GetSolverList_SubordinatesOfTheMailsRecipient()
+        {
+            App.MockDb = new SqliteDbFactory();
+            Guid recId = Guid.NewGuid(), center = Guid.NewGuid(), anna = Guid.NewGuid();
+            foreach (var sql in new[]
+            {
+                // The mail is assigned to employee 40, user 5, who manages the centre Anna is a member of.
+                "INSERT INTO PostaDorucena (PostaId, PracId, RecId) VALUES (1, 40, @RecId)",
+                "INSERT INTO Uzivatel (UsrId, PracId) VALUES (5, 40)",
+                "INSERT INTO vUser (UsrId, SubjId, PerId) VALUES (5, @Other, 50)",
+                "INSERT INTO Center (PerIdManager, RecId) VALUES (50, @Center)",
+                "INSERT INTO GroupMember (GroupMemberId, RecIdRef, SubjId) VALUES (1, @Center, @Anna)",
+                "INSERT INTO vSubject (SubjId, Name) VALUES (@Anna, 'Anna')",
+            })
+                App.Db.ExecuteNonQuery(sql, new DbParameter("@RecId", recId), new DbParameter("@Center", center), new DbParameter("@Anna", anna), new DbParameter("@Other", Guid.NewGuid()));
+
+            var list = new WorkflowRepository().GetSolverList(new WfParameters { RecId = recId }, new Entities.DocStavPoradi { StavPoradiRecipientSubSolver = true });
+
+            Assert.Equal(new[] { anna }, list.Select(s => s.Item1));
+        }
+
+        [Fact]
         public void AddAction_RunsStoredProcedureActivityOfAction()
         {
             var recId = Guid.NewGuid();
