@@ -145,6 +145,10 @@ namespace Lanlero.Tests
             // Easter Monday 2026 is 6 April; 30 March is a working Monday.
             Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 4, 6, 9, 0, 0), 1, 7));
             Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 3, 30, 9, 0, 0), 1, 7));
+            // A partner's hours, asked by the partner alone.
+            Sql("INSERT INTO BusinessHours (BhTypeId, PartId, BhDayOfWeek, BhHoliday, BhFrom, BhTo, BhActive) VALUES (1, 9, 2, 0, '08:00', '16:00', 1)");
+            Assert.True(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 15, 9, 0, 0), 1, partId: 9));
+            Assert.False(BusinessHoursHelper.IsOpen(new DateTime(2026, 12, 15, 9, 0, 0), 1, 7));
         }
 
         [Fact]

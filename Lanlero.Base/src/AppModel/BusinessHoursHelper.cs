@@ -16,9 +16,10 @@ namespace Lanlero.AppModel
         public static Dictionary<DateTime, List<BusinessHoursRule>> GetCalendar(DateTime start, DateTime end, int bhTypeId, int? objId = null, int? partId = null)
         {
             var bhRulesForThisType = DbFactory.Instance.GetDataRows(
-                "SELECT BhDayOfWeek, BhHoliday, BhDate, BhFrom, BhTo FROM BusinessHours WHERE BhTypeId=@BhTypeId AND ObjId=@ObjId AND BhActive=1",
+                "SELECT BhDayOfWeek, BhHoliday, BhDate, BhFrom, BhTo FROM BusinessHours WHERE BhTypeId=@BhTypeId AND (ObjId=@ObjId OR @ObjId IS NULL AND PartId=@PartId) AND BhActive=1",
                 new DbParameter("BhTypeId", bhTypeId),
-                new DbParameter("ObjId", objId ?? (object)DBNull.Value))
+                new DbParameter("ObjId", objId ?? (object)DBNull.Value),
+                new DbParameter("PartId", partId ?? (object)DBNull.Value))
                 .Select(row => new BusinessHoursRule(row));
 
             var calendar = new Dictionary<DateTime, List<BusinessHoursRule>>();
