@@ -190,9 +190,7 @@ namespace Lanlero
             sb.AppendLine("\tElse d3.DictDesc");
             sb.AppendLine("\tEnd As DictDescTran,");
             sb.AppendLine("Case");
-            // This column tests LangA, not LangB, so when only LangA is the default it takes
-            // d1.DictChecked.
-            sb.AppendLine("\tWhen @LangA = @LangDefault Then d1.DictChecked");
+            sb.AppendLine("\tWhen @LangB = @LangDefault Then d1.DictChecked");
             sb.AppendLine("\tElse d3.DictChecked");
             sb.AppendLine("\tEnd As DictCheckedTran");
             #endregion
