@@ -40,43 +40,43 @@ namespace Lanlero.Integration.Services
             // constructor.
             await DownloadConfigData();
             
+            // The timestamp is taken before both center steps run, so changes made while they run
+            // fall after it, and is saved only for the enabled directions. A step that throws
+            // skips the save, so its previous date stays and the next run covers the same window again.
+            DateTime date = DateTime.Now;
             if (_config.CenterImport)
                 await CenterImportAsync(_config.CenterImportOnlyTypes, _config.CenterImportSyncDate);
             if (_config.CenterExport)
                 await CenterExportAsync(_config.CenterExportOnlyInvoiceLink, _config.CenterExportSyncDate, _config.CenterExportInitType);
-            // The timestamp is taken after both center steps finish and is saved only for the
-            // enabled directions. A step that throws skips the save, so its previous date stays
-            // and the next run covers the same window again.
-            DateTime date = DateTime.Now;
             if (_config.CenterImport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.CenterImportDate, date);
             if (_config.CenterExport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.CenterExportDate, date);
 
+            // Each group takes a fresh timestamp before its own steps, so project dates are later
+            // than center dates from the same run.
+            date = DateTime.Now;
             if (_config.ProjectImport)
                 await ProjectImportAsync(_config.ProjectImportOnlyAgenda, _config.ProjectImportSyncDate);
             if (_config.ProjectExport)
                 await ProjectExportAsync(_config.ProjectExportOnlyInvoiceLink, _config.ProjectExportSyncDate);
-            // Each group takes a fresh timestamp after its own steps, so project dates are later
-            // than center dates from the same run.
-            date = DateTime.Now;
             if (_config.ProjectImport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.ProjectImportDate, date);
             if (_config.ProjectExport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.ProjectExportDate, date);
 
+            date = DateTime.Now;
             if (_config.PartnerImport)
                 await PartnerImportAsync(_config.PartnerImportSyncDate);
 
             if (_config.PartnerExport)
                 await PartnerExportAsync(_config.PartnerExportSyncDate);
-            date = DateTime.Now;
             if (_config.PartnerImport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.PartnerImportDate, date);
             if (_config.PartnerExport)
                 await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.PartnerExportDate, date);
 
-            // Unlike the other groups, the saldo timestamp is taken before the sync runs, so
+            // As in the other groups, the saldo timestamp is taken before the sync runs, so
             // changes made while it runs fall after the saved date and are picked up next time.
             date = DateTime.Now;
             if (_config.UpdateSaldo)

@@ -54,7 +54,9 @@ public class HeliosTests
         try { service = new HeliosService(new HeliosConfiguration { IntegrationId = 2, IntegrationUrl = url, IntegrationApiKey = key, DbServerName = "helios", DbName = "Helios001" }); }
         finally { App.MockDb = null; }
         var messages = new System.Collections.Generic.List<string>();
-        service.OnMessage += (_, e) => messages.Add(e.Message);
+        // A change made while the centre import runs (here over a second) falls after the saved sync date.
+        DateTime changed = default;
+        service.OnMessage += (_, e) => { messages.Add(e.Message); if (e.Message == "Import středisek") { changed = DateTime.Now; System.Threading.Thread.Sleep(1100); } };
         await service.SyncAsync();
 
         Assert.Contains(await new CenterService(url, key).GetCenterListAsync(2, false, false, null), c => c.Code == "400" && c.IntLinkExtId == "8");
@@ -68,7 +70,9 @@ public class HeliosTests
         Assert.Equal(DBNull.Value, db.GetDataRow("Select IDBankSpoj From TabDokladyZbozi Where DodFak='20260102'")?["IDBankSpoj"]);
         Assert.Empty(await new InvoiceService(url, key).GetListAsync(AppModuleId.InvoiceIssued, 2));
         Assert.Contains("Invoice with external id 9002 not found", messages);
-        Assert.NotEqual("2026-11-01T00:00:00", (await new IntegrationService(url, key).GetIntegrationSettingsAsync(2)).Single(s => s.Key == "SaldoSyncDate").Value);
+        var settings = await new IntegrationService(url, key).GetIntegrationSettingsAsync(2);
+        Assert.NotEqual("2026-11-01T00:00:00", settings.Single(s => s.Key == "SaldoSyncDate").Value);
+        Assert.True(DateTime.Parse(settings.Single(s => s.Key == "CenterImportDate").Value) < changed);
     }
 
     [Fact]
