@@ -36,20 +36,20 @@ public class PohodaService : AccountingService
         // Must run before the steps below, because it overwrites the flags, sync dates and
         // mappings they read.
         await DownloadConfigData();
-        if (_config.CenterImport) await CenterImportAsync(_config.CenterImportOnlyTypes, _config.CenterImportSyncDate);
-        // The timestamp is taken after the import finishes, so records changed during the run have
-        // times earlier than the stored date.
+        // The timestamp is taken before the import runs, so records changed during the run have
+        // times later than the stored date and are picked up next time.
         DateTime date = DateTime.Now;
+        if (_config.CenterImport) await CenterImportAsync(_config.CenterImportOnlyTypes, _config.CenterImportSyncDate);
         if (_config.CenterImport) await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.CenterImportDate, date);
+        // Project import and export share one timestamp taken before either runs.
+        date = DateTime.Now;
         if (_config.ProjectImport) await ProjectImportAsync(_config.ProjectImportOnlyAgenda, _config.ProjectImportSyncDate);
         if (_config.ProjectExport) await ProjectExportAsync(_config.ProjectExportOnlyInvoiceLink, _config.ProjectExportSyncDate);
-        // Project import and export share one timestamp taken after both have run.
-        date = DateTime.Now;
         if (_config.ProjectImport) await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.ProjectImportDate, date);
         if (_config.ProjectExport) await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.ProjectExportDate, date);
+        date = DateTime.Now;
         if (_config.PartnerImport) await PartnerImportAsync(_config.PartnerImportSyncDate);
         if (_config.PartnerExport) await PartnerExportAsync(_config.PartnerExportSyncDate);
-        date = DateTime.Now;
         if (_config.PartnerImport) await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.PartnerImportDate, date);
         if (_config.PartnerExport) await SaveSyncDateAsync(_config.IntegrationId, IntegrationKey.PartnerExportDate, date);
         // Invoice export runs on every pass, with no flag and no stored sync date.

@@ -69,9 +69,14 @@ public class PohodaTests
         var partner = await provider.SavePartnerAsync(new PartnerModel { Name = "Druhá firma", RegNumber = "44556677" });
         await provider.SaveBankAccountAsync(new BankAccountModel { PartId = partner.Code, AccountNumber = "123456789", BankCode = "0300" });
 
-        await new PohodaService(config).SyncAsync();
+        var service = new PohodaService(config);
+        // A change made while the project import runs (here over a second) falls after the saved sync date.
+        DateTime changed = default;
+        service.OnMessage += (_, e) => { if (e.Message == "Import zakázek") { changed = DateTime.Now; System.Threading.Thread.Sleep(1100); } };
+        await service.SyncAsync();
 
         Assert.Equal(new[] { ("123456789", 3), ("2000145399", 1), ("2501234567", 1) },
             (await accounts.GetAccountListAsync(1)).Select(a => (a.AccountNumber, a.PartId.Value)).OrderBy(a => a.AccountNumber));
+        Assert.True(DateTime.Parse((await new IntegrationService(server.BaseUrl, "pohoda-demo-key").GetIntegrationSettingsAsync(1)).Single(s => s.Key == "ProjectImportDate").Value) < changed);
     }
 }
