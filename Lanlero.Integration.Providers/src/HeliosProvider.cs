@@ -997,7 +997,7 @@ namespace Lanlero.Integration.Providers
             sql.AppendLine("End Try");
             sql.AppendLine("Begin Catch");
             sql.AppendLine("End Catch");
-            sql.AppendLine("Select Id From TabCisOrg Where CisloOrg=@CisloOrg");
+            sql.AppendLine("Select Id, CisloOrg From TabCisOrg Where CisloOrg=@CisloOrg");
 
             data.Add("Id", model.Id);
             data.Add("@PartCode", model.Code);
@@ -1021,7 +1021,10 @@ namespace Lanlero.Integration.Providers
 
             var result = await DB.GetDataRowsAsync(sql.ToString(), data);
             if (result.FirstOrDefault() != null)
-                model.Code = result.First().GetInt("Id");
+            {
+                model.Id = result.First().GetInt("Id");
+                model.Code = result.First().GetInt("CisloOrg");
+            }
 
             return model;
         }

@@ -76,6 +76,20 @@ public class HeliosTests
     }
 
     [Fact]
+    public async Task SavedPartnerReturnsItsCodeAndId()
+    {
+        HeliosProvider provider;
+        HeliosDbFactory db = UseHeliosDb();
+        try { provider = new HeliosProvider(new HeliosConfiguration()); }
+        finally { App.MockDb = null; }
+
+        // Code 1500 is taken, so the new partner gets the next free one.
+        var partner = await provider.SavePartnerAsync(new Integration.Providers.PartnerModel { Code = 1500, Name = "Nová s.r.o.", Inserted = DateTime.Now });
+
+        Assert.Equal((1502, Convert.ToInt32(db.GetDataRow("Select Id From TabCisOrg Where CisloOrg=1502")["Id"])), (partner.Code, partner.Id));
+    }
+
+    [Fact]
     public async Task SaldoCountsOnlyBookedPayments()
     {
         HeliosProvider provider;
