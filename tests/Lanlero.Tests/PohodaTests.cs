@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading.Tasks;
 using Lanlero.DTO;
 using Lanlero.Integration.Providers;
@@ -78,5 +79,23 @@ public class PohodaTests
         Assert.Equal(new[] { ("123456789", 3), ("2000145399", 1), ("2501234567", 1) },
             (await accounts.GetAccountListAsync(1)).Select(a => (a.AccountNumber, a.PartId.Value)).OrderBy(a => a.AccountNumber));
         Assert.True(DateTime.Parse((await new IntegrationService(server.BaseUrl, "pohoda-demo-key").GetIntegrationSettingsAsync(1)).Single(s => s.Key == "ProjectImportDate").Value) < changed);
+    }
+
+    [Fact]
+    public async Task JobWithAnUnreadableFlagReportsTheErrorAndFinishes()
+    {
+        var scheduler = new Lanlero.Integration.Jobs.JobScheduler();
+        var finished = new TaskCompletionSource<bool>();
+        scheduler.OnJobFinished += (s, config) => finished.TrySetResult(true);
+        var messages = new System.Collections.Generic.List<string>();
+        scheduler.JobMessage += (s, e) => messages.Add(e.Text);
+        var job = new Lanlero.Integration.Jobs.Pohoda.JobTask { JobScheduler = scheduler, JobConfig = new Lanlero.Integration.Jobs.JobConfig { Name = "Pohoda", IntegrationApiKey = "pohoda-job-test" } };
+        job.JobConfig.Settings.Add("CheckDuplicity", "ano");
+
+        typeof(Lanlero.Integration.Jobs.Pohoda.JobTask).GetMethod("JobTask_OnAction", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(job, new object[] { job, new Lanlero.Integration.Jobs.JobActionEventArgs() });
+
+        Assert.Same(finished.Task, await Task.WhenAny(finished.Task, Task.Delay(10000)));
+        Assert.Contains("Synchronizace Pohoda dokončena", messages);
     }
 }

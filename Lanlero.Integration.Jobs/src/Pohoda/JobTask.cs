@@ -23,37 +23,37 @@ namespace Lanlero.Integration.Jobs.Pohoda
 
             Message(text: "Zahájena synchronizace " + this.JobConfig.Name, messageType: Domain.MessageType.Success);
 
-            // Settings that are missing become null strings or false flags through GetValue
-            // defaults. A bool setting that cannot be converted throws here, outside the try
-            // below, before the sync is attempted.
-            PohodaConfiguration cnf = new PohodaConfiguration()
-            {
-                IntegrationRecId = this.JobConfig.IntegrationRecId,
-                IntegrationId = this.JobConfig.IntegrationId,
-                IntegrationUrl = this.JobConfig.IntegrationUrl,
-                IntegrationApiKey = this.JobConfig.IntegrationApiKey,
-
-                DbUserName = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbUserName),
-                DbUserPass = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbUserPass),
-                DbName = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbName),
-
-                CheckDuplicity = this.JobConfig.Settings.GetValue<bool>(IntegrationKey.PohodaKey.CheckDuplicity),
-                UseItsInvoiceNumber = this.JobConfig.Settings.GetValue<bool>(IntegrationKey.PohodaKey.UseItsInvoiceNumber),
-                PohodaPath = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaPath),
-                PohodaTempDirectory = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaTempDirectory),
-
-                EntityId = this.JobConfig.EntityId,
-                EntityRegNumber = this.JobConfig.EntityRegNumber,
-                PohodaAttachDirectory = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaAttachDirectory),
-                PohodaAttachType = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaAttachType)
-            };
-
-            PohodaService ps = new PohodaService(cnf);
-            // Service messages are passed on to the job's own listeners and log.
-            ps.OnMessage += new AccountingService.MessageEventHandler(SetMessage);
-
             try
             {
+                // Settings that are missing become null strings or false flags through GetValue
+                // defaults. A bool setting that cannot be converted throws here and is reported like
+                // a failed sync, which is then not attempted.
+                PohodaConfiguration cnf = new PohodaConfiguration()
+                {
+                    IntegrationRecId = this.JobConfig.IntegrationRecId,
+                    IntegrationId = this.JobConfig.IntegrationId,
+                    IntegrationUrl = this.JobConfig.IntegrationUrl,
+                    IntegrationApiKey = this.JobConfig.IntegrationApiKey,
+
+                    DbUserName = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbUserName),
+                    DbUserPass = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbUserPass),
+                    DbName = this.JobConfig.Settings.GetValue<string>(IntegrationKey.DbName),
+
+                    CheckDuplicity = this.JobConfig.Settings.GetValue<bool>(IntegrationKey.PohodaKey.CheckDuplicity),
+                    UseItsInvoiceNumber = this.JobConfig.Settings.GetValue<bool>(IntegrationKey.PohodaKey.UseItsInvoiceNumber),
+                    PohodaPath = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaPath),
+                    PohodaTempDirectory = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaTempDirectory),
+
+                    EntityId = this.JobConfig.EntityId,
+                    EntityRegNumber = this.JobConfig.EntityRegNumber,
+                    PohodaAttachDirectory = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaAttachDirectory),
+                    PohodaAttachType = this.JobConfig.Settings.GetValue<string>(IntegrationKey.PohodaKey.PohodaAttachType)
+                };
+
+                PohodaService ps = new PohodaService(cnf);
+                // Service messages are passed on to the job's own listeners and log.
+                ps.OnMessage += new AccountingService.MessageEventHandler(SetMessage);
+
                 await ps.SyncAsync();
             }
             catch (Exception ex)
