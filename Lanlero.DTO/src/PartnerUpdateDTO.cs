@@ -28,11 +28,11 @@ namespace Lanlero.DTO
 
         /// <summary>
         /// Every wrapper is created up front so callers can read any field without a null check.
-        /// Name is the one field not created here and stays null until the request supplies it.
         /// </summary>
         public PartnerUpdateDTO()
         {
             Code = new UpdateValueItem<string>();
+            Name = new UpdateValueItem<string>();
             Active = new UpdateValueItem<bool>();
             CountryId = new UpdateValueItem<string>();
             CurrencyId = new UpdateValueItem<string>();

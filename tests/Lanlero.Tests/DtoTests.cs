@@ -20,6 +20,9 @@ public class DtoTests
         Assert.False(dto.IsSomeUpdate());
         dto.Active = new UpdateValueItem<bool>(true, false);
         Assert.True(dto.IsSomeUpdate());
+        // A partial partner update that sends no name.
+        var partner = new PartnerUpdateDTO { City = new UpdateValueItem<string>(true, "Plzeň") };
+        Assert.Equal((false, true), (partner.Name.Update, partner.IsSomeUpdate()));
     }
 
     [Fact]
