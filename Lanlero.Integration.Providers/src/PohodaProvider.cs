@@ -330,7 +330,7 @@ public class PohodaProvider : IAccountingSystemProvider
         WaitForFileReady(xmlResponsePath);
 
         var resultModel = ReadAddressBookResult(xmlResponsePath);
-        // The link to Lanlero is made through Code, so it carries the Pohoda id as well.
+        // Pohoda has no numeric partner code, so the code is the id, as in the list.
         model.Id = resultModel.ID;
         model.Code = resultModel.ID;
         return model;

@@ -550,7 +550,7 @@ namespace Lanlero.Integration.Services {
                             DTO.IntegrationLinkDTO intLink = new DTO.IntegrationLinkDTO(
                                 _integration.Id,
                                 partner.Uid,
-                                externalPartner.Code.ToString()
+                                externalPartner.Id.ToString()
                                 );
                             linkList.Add(intLink);
                         }

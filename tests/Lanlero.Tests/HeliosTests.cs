@@ -65,6 +65,9 @@ public class HeliosTests
         Assert.NotNull(db.GetDataRow("Select Id From TabZakazka Where CisloZakazky='ZAK-001'"));
         Assert.Contains(await new PartnerService(url, key).GetPartnerListAsync(2, false), p => p.Name == "Strojírny Dvořák s.r.o." && p.Address.City == "Plzeň");
         Assert.Equal("Brno", db.GetDataRow("Select Misto From TabCisOrg Where ICO='87654321'")["Misto"]);
+        // The exported partner is linked by its Helios row id, as imported ones are.
+        Assert.Equal(db.GetDataRow("Select Id From TabCisOrg Where ICO='87654321'")["Id"].ToString(),
+            (await new PartnerService(url, key).GetPartnerListAsync(2, false)).Single(p => p.RegNumber == "87654321").IntLinkExtId);
         Assert.Equal(new[] { "19-123457", "2501234567" }, (await new BankAccountService(url, key).GetAccountListAsync(2, partId: 2)).Select(a => a.AccountNumber).OrderBy(n => n));
         Assert.Equal("FV42", db.GetDataRow("Select RadaDokladu || PoradoveCislo N From TabDokladyZbozi Where DodFak='20260101'")["N"]);
         Assert.Equal(DBNull.Value, db.GetDataRow("Select IDBankSpoj From TabDokladyZbozi Where DodFak='20260102'")?["IDBankSpoj"]);
