@@ -43,16 +43,7 @@ namespace Lanlero.Base
 		/// </summary>
 		public static TValue GetOrAdd<TKey, TValue>(string dicName, TKey key, Func<TKey, TValue> valueProvider)
 		{
-			var storage = GetStorage();
-
-			// Reusing a name with different TKey or TValue types makes the cast below throw
-			// InvalidCastException.
-			if(storage[dicName] == null)
-			{
-				storage.Add(dicName, new ConcurrentDictionary<TKey, TValue>());
-			}
-
-			var dic = (ConcurrentDictionary<TKey, TValue>)storage[dicName];
+			var dic = GetOrAddDictionary<TKey, TValue>(dicName);
 
 			// ConcurrentDictionary.GetOrAdd may call valueProvider more than once under concurrent
 			// access, but it keeps only one result.
@@ -94,14 +85,21 @@ namespace Lanlero.Base
 		/// </summary>
 		public static void Set<TKey, TValue>(string dicName, TKey key, TValue value)
 		{
+			GetOrAddDictionary<TKey, TValue>(dicName)[key] = value;
+		}
+
+		private static ConcurrentDictionary<TKey, TValue> GetOrAddDictionary<TKey, TValue>(string dicName)
+		{
 			var storage = GetStorage();
 
+			// Reusing a name with different TKey or TValue types makes the cast below throw
+			// InvalidCastException.
 			if(storage[dicName] == null)
 			{
 				storage.Add(dicName, new ConcurrentDictionary<TKey, TValue>());
 			}
 
-			((ConcurrentDictionary<TKey, TValue>)storage[dicName])[key] = value;
+			return (ConcurrentDictionary<TKey, TValue>)storage[dicName];
 		}
 
 		/// <summary>
