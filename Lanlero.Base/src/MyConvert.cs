@@ -672,14 +672,14 @@ public static class MyConvert
                     {
                         // A single character is first taken as its character code. For example "A"
                         // becomes the enum value 65, and "1" becomes 49, not 1.
-                        targetValue = Enum.ToObject(targetType, ((ushort)inputValueString[0]));
+                        targetValue = Enum.ToObject(underlyingType, ((ushort)inputValueString[0]));
                         ok = true;
                     }
                     catch { }
                 }
 
                 if (!ok)
-                    targetValue = Enum.Parse(targetType, inputValueString, ignoreCase: true);
+                    targetValue = Enum.Parse(underlyingType, inputValueString, ignoreCase: true);
             }
             else if (inputValue.GetType() == typeof(int))
                 targetValue = Enum.ToObject(underlyingType, inputValue);

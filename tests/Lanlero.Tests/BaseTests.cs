@@ -187,6 +187,7 @@ namespace Lanlero.Tests
             Assert.Equal(new DateTime(2026, 12, 3), MyConvert.ToDateTime("3.12.2026"));
             Assert.Equal(7, MyConvert.ChangeType("", typeof(int?), 7));
             Assert.Equal(12, MyConvert.ChangeType("12", typeof(int?)));
+            Assert.Equal(DayOfWeek.Friday, MyConvert.ChangeType("friday", typeof(DayOfWeek?)));
         }
 
         [Fact]
