@@ -64,8 +64,9 @@ public class FileUtilities
         }
         catch (Exception ex)
         {
-            // Write failures are logged, not rethrown, and the file name is still returned.
+            // Write failures are logged, not rethrown, and an empty string is returned.
             Log.Exception(ex, "Umístění: " + directory);
+            return string.Empty;
         }
 
         var index = fullPath.LastIndexOf("\\");

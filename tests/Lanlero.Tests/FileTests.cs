@@ -50,6 +50,8 @@ public class FileTests
             Assert.True(FileManager.IsFileLocked(file));
         Assert.NotEqual(saved.Name, FileManager.SaveTempFile("a.txt", new byte[] { 3 }, sub).Name);
         Assert.Equal(new byte[] { 1, 2 }, File.ReadAllBytes(file.FullName));
+        Directory.CreateDirectory(Path.Combine(file.DirectoryName, "b.txt"));
+        Assert.Empty(FileUtilities.SaveFile(Path.Combine(file.DirectoryName, "b.txt"), new byte[] { 4 }, false, true));
     }
 
     [Fact]
