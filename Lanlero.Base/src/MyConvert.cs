@@ -75,7 +75,7 @@ public static class MyConvert
         }
 
         /* Version without culture */
-        var cultureInfo = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(c => new { c, r = new RegionInfo(c.LCID) }).Where(a => a.r != null && a.r.ISOCurrencySymbol.ToUpper() == currencyCode?.ToUpper()).Select(a => a.c).FirstOrDefault();
+        var cultureInfo = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(c => new { c, r = new RegionInfo(c.Name) }).Where(a => a.r != null && a.r.ISOCurrencySymbol.ToUpper() == currencyCode?.ToUpper()).Select(a => a.c).FirstOrDefault();
         // When no culture uses the currency code, the number is formatted with the current culture
         // and without a currency suffix.
         if (cultureInfo == null) return decimalValue.ToString(format);
