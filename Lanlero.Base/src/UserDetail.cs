@@ -239,12 +239,12 @@ namespace Lanlero
         /// <summary>
         /// Získá seznam rolí v seznamovém formátu
         /// </summary>
-        public List<int> RoleIdList { get; private set; }
+        public List<int> RoleIdList { get; private set; } = new List<int>();
 
         /// <summary>
         /// Získá seznam kódů hlavních rolí v seznamovém formátu
         /// </summary>
-        public List<string> RoleKodList { get; private set; }
+        public List<string> RoleKodList { get; private set; } = new List<string>();
 
         /// <summary>
         /// Získá seznam povolených řad dokladů v rámci Session
@@ -447,7 +447,7 @@ namespace Lanlero
         private void LoadData()
         {
             // Anonymous users get no data: lists stay null, and the list properties fall back to
-            // single-value lists.
+            // single-value lists; the role lists stay empty.
             if (UsrId == -1) return;
 
             Uzivatel usr = Repo.GetById<Uzivatel>(UsrId);

@@ -241,6 +241,7 @@ namespace Lanlero.Tests
             Assert.True(user.Rights[Rights.FromName("Approve")].IsAllowedByPartner(1));
             Assert.True(user.IsInGroup("MGR"));
             Assert.Equal("1,2,3", user.DmsStavIdList);
+            Assert.False(new UserDetail(9).IsInGroup("MGR"));
         }
 
         [Fact]
